@@ -1,0 +1,208 @@
+namespace ValdaTia.EasyCash
+{
+    using System;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Resources;
+    using System.Windows.Forms;
+    using ValdaTia;
+    using DevExpress.DataAccess.Sql;
+    using DevExpress.XtraEditors;
+    using DevExpress.XtraEditors.Controls;
+    using DevExpress.XtraEditors.Repository;
+    using DevExpress.XtraGrid;
+    using DevExpress.XtraGrid.Columns;
+    using DevExpress.XtraGrid.Views.Base;
+    using DevExpress.XtraGrid.Views.Grid;
+
+    partial class ComplementResto
+    {
+        private System.ComponentModel.IContainer components;
+
+        private LabelControl LbTitre;
+        private LabelControl labelControl1;
+        private TextEdit TbxLibelle;
+        private SimpleButton btnQuitter;
+        private GridColumn colLibelle;
+        private GridView gridView1;
+        private GridControl gridControl1;
+        private SqlDataSource sqlDataSource1;
+        private SimpleButton BtnValider;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            global::DevExpress.DataAccess.Sql.SelectQuery selectQuery1 = new global::DevExpress.DataAccess.Sql.SelectQuery();
+            global::DevExpress.DataAccess.Sql.Column column1 = new global::DevExpress.DataAccess.Sql.Column();
+            global::DevExpress.DataAccess.Sql.ColumnExpression columnExpression1 = new global::DevExpress.DataAccess.Sql.ColumnExpression();
+            global::DevExpress.DataAccess.Sql.Table table1 = new global::DevExpress.DataAccess.Sql.Table();
+            global::DevExpress.DataAccess.Sql.Column column2 = new global::DevExpress.DataAccess.Sql.Column();
+            global::DevExpress.DataAccess.Sql.ColumnExpression columnExpression2 = new global::DevExpress.DataAccess.Sql.ColumnExpression();
+            global::DevExpress.DataAccess.Sql.Column column3 = new global::DevExpress.DataAccess.Sql.Column();
+            global::DevExpress.DataAccess.Sql.ColumnExpression columnExpression3 = new global::DevExpress.DataAccess.Sql.ColumnExpression();
+            global::DevExpress.DataAccess.Sql.Column column4 = new global::DevExpress.DataAccess.Sql.Column();
+            global::DevExpress.DataAccess.Sql.ColumnExpression columnExpression4 = new global::DevExpress.DataAccess.Sql.ColumnExpression();
+            global::DevExpress.DataAccess.Sql.Column column5 = new global::DevExpress.DataAccess.Sql.Column();
+            global::DevExpress.DataAccess.Sql.ColumnExpression columnExpression5 = new global::DevExpress.DataAccess.Sql.ColumnExpression();
+            global::DevExpress.DataAccess.Sql.Column column6 = new global::DevExpress.DataAccess.Sql.Column();
+            global::DevExpress.DataAccess.Sql.ColumnExpression columnExpression6 = new global::DevExpress.DataAccess.Sql.ColumnExpression();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ComplementResto));
+            this.LbTitre = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.TbxLibelle = new DevExpress.XtraEditors.TextEdit();
+            this.btnQuitter = new DevExpress.XtraEditors.SimpleButton();
+            this.colLibelle = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridControl1 = new DevExpress.XtraGrid.GridControl();
+            this.sqlDataSource1 = new DevExpress.DataAccess.Sql.SqlDataSource(this.components);
+            this.BtnValider = new DevExpress.XtraEditors.SimpleButton();
+            ((System.ComponentModel.ISupportInitialize)(this.TbxLibelle.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
+            base.SuspendLayout();
+            this.LbTitre.Appearance.Font = new System.Drawing.Font("Segoe UI Semibold", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.LbTitre.Appearance.ForeColor = DevExpress.LookAndFeel.DXSkinColors.ForeColors.Critical;
+            this.LbTitre.Appearance.Options.UseFont = true;
+            this.LbTitre.Appearance.Options.UseForeColor = true;
+            this.LbTitre.Location = new System.Drawing.Point(121, 31);
+            this.LbTitre.Name = "LbTitre";
+            this.LbTitre.Size = new System.Drawing.Size(162, 17);
+            this.LbTitre.TabIndex = 165;
+            this.LbTitre.Text = "Liste des Notes Restaurant";
+            this.labelControl1.Appearance.Font = new System.Drawing.Font("Microsoft Sans Serif", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.labelControl1.Appearance.Options.UseFont = true;
+            this.labelControl1.Location = new System.Drawing.Point(29, 86);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Size = new System.Drawing.Size(75, 15);
+            this.labelControl1.TabIndex = 159;
+            this.labelControl1.Text = "Libellé  Note :";
+            this.TbxLibelle.Location = new System.Drawing.Point(110, 78);
+            this.TbxLibelle.Name = "TbxLibelle";
+            this.TbxLibelle.Properties.AdvancedModeOptions.AllowCaretAnimation = DevExpress.Utils.DefaultBoolean.False;
+            this.TbxLibelle.Properties.AdvancedModeOptions.AllowSelectionAnimation = DevExpress.Utils.DefaultBoolean.False;
+            this.TbxLibelle.Properties.AdvancedModeOptions.LabelAppearance.Font = new System.Drawing.Font("Tahoma", 8.25f);
+            this.TbxLibelle.Properties.AdvancedModeOptions.LabelAppearance.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224);
+            this.TbxLibelle.Properties.AdvancedModeOptions.LabelAppearance.Options.UseFont = true;
+            this.TbxLibelle.Properties.AdvancedModeOptions.LabelAppearance.Options.UseForeColor = true;
+            this.TbxLibelle.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray;
+            this.TbxLibelle.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.TbxLibelle.Properties.Appearance.Options.UseBorderColor = true;
+            this.TbxLibelle.Properties.Appearance.Options.UseFont = true;
+            this.TbxLibelle.Properties.AppearanceDisabled.BorderColor = System.Drawing.Color.FromArgb(15, 68, 134);
+            this.TbxLibelle.Properties.AppearanceDisabled.Options.UseBorderColor = true;
+            this.TbxLibelle.Properties.AppearanceFocused.BorderColor = System.Drawing.Color.DodgerBlue;
+            this.TbxLibelle.Properties.AppearanceFocused.Options.UseBorderColor = true;
+            this.TbxLibelle.Properties.AppearanceReadOnly.BorderColor = System.Drawing.Color.FromArgb(15, 68, 134);
+            this.TbxLibelle.Properties.AppearanceReadOnly.Options.UseBorderColor = true;
+            this.TbxLibelle.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.TbxLibelle.Properties.MaxLength = 10;
+            this.TbxLibelle.Properties.UseAdvancedMode = DevExpress.Utils.DefaultBoolean.False;
+            this.TbxLibelle.Size = new System.Drawing.Size(242, 30);
+            this.TbxLibelle.TabIndex = 158;
+            this.btnQuitter.Appearance.Font = new System.Drawing.Font("Segoe UI", 11f);
+            this.btnQuitter.Appearance.Options.UseFont = true;
+            this.btnQuitter.AppearanceHovered.BorderColor = System.Drawing.Color.FromArgb(15, 68, 134);
+            this.btnQuitter.AppearanceHovered.Options.UseBorderColor = true;
+            this.btnQuitter.AppearancePressed.BorderColor = System.Drawing.Color.FromArgb(15, 68, 134);
+            this.btnQuitter.AppearancePressed.Options.UseBorderColor = true;
+            this.btnQuitter.Location = new System.Drawing.Point(224, 137);
+            this.btnQuitter.Name = "btnQuitter";
+            this.btnQuitter.Size = new System.Drawing.Size(127, 40);
+            this.btnQuitter.TabIndex = 154;
+            this.btnQuitter.Text = "Quitter";
+            this.btnQuitter.Click += new System.EventHandler(btnQuitter_Click);
+            this.colLibelle.AppearanceHeader.Options.UseTextOptions = true;
+            this.colLibelle.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colLibelle.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.colLibelle.Caption = "Libelle Notes";
+            this.colLibelle.FieldName = "Libelle";
+            this.colLibelle.Name = "colLibelle";
+            this.colLibelle.Visible = true;
+            this.colLibelle.VisibleIndex = 0;
+            this.colLibelle.Width = 205;
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colLibelle });
+            this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.Name = "gridView1";
+            this.gridControl1.DataMember = "CaissePDV";
+            this.gridControl1.DataSource = this.sqlDataSource1;
+            this.gridControl1.Location = new System.Drawing.Point(13, 207);
+            this.gridControl1.MainView = this.gridView1;
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.Size = new System.Drawing.Size(380, 431);
+            this.gridControl1.TabIndex = 151;
+            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView1 });
+            this.gridControl1.DoubleClick += new System.EventHandler(gridControl1_DoubleClick);
+            this.gridControl1.KeyDown += new System.Windows.Forms.KeyEventHandler(gridControl1_KeyDown);
+            this.sqlDataSource1.ConnectionName = "cn";
+            this.sqlDataSource1.Name = "sqlDataSource1";
+            columnExpression1.ColumnName = "Code";
+            table1.MetaSerializable = "<Meta X=\"30\" Y=\"30\" Width=\"125\" Height=\"183\" />";
+            table1.Name = "CaissePDV";
+            columnExpression1.Table = table1;
+            column1.Expression = columnExpression1;
+            columnExpression2.ColumnName = "Libelle";
+            columnExpression2.Table = table1;
+            column2.Expression = columnExpression2;
+            columnExpression3.ColumnName = "CodePvente";
+            columnExpression3.Table = table1;
+            column3.Expression = columnExpression3;
+            columnExpression4.ColumnName = "NomPvente";
+            columnExpression4.Table = table1;
+            column4.Expression = columnExpression4;
+            columnExpression5.ColumnName = "NomPoste";
+            columnExpression5.Table = table1;
+            column5.Expression = columnExpression5;
+            columnExpression6.ColumnName = "NomDB";
+            columnExpression6.Table = table1;
+            column6.Expression = columnExpression6;
+            selectQuery1.Columns.Add(column1);
+            selectQuery1.Columns.Add(column2);
+            selectQuery1.Columns.Add(column3);
+            selectQuery1.Columns.Add(column4);
+            selectQuery1.Columns.Add(column5);
+            selectQuery1.Columns.Add(column6);
+            selectQuery1.Name = "CaissePDV";
+            selectQuery1.Tables.Add(table1);
+            this.sqlDataSource1.Queries.AddRange(new DevExpress.DataAccess.Sql.SqlQuery[] { selectQuery1 });
+            this.sqlDataSource1.ResultSchemaSerializable = resources.GetString("sqlDataSource1.ResultSchemaSerializable");
+            this.BtnValider.Appearance.BackColor = System.Drawing.Color.FromArgb(15, 68, 134);
+            this.BtnValider.Appearance.Font = new System.Drawing.Font("Segoe UI", 11f);
+            this.BtnValider.Appearance.ForeColor = System.Drawing.Color.White;
+            this.BtnValider.Appearance.Options.UseBackColor = true;
+            this.BtnValider.Appearance.Options.UseFont = true;
+            this.BtnValider.Appearance.Options.UseForeColor = true;
+            this.BtnValider.Location = new System.Drawing.Point(56, 137);
+            this.BtnValider.Name = "BtnValider";
+            this.BtnValider.Size = new System.Drawing.Size(127, 40);
+            this.BtnValider.TabIndex = 152;
+            this.BtnValider.Text = "Valider";
+            this.BtnValider.Click += new System.EventHandler(BtnValider_Click);
+            base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
+            base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            base.ClientSize = new System.Drawing.Size(406, 650);
+            base.Controls.Add(this.LbTitre);
+            base.Controls.Add(this.labelControl1);
+            base.Controls.Add(this.TbxLibelle);
+            base.Controls.Add(this.btnQuitter);
+            base.Controls.Add(this.gridControl1);
+            base.Controls.Add(this.BtnValider);
+            base.Name = "ComplementResto";
+            this.Text = "ComplementResto";
+            base.Load += new System.EventHandler(ComplementResto_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.TbxLibelle.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
+            base.ResumeLayout(false);
+            base.PerformLayout();
+        }
+    }
+}

@@ -1,0 +1,283 @@
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ValdaTia.Initialisation
+{
+    public partial class Coordonnee : DevExpress.XtraEditors.XtraForm
+    {
+        #region Composants Designer
+
+        private void InitializeComponentPart4()
+        {
+            this.TbxLibFab.Properties.AppearanceReadOnly.BorderColor = System.Drawing.Color.LightSalmon; this.TbxLibFab.Properties.AppearanceReadOnly.Options.UseBorderColor = true; this.TbxLibFab.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Style1; this.TbxLibFab.Properties.MaxLength = 50; this.TbxLibFab.Properties.UseAdvancedMode = DevExpress.Utils.DefaultBoolean.False;
+            this.TbxLibFab.Size = new System.Drawing.Size(344, 26);
+            this.TbxLibFab.TabIndex = 359;
+            this.TbxLibTransfertS.Location = new System.Drawing.Point(154, 195);
+            this.TbxLibTransfertS.Name = "TbxLibTransfertS";
+            this.TbxLibTransfertS.Properties.AdvancedModeOptions.AllowCaretAnimation = DevExpress.Utils.DefaultBoolean.False; this.TbxLibTransfertS.Properties.AdvancedModeOptions.AllowSelectionAnimation = DevExpress.Utils.DefaultBoolean.False; this.TbxLibTransfertS.Properties.AdvancedModeOptions.LabelAppearance.Font = new System.Drawing.Font("Tahoma", 8.25f); this.TbxLibTransfertS.Properties.AdvancedModeOptions.LabelAppearance.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224); this.TbxLibTransfertS.Properties.AdvancedModeOptions.LabelAppearance.Options.UseFont = true; this.TbxLibTransfertS.Properties.AdvancedModeOptions.LabelAppearance.Options.UseForeColor = true; this.TbxLibTransfertS.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray; this.TbxLibTransfertS.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0); this.TbxLibTransfertS.Properties.Appearance.Options.UseBorderColor = true; this.TbxLibTransfertS.Properties.Appearance.Options.UseFont = true; this.TbxLibTransfertS.Properties.AppearanceDisabled.BorderColor = System.Drawing.Color.LightSalmon; this.TbxLibTransfertS.Properties.AppearanceDisabled.Options.UseBorderColor = true; this.TbxLibTransfertS.Properties.AppearanceFocused.BorderColor = System.Drawing.Color.DodgerBlue; this.TbxLibTransfertS.Properties.AppearanceFocused.Options.UseBorderColor = true; this.TbxLibTransfertS.Properties.AppearanceReadOnly.BorderColor = System.Drawing.Color.LightSalmon; this.TbxLibTransfertS.Properties.AppearanceReadOnly.Options.UseBorderColor = true; this.TbxLibTransfertS.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Style1; this.TbxLibTransfertS.Properties.MaxLength = 50; this.TbxLibTransfertS.Properties.UseAdvancedMode = DevExpress.Utils.DefaultBoolean.False;
+            this.TbxLibTransfertS.Size = new System.Drawing.Size(344, 26);
+            this.TbxLibTransfertS.TabIndex = 355;
+            this.TbxLibInv.Location = new System.Drawing.Point(154, 150);
+            this.TbxLibInv.Name = "TbxLibInv";
+            this.TbxLibInv.Properties.AdvancedModeOptions.AllowCaretAnimation = DevExpress.Utils.DefaultBoolean.False; this.TbxLibInv.Properties.AdvancedModeOptions.AllowSelectionAnimation = DevExpress.Utils.DefaultBoolean.False; this.TbxLibInv.Properties.AdvancedModeOptions.LabelAppearance.Font = new System.Drawing.Font("Tahoma", 8.25f); this.TbxLibInv.Properties.AdvancedModeOptions.LabelAppearance.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224); this.TbxLibInv.Properties.AdvancedModeOptions.LabelAppearance.Options.UseFont = true; this.TbxLibInv.Properties.AdvancedModeOptions.LabelAppearance.Options.UseForeColor = true; this.TbxLibInv.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray; this.TbxLibInv.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0); this.TbxLibInv.Properties.Appearance.Options.UseBorderColor = true; this.TbxLibInv.Properties.Appearance.Options.UseFont = true; this.TbxLibInv.Properties.AppearanceDisabled.BorderColor = System.Drawing.Color.LightSalmon; this.TbxLibInv.Properties.AppearanceDisabled.Options.UseBorderColor = true; this.TbxLibInv.Properties.AppearanceFocused.BorderColor = System.Drawing.Color.DodgerBlue; this.TbxLibInv.Properties.AppearanceFocused.Options.UseBorderColor = true; this.TbxLibInv.Properties.AppearanceReadOnly.BorderColor = System.Drawing.Color.LightSalmon; this.TbxLibInv.Properties.AppearanceReadOnly.Options.UseBorderColor = true; this.TbxLibInv.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Style1; this.TbxLibInv.Properties.MaxLength = 50; this.TbxLibInv.Properties.UseAdvancedMode = DevExpress.Utils.DefaultBoolean.False;
+            this.TbxLibInv.Size = new System.Drawing.Size(344, 26);
+            this.TbxLibInv.TabIndex = 348;
+            this.TbxLibChargement.Location = new System.Drawing.Point(154, 61);
+            this.TbxLibChargement.Name = "TbxLibChargement";
+            this.TbxLibChargement.Properties.AdvancedModeOptions.AllowCaretAnimation = DevExpress.Utils.DefaultBoolean.False; this.TbxLibChargement.Properties.AdvancedModeOptions.AllowSelectionAnimation = DevExpress.Utils.DefaultBoolean.False; this.TbxLibChargement.Properties.AdvancedModeOptions.LabelAppearance.Font = new System.Drawing.Font("Tahoma", 8.25f); this.TbxLibChargement.Properties.AdvancedModeOptions.LabelAppearance.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224); this.TbxLibChargement.Properties.AdvancedModeOptions.LabelAppearance.Options.UseFont = true; this.TbxLibChargement.Properties.AdvancedModeOptions.LabelAppearance.Options.UseForeColor = true; this.TbxLibChargement.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray; this.TbxLibChargement.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0); this.TbxLibChargement.Properties.Appearance.Options.UseBorderColor = true; this.TbxLibChargement.Properties.Appearance.Options.UseFont = true; this.TbxLibChargement.Properties.AppearanceDisabled.BorderColor = System.Drawing.Color.LightSalmon; this.TbxLibChargement.Properties.AppearanceDisabled.Options.UseBorderColor = true; this.TbxLibChargement.Properties.AppearanceFocused.BorderColor = System.Drawing.Color.DodgerBlue; this.TbxLibChargement.Properties.AppearanceFocused.Options.UseBorderColor = true; this.TbxLibChargement.Properties.AppearanceReadOnly.BorderColor = System.Drawing.Color.LightSalmon; this.TbxLibChargement.Properties.AppearanceReadOnly.Options.UseBorderColor = true; this.TbxLibChargement.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Style1; this.TbxLibChargement.Properties.MaxLength = 50; this.TbxLibChargement.Properties.UseAdvancedMode = DevExpress.Utils.DefaultBoolean.False;
+            this.TbxLibChargement.Size = new System.Drawing.Size(344, 26);
+            this.TbxLibChargement.TabIndex = 341;
+            this.labelControl46.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0); this.labelControl46.Appearance.Options.UseFont = true;
+            this.labelControl46.Location = new System.Drawing.Point(154, 28);
+            this.labelControl46.Name = "labelControl46";
+            this.labelControl46.Size = new System.Drawing.Size(106, 17);
+            this.labelControl46.TabIndex = 335;
+            this.labelControl46.Text = "Libellé Documents";
+
+            this.tabNavigationPage3.Caption = "Comptabilité";
+            tabNavigationPage3.Controls.Add(labelControl70);
+            tabNavigationPage3.Controls.Add(CbModeleDoc0);
+            tabNavigationPage3.Controls.Add(ChCheque);
+            tabNavigationPage3.Controls.Add(ChTicket);
+            tabNavigationPage3.Controls.Add(ChA4);
+            tabNavigationPage3.Controls.Add(labelControl69);
+            tabNavigationPage3.Controls.Add(CbCheque);
+            tabNavigationPage3.Controls.Add(labelControl68);
+            tabNavigationPage3.Controls.Add(CbTicket);
+            tabNavigationPage3.Controls.Add(labelControl67);
+            tabNavigationPage3.Controls.Add(CbA4);
+            tabNavigationPage3.Controls.Add(panelControl5);
+            tabNavigationPage3.Controls.Add(panelControl4);
+            tabNavigationPage3.Name = "tabNavigationPage3";
+            tabNavigationPage3.PageVisible = false;
+            tabNavigationPage3.Size = new System.Drawing.Size(1218, 512);
+            labelControl70.Appearance.Font = new System.Drawing.Font("Segoe UI", 11f, FontStyle.Regular, GraphicsUnit.Point,
+                ((byte)(0)));
+            labelControl70.Appearance.Options.UseFont = true;
+            labelControl70.Location = new System.Drawing.Point(632, 164);
+            labelControl70.Name = "labelControl70";
+            labelControl70.Size = new System.Drawing.Size(190, 20);
+            labelControl70.TabIndex = 389;
+            labelControl70.Text = "Modèle Document de Vente:";
+            labelControl70.Visible = false;
+            CbModeleDoc0.Location = new System.Drawing.Point(830, 163);
+            CbModeleDoc0.Name = "CbModeleDoc0";
+            CbModeleDoc0.Properties.AdvancedModeOptions.AllowCaretAnimation = DevExpress.Utils.DefaultBoolean.False; CbModeleDoc0.Properties.AdvancedModeOptions.AllowSelectionAnimation = DevExpress.Utils.DefaultBoolean.False; CbModeleDoc0.Properties.AdvancedModeOptions.LabelAppearance.Font = new System.Drawing.Font("Tahoma", 8.25f); CbModeleDoc0.Properties.AdvancedModeOptions.LabelAppearance.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224); CbModeleDoc0.Properties.AdvancedModeOptions.LabelAppearance.Options.UseFont = true; CbModeleDoc0.Properties.AdvancedModeOptions.LabelAppearance.Options.UseForeColor = true; CbModeleDoc0.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray; CbModeleDoc0.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0); CbModeleDoc0.Properties.Appearance.Options.UseBorderColor = true; CbModeleDoc0.Properties.Appearance.Options.UseFont = true; CbModeleDoc0.Properties.AppearanceDisabled.BorderColor = System.Drawing.Color.LightSalmon; CbModeleDoc0.Properties.AppearanceDisabled.Options.UseBorderColor = true; CbModeleDoc0.Properties.AppearanceFocused.BorderColor = System.Drawing.Color.DodgerBlue; CbModeleDoc0.Properties.AppearanceFocused.Options.UseBorderColor = true; CbModeleDoc0.Properties.AppearanceReadOnly.BorderColor = System.Drawing.Color.LightSalmon; CbModeleDoc0.Properties.AppearanceReadOnly.Options.UseBorderColor = true; CbModeleDoc0.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Style1; CbModeleDoc0.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) }); CbModeleDoc0.Properties.Items.AddRange(new object[] { "Modèle EASY", "Modèle Avancé" }); CbModeleDoc0.Properties.MaxLength = 50; CbModeleDoc0.Properties.UseAdvancedMode = DevExpress.Utils.DefaultBoolean.False;
+            CbModeleDoc0.Size = new System.Drawing.Size(359, 26);
+            CbModeleDoc0.TabIndex = 388;
+            CbModeleDoc0.Visible = false;
+            ChCheque.Location = new System.Drawing.Point(897, 324);
+            ChCheque.Name = "ChCheque";
+            ChCheque.Properties.Caption = "Aperçu avant impression";
+            ChCheque.Size = new System.Drawing.Size(154, 20);
+            ChCheque.TabIndex = 387;
+            ChCheque.Visible = false;
+            ChTicket.Location = new System.Drawing.Point(897, 280);
+            ChTicket.Name = "ChTicket";
+            ChTicket.Properties.Caption = "Aperçu avant impression";
+            ChTicket.Size = new System.Drawing.Size(154, 20);
+            ChTicket.TabIndex = 386;
+            ChTicket.Visible = false;
+            ChA4.Location = new System.Drawing.Point(897, 230);
+            ChA4.Name = "ChA4";
+            ChA4.Properties.Caption = "Aperçu avant impression";
+            ChA4.Size = new System.Drawing.Size(154, 20);
+            ChA4.TabIndex = 385;
+            ChA4.Visible = false;
+            labelControl69.Appearance.Font = new System.Drawing.Font("Segoe UI", 11f, FontStyle.Regular, GraphicsUnit.Point,
+                ((byte)(0)));
+            labelControl69.Appearance.Options.UseFont = true;
+            labelControl69.Location = new System.Drawing.Point(678, 124);
+            labelControl69.Name = "labelControl69";
+            labelControl69.Size = new System.Drawing.Size(144, 20);
+            labelControl69.TabIndex = 384;
+            labelControl69.Text = "Imprimante Chèques :";
+            labelControl69.Visible = false;
+            CbCheque.Location = new System.Drawing.Point(830, 123);
+            CbCheque.Name = "CbCheque";
+            CbCheque.Properties.AdvancedModeOptions.AllowCaretAnimation = DevExpress.Utils.DefaultBoolean.False; CbCheque.Properties.AdvancedModeOptions.AllowSelectionAnimation = DevExpress.Utils.DefaultBoolean.False; CbCheque.Properties.AdvancedModeOptions.LabelAppearance.Font = new System.Drawing.Font("Tahoma", 8.25f); CbCheque.Properties.AdvancedModeOptions.LabelAppearance.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224); CbCheque.Properties.AdvancedModeOptions.LabelAppearance.Options.UseFont = true; CbCheque.Properties.AdvancedModeOptions.LabelAppearance.Options.UseForeColor = true; CbCheque.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray; CbCheque.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0); CbCheque.Properties.Appearance.Options.UseBorderColor = true; CbCheque.Properties.Appearance.Options.UseFont = true; CbCheque.Properties.AppearanceDisabled.BorderColor = System.Drawing.Color.LightSalmon; CbCheque.Properties.AppearanceDisabled.Options.UseBorderColor = true; CbCheque.Properties.AppearanceFocused.BorderColor = System.Drawing.Color.DodgerBlue; CbCheque.Properties.AppearanceFocused.Options.UseBorderColor = true; CbCheque.Properties.AppearanceReadOnly.BorderColor = System.Drawing.Color.LightSalmon; CbCheque.Properties.AppearanceReadOnly.Options.UseBorderColor = true; CbCheque.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Style1; CbCheque.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) }); CbCheque.Properties.MaxLength = 50; CbCheque.Properties.UseAdvancedMode = DevExpress.Utils.DefaultBoolean.False;
+            CbCheque.Size = new System.Drawing.Size(359, 26);
+            CbCheque.TabIndex = 383;
+            CbCheque.Visible = false;
+            labelControl68.Appearance.Font = new System.Drawing.Font("Segoe UI", 11f, FontStyle.Regular, GraphicsUnit.Point,
+                ((byte)(0)));
+            labelControl68.Appearance.Options.UseFont = true;
+            labelControl68.Location = new System.Drawing.Point(698, 83);
+            labelControl68.Name = "labelControl68";
+            labelControl68.Size = new System.Drawing.Size(124, 20);
+            labelControl68.TabIndex = 382;
+            labelControl68.Text = "Imprimante ticket :";
+            labelControl68.Visible = false;
+            CbTicket.Location = new System.Drawing.Point(830, 79);
+            CbTicket.Name = "CbTicket";
+            CbTicket.Properties.AdvancedModeOptions.AllowCaretAnimation = DevExpress.Utils.DefaultBoolean.False; CbTicket.Properties.AdvancedModeOptions.AllowSelectionAnimation = DevExpress.Utils.DefaultBoolean.False; CbTicket.Properties.AdvancedModeOptions.LabelAppearance.Font = new System.Drawing.Font("Tahoma", 8.25f); CbTicket.Properties.AdvancedModeOptions.LabelAppearance.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224); CbTicket.Properties.AdvancedModeOptions.LabelAppearance.Options.UseFont = true; CbTicket.Properties.AdvancedModeOptions.LabelAppearance.Options.UseForeColor = true; CbTicket.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray; CbTicket.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0); CbTicket.Properties.Appearance.Options.UseBorderColor = true; CbTicket.Properties.Appearance.Options.UseFont = true; CbTicket.Properties.AppearanceDisabled.BorderColor = System.Drawing.Color.LightSalmon; CbTicket.Properties.AppearanceDisabled.Options.UseBorderColor = true; CbTicket.Properties.AppearanceFocused.BorderColor = System.Drawing.Color.DodgerBlue; CbTicket.Properties.AppearanceFocused.Options.UseBorderColor = true; CbTicket.Properties.AppearanceReadOnly.BorderColor = System.Drawing.Color.LightSalmon; CbTicket.Properties.AppearanceReadOnly.Options.UseBorderColor = true; CbTicket.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Style1; CbTicket.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) }); CbTicket.Properties.MaxLength = 50; CbTicket.Properties.UseAdvancedMode = DevExpress.Utils.DefaultBoolean.False;
+            CbTicket.Size = new System.Drawing.Size(359, 26);
+            CbTicket.TabIndex = 381;
+            CbTicket.Visible = false;
+            labelControl67.Appearance.Font = new System.Drawing.Font("Segoe UI", 11f, FontStyle.Regular, GraphicsUnit.Point,
+                ((byte)(0)));
+            labelControl67.Appearance.Options.UseFont = true;
+            labelControl67.Location = new System.Drawing.Point(676, 39);
+            labelControl67.Name = "labelControl67";
+            labelControl67.Size = new System.Drawing.Size(146, 20);
+            labelControl67.TabIndex = 380;
+            labelControl67.Text = "Imprimante standard :";
+            labelControl67.Visible = false;
+            CbA4.Location = new System.Drawing.Point(830, 35);
+            CbA4.Name = "CbA4";
+            CbA4.Properties.AdvancedModeOptions.AllowCaretAnimation = DevExpress.Utils.DefaultBoolean.False; CbA4.Properties.AdvancedModeOptions.AllowSelectionAnimation = DevExpress.Utils.DefaultBoolean.False; CbA4.Properties.AdvancedModeOptions.LabelAppearance.Font = new System.Drawing.Font("Tahoma", 8.25f); CbA4.Properties.AdvancedModeOptions.LabelAppearance.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224); CbA4.Properties.AdvancedModeOptions.LabelAppearance.Options.UseFont = true; CbA4.Properties.AdvancedModeOptions.LabelAppearance.Options.UseForeColor = true; CbA4.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray; CbA4.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0); CbA4.Properties.Appearance.Options.UseBorderColor = true; CbA4.Properties.Appearance.Options.UseFont = true; CbA4.Properties.AppearanceDisabled.BorderColor = System.Drawing.Color.LightSalmon; CbA4.Properties.AppearanceDisabled.Options.UseBorderColor = true; CbA4.Properties.AppearanceFocused.BorderColor = System.Drawing.Color.DodgerBlue; CbA4.Properties.AppearanceFocused.Options.UseBorderColor = true; CbA4.Properties.AppearanceReadOnly.BorderColor = System.Drawing.Color.LightSalmon; CbA4.Properties.AppearanceReadOnly.Options.UseBorderColor = true; CbA4.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Style1; CbA4.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) }); CbA4.Properties.MaxLength = 50; CbA4.Properties.UseAdvancedMode = DevExpress.Utils.DefaultBoolean.False;
+            CbA4.Size = new System.Drawing.Size(359, 26);
+            CbA4.TabIndex = 379;
+            CbA4.Visible = false;
+            panelControl5.Controls.Add(labelControl54);
+            panelControl5.Controls.Add(TbxJouVente);
+            panelControl5.Controls.Add(labelControl52);
+            panelControl5.Controls.Add(labelControl47);
+            panelControl5.Controls.Add(TbxJouCa);
+            panelControl5.Controls.Add(TbxJouAchat);
+            panelControl5.Controls.Add(labelControl51);
+            panelControl5.Controls.Add(labelControl38);
+            panelControl5.Controls.Add(TbxJouOd);
+            panelControl5.Controls.Add(TbxJouTres);
+            panelControl5.Controls.Add(labelControl37);
+            panelControl5.Location = new System.Drawing.Point(388, 31);
+            panelControl5.Name = "panelControl5";
+            panelControl5.Size = new System.Drawing.Size(235, 323);
+            panelControl5.TabIndex = 3;
+            labelControl54.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, FontStyle.Regular, GraphicsUnit.Point,
+                ((byte)(0)));
+            labelControl54.Appearance.ForeColor = System.Drawing.Color.Blue;
+            labelControl54.Appearance.Options.UseFont = true;
+            labelControl54.Appearance.Options.UseForeColor = true;
+            labelControl54.Location = new System.Drawing.Point(69, 5);
+            labelControl54.Name = "labelControl54";
+            labelControl54.Size = new System.Drawing.Size(63, 21);
+            labelControl54.TabIndex = 369;
+            labelControl54.Text = "Journaux";
+            TbxJouVente.Location = new System.Drawing.Point(158, 53);
+            TbxJouVente.Name = "TbxJouVente";
+            TbxJouVente.Properties.AdvancedModeOptions.AllowCaretAnimation = DevExpress.Utils.DefaultBoolean.False; TbxJouVente.Properties.AdvancedModeOptions.AllowSelectionAnimation = DevExpress.Utils.DefaultBoolean.False; TbxJouVente.Properties.AdvancedModeOptions.LabelAppearance.Font = new System.Drawing.Font("Tahoma", 8.25f); TbxJouVente.Properties.AdvancedModeOptions.LabelAppearance.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224); TbxJouVente.Properties.AdvancedModeOptions.LabelAppearance.Options.UseFont = true; TbxJouVente.Properties.AdvancedModeOptions.LabelAppearance.Options.UseForeColor = true; TbxJouVente.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray; TbxJouVente.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0); TbxJouVente.Properties.Appearance.Options.UseBorderColor = true; TbxJouVente.Properties.Appearance.Options.UseFont = true; TbxJouVente.Properties.AppearanceDisabled.BorderColor = System.Drawing.Color.LightSalmon; TbxJouVente.Properties.AppearanceDisabled.Options.UseBorderColor = true; TbxJouVente.Properties.AppearanceFocused.BorderColor = System.Drawing.Color.DodgerBlue; TbxJouVente.Properties.AppearanceFocused.Options.UseBorderColor = true; TbxJouVente.Properties.AppearanceReadOnly.BorderColor = System.Drawing.Color.LightSalmon; TbxJouVente.Properties.AppearanceReadOnly.Options.UseBorderColor = true; TbxJouVente.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Style1; TbxJouVente.Properties.MaxLength = 2; TbxJouVente.Properties.UseAdvancedMode = DevExpress.Utils.DefaultBoolean.False;
+            TbxJouVente.Size = new System.Drawing.Size(53, 26);
+            TbxJouVente.TabIndex = 347;
+            TbxJouVente.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TbxJouVente_KeyPress);
+            labelControl52.Appearance.Font = new System.Drawing.Font("Segoe UI", 11f, FontStyle.Regular, GraphicsUnit.Point,
+                ((byte)(0)));
+            labelControl52.Appearance.ForeColor = System.Drawing.Color.DimGray;
+            labelControl52.Appearance.Options.UseFont = true;
+            labelControl52.Appearance.Options.UseForeColor = true;
+            labelControl52.Location = new System.Drawing.Point(104, 226);
+            labelControl52.Name = "labelControl52";
+            labelControl52.Size = new System.Drawing.Size(48, 20);
+            labelControl52.TabIndex = 367;
+            labelControl52.Text = "Caisse :";
+            labelControl47.Appearance.Font = new System.Drawing.Font("Segoe UI", 11f, FontStyle.Regular, GraphicsUnit.Point,
+                ((byte)(0)));
+            labelControl47.Appearance.ForeColor = System.Drawing.Color.DimGray;
+            labelControl47.Appearance.Options.UseFont = true;
+            labelControl47.Appearance.Options.UseForeColor = true;
+            labelControl47.Location = new System.Drawing.Point(101, 54);
+            labelControl47.Name = "labelControl47";
+            labelControl47.Size = new System.Drawing.Size(51, 20);
+            labelControl47.TabIndex = 353;
+            labelControl47.Text = "Ventes :";
+            TbxJouCa.Location = new System.Drawing.Point(158, 222);
+            TbxJouCa.Name = "TbxJouCa";
+            TbxJouCa.Properties.AdvancedModeOptions.AllowCaretAnimation = DevExpress.Utils.DefaultBoolean.False; TbxJouCa.Properties.AdvancedModeOptions.AllowSelectionAnimation = DevExpress.Utils.DefaultBoolean.False; TbxJouCa.Properties.AdvancedModeOptions.LabelAppearance.Font = new System.Drawing.Font("Tahoma", 8.25f); TbxJouCa.Properties.AdvancedModeOptions.LabelAppearance.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224); TbxJouCa.Properties.AdvancedModeOptions.LabelAppearance.Options.UseFont = true; TbxJouCa.Properties.AdvancedModeOptions.LabelAppearance.Options.UseForeColor = true; TbxJouCa.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray; TbxJouCa.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0); TbxJouCa.Properties.Appearance.Options.UseBorderColor = true; TbxJouCa.Properties.Appearance.Options.UseFont = true; TbxJouCa.Properties.AppearanceDisabled.BorderColor = System.Drawing.Color.LightSalmon; TbxJouCa.Properties.AppearanceDisabled.Options.UseBorderColor = true; TbxJouCa.Properties.AppearanceFocused.BorderColor = System.Drawing.Color.DodgerBlue; TbxJouCa.Properties.AppearanceFocused.Options.UseBorderColor = true; TbxJouCa.Properties.AppearanceReadOnly.BorderColor = System.Drawing.Color.LightSalmon; TbxJouCa.Properties.AppearanceReadOnly.Options.UseBorderColor = true; TbxJouCa.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Style1; TbxJouCa.Properties.MaxLength = 2; TbxJouCa.Properties.UseAdvancedMode = DevExpress.Utils.DefaultBoolean.False;
+            TbxJouCa.Size = new System.Drawing.Size(53, 26);
+            TbxJouCa.TabIndex = 366;
+            TbxJouCa.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TbxJouCa_KeyPress);
+            TbxJouAchat.Location = new System.Drawing.Point(158, 98);
+            TbxJouAchat.Name = "TbxJouAchat";
+            TbxJouAchat.Properties.AdvancedModeOptions.AllowCaretAnimation = DevExpress.Utils.DefaultBoolean.False; TbxJouAchat.Properties.AdvancedModeOptions.AllowSelectionAnimation = DevExpress.Utils.DefaultBoolean.False; TbxJouAchat.Properties.AdvancedModeOptions.LabelAppearance.Font = new System.Drawing.Font("Tahoma", 8.25f); TbxJouAchat.Properties.AdvancedModeOptions.LabelAppearance.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224); TbxJouAchat.Properties.AdvancedModeOptions.LabelAppearance.Options.UseFont = true; TbxJouAchat.Properties.AdvancedModeOptions.LabelAppearance.Options.UseForeColor = true; TbxJouAchat.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray; TbxJouAchat.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0); TbxJouAchat.Properties.Appearance.Options.UseBorderColor = true; TbxJouAchat.Properties.Appearance.Options.UseFont = true; TbxJouAchat.Properties.AppearanceDisabled.BorderColor = System.Drawing.Color.LightSalmon; TbxJouAchat.Properties.AppearanceDisabled.Options.UseBorderColor = true; TbxJouAchat.Properties.AppearanceFocused.BorderColor = System.Drawing.Color.DodgerBlue; TbxJouAchat.Properties.AppearanceFocused.Options.UseBorderColor = true; TbxJouAchat.Properties.AppearanceReadOnly.BorderColor = System.Drawing.Color.LightSalmon; TbxJouAchat.Properties.AppearanceReadOnly.Options.UseBorderColor = true; TbxJouAchat.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Style1; TbxJouAchat.Properties.MaxLength = 2; TbxJouAchat.Properties.UseAdvancedMode = DevExpress.Utils.DefaultBoolean.False;
+            TbxJouAchat.Size = new System.Drawing.Size(53, 26);
+            TbxJouAchat.TabIndex = 354;
+            TbxJouAchat.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TbxJouAchat_KeyPress);
+            labelControl51.Appearance.Font = new System.Drawing.Font("Segoe UI", 11f, FontStyle.Regular, GraphicsUnit.Point,
+                ((byte)(0)));
+            labelControl51.Appearance.ForeColor = System.Drawing.Color.DimGray;
+            labelControl51.Appearance.Options.UseFont = true;
+            labelControl51.Appearance.Options.UseForeColor = true;
+            labelControl51.Location = new System.Drawing.Point(15, 184);
+            labelControl51.Name = "labelControl51";
+            labelControl51.Size = new System.Drawing.Size(137, 20);
+            labelControl51.TabIndex = 365;
+            labelControl51.Text = "Opérations diverses :";
+            labelControl38.Appearance.Font = new System.Drawing.Font("Segoe UI", 11f, FontStyle.Regular, GraphicsUnit.Point,
+                ((byte)(0)));
+            labelControl38.Appearance.ForeColor = System.Drawing.Color.DimGray;
+            labelControl38.Appearance.Options.UseFont = true;
+            labelControl38.Appearance.Options.UseForeColor = true;
+            labelControl38.Location = new System.Drawing.Point(101, 98);
+            labelControl38.Name = "labelControl38";
+            labelControl38.Size = new System.Drawing.Size(51, 20);
+            labelControl38.TabIndex = 357;
+            labelControl38.Text = "Achats :";
+            TbxJouOd.Location = new System.Drawing.Point(158, 180);
+            TbxJouOd.Name = "TbxJouOd";
+            TbxJouOd.Properties.AdvancedModeOptions.AllowCaretAnimation = DevExpress.Utils.DefaultBoolean.False; TbxJouOd.Properties.AdvancedModeOptions.AllowSelectionAnimation = DevExpress.Utils.DefaultBoolean.False; TbxJouOd.Properties.AdvancedModeOptions.LabelAppearance.Font = new System.Drawing.Font("Tahoma", 8.25f); TbxJouOd.Properties.AdvancedModeOptions.LabelAppearance.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224); TbxJouOd.Properties.AdvancedModeOptions.LabelAppearance.Options.UseFont = true; TbxJouOd.Properties.AdvancedModeOptions.LabelAppearance.Options.UseForeColor = true; TbxJouOd.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray; TbxJouOd.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0); TbxJouOd.Properties.Appearance.Options.UseBorderColor = true; TbxJouOd.Properties.Appearance.Options.UseFont = true; TbxJouOd.Properties.AppearanceDisabled.BorderColor = System.Drawing.Color.LightSalmon; TbxJouOd.Properties.AppearanceDisabled.Options.UseBorderColor = true; TbxJouOd.Properties.AppearanceFocused.BorderColor = System.Drawing.Color.DodgerBlue; TbxJouOd.Properties.AppearanceFocused.Options.UseBorderColor = true; TbxJouOd.Properties.AppearanceReadOnly.BorderColor = System.Drawing.Color.LightSalmon; TbxJouOd.Properties.AppearanceReadOnly.Options.UseBorderColor = true; TbxJouOd.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Style1; TbxJouOd.Properties.MaxLength = 2; TbxJouOd.Properties.UseAdvancedMode = DevExpress.Utils.DefaultBoolean.False;
+            TbxJouOd.Size = new System.Drawing.Size(53, 26);
+            TbxJouOd.TabIndex = 364;
+            TbxJouOd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TbxJouOd_KeyPress);
+            TbxJouTres.Location = new System.Drawing.Point(158, 141);
+            TbxJouTres.Name = "TbxJouTres";
+            TbxJouTres.Properties.AdvancedModeOptions.AllowCaretAnimation = DevExpress.Utils.DefaultBoolean.False; TbxJouTres.Properties.AdvancedModeOptions.AllowSelectionAnimation = DevExpress.Utils.DefaultBoolean.False; TbxJouTres.Properties.AdvancedModeOptions.LabelAppearance.Font = new System.Drawing.Font("Tahoma", 8.25f); TbxJouTres.Properties.AdvancedModeOptions.LabelAppearance.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224); TbxJouTres.Properties.AdvancedModeOptions.LabelAppearance.Options.UseFont = true; TbxJouTres.Properties.AdvancedModeOptions.LabelAppearance.Options.UseForeColor = true; TbxJouTres.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray; TbxJouTres.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0); TbxJouTres.Properties.Appearance.Options.UseBorderColor = true; TbxJouTres.Properties.Appearance.Options.UseFont = true; TbxJouTres.Properties.AppearanceDisabled.BorderColor = System.Drawing.Color.LightSalmon; TbxJouTres.Properties.AppearanceDisabled.Options.UseBorderColor = true; TbxJouTres.Properties.AppearanceFocused.BorderColor = System.Drawing.Color.DodgerBlue; TbxJouTres.Properties.AppearanceFocused.Options.UseBorderColor = true; TbxJouTres.Properties.AppearanceReadOnly.BorderColor = System.Drawing.Color.LightSalmon; TbxJouTres.Properties.AppearanceReadOnly.Options.UseBorderColor = true; TbxJouTres.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Style1; TbxJouTres.Properties.MaxLength = 2; TbxJouTres.Properties.UseAdvancedMode = DevExpress.Utils.DefaultBoolean.False;
+            TbxJouTres.Size = new System.Drawing.Size(53, 26);
+            TbxJouTres.TabIndex = 358;
+            TbxJouTres.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TbxJouTres_KeyPress);
+            labelControl37.Appearance.Font = new System.Drawing.Font("Segoe UI", 11f, FontStyle.Regular, GraphicsUnit.Point,
+                ((byte)(0)));
+            labelControl37.Appearance.ForeColor = System.Drawing.Color.DimGray;
+            labelControl37.Appearance.Options.UseFont = true;
+            labelControl37.Appearance.Options.UseForeColor = true;
+            labelControl37.Location = new System.Drawing.Point(79, 144);
+            labelControl37.Name = "labelControl37";
+            labelControl37.Size = new System.Drawing.Size(73, 20);
+            labelControl37.TabIndex = 361;
+            labelControl37.Text = "Trésorerie :";
+            panelControl4.Controls.Add(labelControl55);
+            panelControl4.Controls.Add(TbxRacineCa);
+            panelControl4.Controls.Add(labelControl53);
+            panelControl4.Controls.Add(labelControl50);
+            panelControl4.Controls.Add(TbxRacineCliDou);
+            panelControl4.Controls.Add(labelControl48);
+            panelControl4.Controls.Add(TbxRacineFou);
+            panelControl4.Controls.Add(labelControl49);
+            panelControl4.Controls.Add(TbxRacineCli);
+            panelControl4.Location = new System.Drawing.Point(29, 31);
+            panelControl4.Name = "panelControl4";
+            panelControl4.Size = new System.Drawing.Size(306, 323);
+            panelControl4.TabIndex = 2;
+            labelControl55.Appearance.Font = new System.Drawing.Font("Segoe UI", 11f, FontStyle.Regular, GraphicsUnit.Point,
+                ((byte)(0)));
+            labelControl55.Appearance.ForeColor = System.Drawing.Color.DimGray;
+            labelControl55.Appearance.Options.UseFont = true;
+            labelControl55.Appearance.Options.UseForeColor = true;
+            labelControl55.Location = new System.Drawing.Point(46, 186);
+            labelControl55.Name = "labelControl55";
+            labelControl55.Size = new System.Drawing.Size(158, 20);
+            labelControl55.TabIndex = 370;
+            labelControl55.Text = "Caisse (point de vente) :";
+            TbxRacineCa.Location = new System.Drawing.Point(224, 184);
+            TbxRacineCa.Name = "TbxRacineCa";
+            TbxRacineCa.Properties.AdvancedModeOptions.AllowCaretAnimation = DevExpress.Utils.DefaultBoolean.False; TbxRacineCa.Properties.AdvancedModeOptions.AllowSelectionAnimation = DevExpress.Utils.DefaultBoolean.False; TbxRacineCa.Properties.AdvancedModeOptions.LabelAppearance.Font = new System.Drawing.Font("Tahoma", 8.25f); TbxRacineCa.Properties.AdvancedModeOptions.LabelAppearance.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224); TbxRacineCa.Properties.AdvancedModeOptions.LabelAppearance.Options.UseFont = true; TbxRacineCa.Properties.AdvancedModeOptions.LabelAppearance.Options.UseForeColor = true; TbxRacineCa.Properties.Appearance.BorderColor = System.Drawing.Color.DarkGray; TbxRacineCa.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0); TbxRacineCa.Properties.Appearance.Options.UseBorderColor = true; TbxRacineCa.Properties.Appearance.Options.UseFont = true; TbxRacineCa.Properties.AppearanceDisabled.BorderColor = System.Drawing.Color.LightSalmon; TbxRacineCa.Properties.AppearanceDisabled.Options.UseBorderColor = true; TbxRacineCa.Properties.AppearanceFocused.BorderColor = System.Drawing.Color.DodgerBlue; TbxRacineCa.Properties.AppearanceFocused.Options.UseBorderColor = true; TbxRacineCa.Properties.AppearanceReadOnly.BorderColor = System.Drawing.Color.LightSalmon; TbxRacineCa.Properties.AppearanceReadOnly.Options.UseBorderColor = true; TbxRacineCa.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Style1; TbxRacineCa.Properties.MaxLength = 3; TbxRacineCa.Properties.UseAdvancedMode = DevExpress.Utils.DefaultBoolean.False;
+            TbxRacineCa.Size = new System.Drawing.Size(53, 26);
+            TbxRacineCa.TabIndex = 369;
+            TbxRacineCa.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TbxRacineCa_KeyPress);
+            labelControl53.Appearance.Font = new System.Drawing.Font("Segoe UI", 12f, FontStyle.Regular, GraphicsUnit.Point,
+                ((byte)(0)));
+            labelControl53.Appearance.ForeColor = System.Drawing.Color.Blue;
+            labelControl53.Appearance.Options.UseFont = true;
+            labelControl53.Appearance.Options.UseForeColor = true;
+            labelControl53.Location = new System.Drawing.Point(99, 5);
+            labelControl53.Name = "labelControl53";
+            labelControl53.Size = new System.Drawing.Size(116, 21);
+            labelControl53.TabIndex = 368;
+            labelControl53.Text = "Racines comptes";
+
+        }
+        #endregion
+    }
+}

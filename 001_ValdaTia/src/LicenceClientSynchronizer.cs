@@ -6,7 +6,7 @@ using System.IO;
 
 internal static class LicenceClientSynchronizer
 {
-    static readonly string LicenceFile =
+    internal static readonly string LicenceFile =
         @"C:\Users\Administrateur\AppData\Roaming\licenceepv.dat";
 
     static readonly string EpvAppSettings =

@@ -1,0 +1,6 @@
+#!/bin/sh
+# Builds everything and runs all tests under Mono and Xvfb; the tests start the SQL Server stand-in.
+set -e
+cd "$(dirname "$0")"
+export NTLM_USER_FILE="$PWD/stubs/SqlServer/ntlm_user" MONO_IOMAP=all
+xvfb-run -a dotnet test tests/ValdaTia.Tests "$@"

@@ -1,0 +1,6 @@
+CREATE TABLE ArticleTarif (
+    Code    NVARCHAR(20) NOT NULL PRIMARY KEY,
+    Libelle NVARCHAR(100),
+    Remise  DECIMAL(18,3) DEFAULT 0
+)
+GO

@@ -1,0 +1,5 @@
+CREATE TABLE AutreTaxe (
+    Code    NVARCHAR(20) NOT NULL PRIMARY KEY,
+    Libelle NVARCHAR(100)
+)
+GO

@@ -1,0 +1,25 @@
+CREATE TABLE AvanceClient (
+    Numero         INT,
+    CodeTier       NVARCHAR(20),
+    NomTier        NVARCHAR(100),
+    DateAvance     DATETIME,
+    Montant        DECIMAL(18,3) DEFAULT 0,
+    Affecte        DECIMAL(18,3) DEFAULT 0,
+    Solde          DECIMAL(18,3) DEFAULT 0,
+    CodeModeReg    NVARCHAR(20),
+    NomModeReg     NVARCHAR(100),
+    CodeBanque     NVARCHAR(20),
+    NomBanque      NVARCHAR(100),
+    NumeroPiece    NVARCHAR(50),
+    Echeance       BIT DEFAULT 0,
+    DateEcheance   DATETIME,
+    CodeUser       NVARCHAR(20),
+    NomUser        NVARCHAR(100),
+    NumeroDocument INT,
+    TypeDocument   NVARCHAR(6),
+    CodePvente     NVARCHAR(20),
+    NomPvente      NVARCHAR(100),
+    CodeCommercial NVARCHAR(20),
+    NomCommercial  NVARCHAR(100)
+)
+GO

@@ -1,0 +1,6 @@
+CREATE TABLE CertifRsAvoir (
+    Numero         INT,
+    NumeroDocument INT,
+    TypeTier       NCHAR(1)
+)
+GO

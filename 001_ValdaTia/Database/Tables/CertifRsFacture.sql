@@ -1,0 +1,6 @@
+CREATE TABLE CertifRsFacture (
+    Numero         INT,
+    NumeroDocument INT,
+    TypeTier       NCHAR(1)
+)
+GO

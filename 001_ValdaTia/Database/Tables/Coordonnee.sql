@@ -1,0 +1,25 @@
+CREATE TABLE Coordonnee (
+    Nom            NVARCHAR(100),
+    Adresse        NVARCHAR(200),
+    Ville          NVARCHAR(100),
+    CodePostal     NVARCHAR(10),
+    Telephone      NVARCHAR(30),
+    Gsm            NVARCHAR(30),
+    Email          NVARCHAR(150),
+    SiteWeb        NVARCHAR(150),
+    Responsable    NVARCHAR(100),
+    Activite       NVARCHAR(100),
+    Banque         NVARCHAR(100),
+    RIB            NVARCHAR(30),
+    IBAN           NVARCHAR(40),
+    MatFiscal      NVARCHAR(30),
+    RNE            NVARCHAR(30),
+    CodeDouane     NVARCHAR(30),
+    CheminLogo     NVARCHAR(260),
+    CodeCNAM       NVARCHAR(20),
+    CodeCNSS       NVARCHAR(20),
+    Pied1          NVARCHAR(100),
+    Pied2          NVARCHAR(100),
+    ModeleDocument NVARCHAR(20)
+)
+GO

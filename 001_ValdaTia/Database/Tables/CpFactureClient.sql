@@ -1,0 +1,4 @@
+CREATE TABLE CpFactureClient (
+    Numero INT IDENTITY(1,1) NOT NULL PRIMARY KEY
+)
+GO

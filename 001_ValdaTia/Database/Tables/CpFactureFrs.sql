@@ -1,0 +1,4 @@
+CREATE TABLE CpFactureFrs (
+    Numero INT IDENTITY(1,1) NOT NULL PRIMARY KEY
+)
+GO

@@ -1,0 +1,4 @@
+CREATE TABLE CpInventaire (
+    Numero INT IDENTITY(1,1) NOT NULL PRIMARY KEY
+)
+GO

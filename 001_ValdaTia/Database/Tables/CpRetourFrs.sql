@@ -1,0 +1,4 @@
+CREATE TABLE CpRetourFrs (
+    Numero INT IDENTITY(1,1) NOT NULL PRIMARY KEY
+)
+GO

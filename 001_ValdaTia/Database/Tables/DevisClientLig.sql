@@ -1,0 +1,28 @@
+CREATE TABLE DevisClientLig (
+    UnId          UNIQUEIDENTIFIER,
+    Numero        INT,
+    Ordre         INT,
+    CodeArticle   NVARCHAR(20),
+    QrCode        NVARCHAR(20),
+    NomArticle    NVARCHAR(100),
+    CodeUnite     NVARCHAR(20),
+    NomUnite      NVARCHAR(50),
+    PampHt        DECIMAL(18,3) DEFAULT 0,
+    PuHt          DECIMAL(18,3) DEFAULT 0,
+    Qte           DECIMAL(18,3) DEFAULT 0,
+    TotalBrutHt   DECIMAL(18,3) DEFAULT 0,
+    TauxRemise    DECIMAL(18,3) DEFAULT 0,
+    MontantRemise DECIMAL(18,3) DEFAULT 0,
+    TotalNetHt    DECIMAL(18,3) DEFAULT 0,
+    PuNetTtc      DECIMAL(18,3) DEFAULT 0,
+    TotalNetTtc   DECIMAL(18,3) DEFAULT 0,
+    CodeTva       NVARCHAR(20),
+    TauxTva       DECIMAL(18,3) DEFAULT 0,
+    TauxFodec     DECIMAL(18,3) DEFAULT 0,
+    TauxDc        DECIMAL(18,3) DEFAULT 0,
+    CodePvente    NVARCHAR(20),
+    NomPvente     NVARCHAR(100),
+    Transfert     BIT DEFAULT 0,
+    Pvp           DECIMAL(18,3) DEFAULT 0
+)
+GO

@@ -1,0 +1,6 @@
+CREATE TABLE EpvVersion (
+    Code    NVARCHAR(20) NOT NULL PRIMARY KEY,
+    Libelle NVARCHAR(100),
+    Etat    BIT DEFAULT 0
+)
+GO

@@ -1,0 +1,4 @@
+CREATE TABLE NoteResto (
+    Libelle NVARCHAR(100)
+)
+GO

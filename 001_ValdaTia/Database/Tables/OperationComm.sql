@@ -1,0 +1,28 @@
+CREATE TABLE OperationComm (
+    Code              NVARCHAR(20) NOT NULL PRIMARY KEY,
+    Libelle           NVARCHAR(100),
+    DateDu            DATETIME,
+    DateAu            DATETIME,
+    HeureDu           NVARCHAR(20),
+    HeureAu           NVARCHAR(20),
+    JourSemaine       NVARCHAR(100),
+    CodeFamClient     NVARCHAR(20),
+    NomFamClient      NVARCHAR(100),
+    CodeFamArt        NVARCHAR(20),
+    NomFamArt         NVARCHAR(100),
+    CodeCollectionArt NVARCHAR(20),
+    NomCollectionArt  NVARCHAR(100),
+    CodeGammeArt      NVARCHAR(20),
+    NomGammeArt       NVARCHAR(100),
+    CodeArt           NVARCHAR(20),
+    NomArt            NVARCHAR(100),
+    TypeOpComm        NVARCHAR(50),
+    Remise            INT,
+    Devis             BIT DEFAULT 0,
+    Commande          BIT DEFAULT 0,
+    Bl                BIT DEFAULT 0,
+    Facture           BIT DEFAULT 0,
+    TicketCaisse      BIT DEFAULT 0,
+    Active            BIT DEFAULT 0
+)
+GO

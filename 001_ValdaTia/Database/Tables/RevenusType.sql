@@ -1,0 +1,5 @@
+CREATE TABLE RevenusType (
+    Code    NVARCHAR(10) NOT NULL PRIMARY KEY,
+    Libelle NVARCHAR(50)
+)
+GO

@@ -1,0 +1,26 @@
+CREATE TABLE Session (
+    Numero          INT NOT NULL PRIMARY KEY,
+    DateSession     DATETIME,
+    CodePompiste1   NVARCHAR(20),
+    NomPompiste1    NVARCHAR(100),
+    CodePompiste2   NVARCHAR(20),
+    NomPompiste2    NVARCHAR(100),
+    Carburant       DECIMAL(18,3) DEFAULT 0,
+    Depenses        DECIMAL(18,3) DEFAULT 0,
+    AchatProduit    DECIMAL(18,3) DEFAULT 0,
+    Ecart           DECIMAL(18,3) DEFAULT 0,
+    Groupe          NVARCHAR(20),
+    CodeIlot        NVARCHAR(20),
+    NomIlot         NVARCHAR(100),
+    Produits        DECIMAL(18,3) DEFAULT 0,
+    Services        DECIMAL(18,3) DEFAULT 0,
+    totalvente      DECIMAL(18,3) DEFAULT 0,
+    Litrage         DECIMAL(18,3) DEFAULT 0,
+    Credits         DECIMAL(18,3) DEFAULT 0,
+    ReglementCredit DECIMAL(18,3) DEFAULT 0,
+    Recette         DECIMAL(18,3) DEFAULT 0,
+    TotalReglements DECIMAL(18,3) DEFAULT 0,
+    MargeCarburant  DECIMAL(18,3) DEFAULT 0,
+    MargeProduit    DECIMAL(18,3) DEFAULT 0
+)
+GO

@@ -1,0 +1,25 @@
+CREATE TABLE Stock (
+    UnId           UNIQUEIDENTIFIER,
+    Numero         INT,
+    Ordre          INT,
+    NumeroDocument INT,
+    TypeDocument   NVARCHAR(6),
+    Libelle        NVARCHAR(100),
+    DateMouvement  DATETIME,
+    CodePvente     NVARCHAR(20),
+    NomPvente      NVARCHAR(100),
+    CodeTier       NVARCHAR(20),
+    NomTier        NVARCHAR(100),
+    CodeUser       NVARCHAR(20),
+    NomUser        NVARCHAR(100),
+    CodeArticle    NVARCHAR(20),
+    QrCode         NVARCHAR(20),
+    LibelleArticle NVARCHAR(100),
+    SensMouvement  NCHAR(1),
+    QteUv          DECIMAL(18,3) DEFAULT 0,
+    QteUs          DECIMAL(18,3) DEFAULT 0,
+    PaHt           DECIMAL(18,3) DEFAULT 0,
+    PuHt           DECIMAL(18,3) DEFAULT 0,
+    PaTtc          DECIMAL(18,3) DEFAULT 0
+)
+GO

@@ -1,0 +1,9 @@
+-- Sales of the fuel-station shifts read by the station reports: fuel per nozzle ('C') and other products ('A').
+CREATE VIEW LigSession AS
+SELECT S.DateSession, L.CodePistolet AS Pistolet, L.NomPistolet, L.CodeCarburant, L.NomCarburant,
+       'C' AS TypeProduit, L.LitrageNet AS QteCarbSortie, L.ValVteTTC AS ValeurCarburant
+FROM SessionLig L INNER JOIN Session S ON S.Numero = L.Numero
+UNION ALL
+SELECT S.DateSession, 0, '', P.Code, P.Libelle, 'A', P.Qte, P.TotalTTC
+FROM SessionProduit P INNER JOIN Session S ON S.Numero = P.NumeroSession
+GO

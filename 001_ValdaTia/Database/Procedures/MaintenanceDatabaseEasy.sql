@@ -31,7 +31,7 @@ BEGIN
             + N'ALTER DATABASE ' + QUOTENAME(@DbName) + N' SET RECOVERY FULL;';
         EXEC (@SQL);
     END
-    SET @SQL = N'DBCC SHRINKDATABASE (' + QUOTENAME(@DbName, '''') + N', '
+    SET @SQL = N'DBCC SHRINKDATABASE (' + QUOTENAME(@DbName) + N', '
         + CAST(@PourcentageEspaceLibre AS NVARCHAR(10)) + N');';
     EXEC (@SQL);
 END

@@ -38,7 +38,7 @@ namespace ValdaTia
             }
 			else
 			{
-                using (ValdaTia.Fournisseur.FicheFournisseur fichFournisseur = new ValdaTia.Fournisseur.FicheFournisseur())
+                using (FicheTierReduite fichFournisseur = new FicheTierReduite())
                 {
                     fichFournisseur.Location = new System.Drawing.Point(1, 1);
                     fichFournisseur.ShowDialog();
@@ -519,7 +519,7 @@ namespace ValdaTia
             }
             else
             {
-                using (ValdaTia.Fournisseur.FicheFournisseur fichFournisseur = new ValdaTia.Fournisseur.FicheFournisseur())
+                using (FicheTierReduite fichFournisseur = new FicheTierReduite())
                 {
                     fichFournisseur.Location = new System.Drawing.Point(1, 1);
                     fichFournisseur.ShowDialog();

@@ -39,7 +39,7 @@ namespace ValdaTia.Financier
 
         private void BtnValider_Click(object sender, EventArgs e)
         {
-            using (var passwordForm = new ValdaTia.Financier.Mpass())
+            using (var passwordForm = new Mpass())
             {
                 if (passwordForm.ShowDialog() == DialogResult.Yes)
                 {

@@ -1,0 +1,7 @@
+// Stand-in for DevExpress SummaryItemType: kind of a summary computed over rows.
+using System;
+
+namespace DevExpress.Data
+{
+    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+}

@@ -1,0 +1,15 @@
+// Stand-in for DevExpress SvgImage: a vector image; kept as its raw bytes (looks are ignored).
+using System;
+using System.Linq;
+
+namespace DevExpress.Utils.Svg
+{
+    public class SvgImage
+    {
+        public SvgImage() { }
+        public SvgImage(System.IO.Stream stream) { var ms = new System.IO.MemoryStream(); stream.CopyTo(ms); Data = ms.ToArray(); }
+        public byte[] Data { get; }
+        public static SvgImage FromFile(string path) { using (var s = System.IO.File.OpenRead(path)) return new SvgImage(s); }
+        public static SvgImage FromStream(System.IO.Stream stream) => new SvgImage(stream);
+    }
+}

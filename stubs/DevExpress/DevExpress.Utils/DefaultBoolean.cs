@@ -1,0 +1,7 @@
+// Stand-in for DevExpress DefaultBoolean: three-state option flag.
+using System;
+
+namespace DevExpress.Utils
+{
+    public enum DefaultBoolean { True, False, Default }
+}

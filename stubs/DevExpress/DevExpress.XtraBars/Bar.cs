@@ -1,0 +1,27 @@
+// Stand-in for DevExpress Bar: a tool bar, main menu or status bar: its links to bar items, shown by the bar manager as a tool strip.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars
+{
+    public class Bar
+    {
+        public Bar() { LinksPersistInfo = new LinksInfo(ItemLinks); }
+        public Bar(BarManager manager, string name) : this() { Manager = manager; BarName = name; manager?.Bars.Add(this); }
+        public BarManager Manager { get; set; }
+        public string BarName { get; set; }
+        public string Text { get; set; }
+        public int DockCol { get; set; }
+        public int DockRow { get; set; }
+        public BarDockStyle DockStyle { get; set; } = BarDockStyle.Top;
+        public BarCanDockStyle CanDockStyle { get; set; } = BarCanDockStyle.All;
+        public Point FloatLocation { get; set; }
+        public bool Visible { get; set; } = true;
+        public BarOptions OptionsBar { get; } = new BarOptions();
+        public LinksInfo LinksPersistInfo { get; }
+        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+        public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
+        public void AddItems(BarItem[] items) { foreach (var i in items) AddItem(i); }
+    }
+}

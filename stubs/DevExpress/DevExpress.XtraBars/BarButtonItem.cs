@@ -1,0 +1,16 @@
+// Stand-in for DevExpress BarButtonItem: a command button of a bar or menu.
+using System;
+
+namespace DevExpress.XtraBars
+{
+    public class BarButtonItem : BarItem
+    {
+        public BarButtonItem() { }
+        public BarButtonItem(BarManager manager, string caption) : base(manager, caption) { }
+        public BarButtonStyle ButtonStyle { get; set; }
+        public bool Down { get; set; }
+        public bool AllowAllUp { get; set; }
+        public int GroupIndex { get; set; }
+        public bool ActAsDropDown { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for DevExpress BarDockStyle: the side a bar is docked to.
+using System;
+
+namespace DevExpress.XtraBars
+{
+    public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
+}

@@ -1,0 +1,7 @@
+// Stand-in for DevExpress BorderStyles: border style of an editor or panel (stored only).
+using System;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003, Style1 }
+}

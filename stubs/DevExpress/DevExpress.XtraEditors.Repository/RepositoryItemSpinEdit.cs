@@ -1,0 +1,13 @@
+// Stand-in for DevExpress RepositoryItemSpinEdit: settings of a numeric spin editor.
+using System;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
+    {
+        public decimal MinValue { get; set; }
+        public decimal MaxValue { get; set; }
+        public decimal Increment { get; set; } = 1;
+        public bool IsFloatValue { get; set; } = true;
+    }
+}

@@ -1,0 +1,97 @@
+// Stand-in for DevExpress ComboBoxEdit: a combo box editor on a WinForms ComboBox; Properties.Items are its items and EditValue the chosen item (or the typed text).
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class ComboBoxEdit : ComboBox, BaseEdit, ISupportInitialize
+    {
+        internal RepositoryItem props;
+        object editValue;
+        bool setting;
+
+        public ComboBoxEdit()
+        {
+            props = CreateProperties();
+            props.Changed = ApplyProperties;
+        }
+        internal virtual RepositoryItem CreateProperties() => new RepositoryItemComboBox();
+        public RepositoryItemComboBox Properties => (RepositoryItemComboBox)props;
+        public UserLookAndFeel LookAndFeel => props.LookAndFeel;
+        public event EventHandler EditValueChanged;
+        public event ChangingEventHandler EditValueChanging;
+        public event ButtonPressedEventHandler ButtonClick;
+
+        public object EditValue
+        {
+            get => editValue;
+            set
+            {
+                if (Equals(editValue, value)) return;
+                var e = new ChangingEventArgs(editValue, value);
+                EditValueChanging?.Invoke(this, e);
+                if (e.Cancel) return;
+                setting = true;
+                try
+                {
+                    editValue = value;
+                    int i = value == null ? -1 : Items.IndexOf(value);
+                    SelectedIndex = i;
+                    if (i < 0 && DropDownStyle != ComboBoxStyle.DropDownList) base.Text = value == null || value is DBNull ? "" : value.ToString();
+                }
+                finally { setting = false; }
+                OnEditValueChanged();
+            }
+        }
+        public bool IsModified { get; set; }
+        public void ShowPopup() { DroppedDown = true; }
+        // Empties the editor: its items and its value.
+        public void Clear() { Properties.Items.Clear(); EditValue = null; }
+        public void ClosePopup() { DroppedDown = false; }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            if (!setting && SelectedIndex >= 0) { editValue = SelectedItem; IsModified = true; OnEditValueChanged(); }
+            base.OnSelectedIndexChanged(e);
+        }
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            if (setting || SelectedIndex >= 0 || DropDownStyle == ComboBoxStyle.DropDownList) return;
+            editValue = Text;
+            IsModified = true;
+            OnEditValueChanged();
+        }
+        protected virtual void OnEditValueChanged()
+        {
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            props.RaiseEditValueChanged(this);
+        }
+        internal virtual void ApplyProperties()
+        {
+            var p = Properties;
+            var keep = editValue;
+            setting = true;
+            try
+            {
+                DropDownStyle = p.TextEditStyle == TextEditStyles.Standard && !p.ReadOnly ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+                Items.Clear();
+                Items.AddRange(p.Items.ToArray());
+                Sorted = p.Sorted;
+                MaxDropDownItems = Math.Max(1, p.DropDownRows);
+                int i = keep == null ? -1 : Items.IndexOf(keep);
+                SelectedIndex = i;
+                if (i < 0 && DropDownStyle != ComboBoxStyle.DropDownList) base.Text = keep?.ToString() ?? "";
+            }
+            finally { setting = false; }
+            Enabled = Enabled;
+        }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for DevExpress FormIconOptions: icon settings of a form; Icon is passed to the form.
+using System;
+using System.Drawing;
+using DevExpress.Utils.Svg;
+
+namespace DevExpress.XtraEditors
+{
+    public class FormIconOptions
+    {
+        public Icon Icon { get; set; }
+        public Image Image { get; set; }
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
+        public bool ShowIcon { get; set; } = true;
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for DevExpress FormatConditionValueType: how the values of a format rule are read (stored only).
+using System;
+
+namespace DevExpress.XtraEditors
+{
+    public enum FormatConditionValueType { Automatic, Number, Percent }
+}

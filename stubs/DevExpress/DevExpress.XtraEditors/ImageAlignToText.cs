@@ -1,0 +1,7 @@
+// Stand-in for DevExpress ImageAlignToText: where an image sits beside a text (stored only).
+using System;
+
+namespace DevExpress.XtraEditors
+{
+    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
+}

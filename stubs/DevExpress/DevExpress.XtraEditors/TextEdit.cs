@@ -1,0 +1,70 @@
+// Stand-in for DevExpress TextEdit: a text editor on a WinForms TextBox; EditValue holds the typed value (a decimal under a numeric mask) and Text its display.
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class TextEdit : TextBox, BaseEdit, ISupportInitialize
+    {
+        internal RepositoryItem props;
+        object editValue;
+        bool setting;
+
+        public TextEdit()
+        {
+            props = CreateProperties();
+            props.Changed = ApplyProperties;
+        }
+        internal virtual RepositoryItem CreateProperties() => new RepositoryItemTextEdit();
+        public RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)props;
+        public UserLookAndFeel LookAndFeel => props.LookAndFeel;
+        public event EventHandler EditValueChanged;
+        public event ChangingEventHandler EditValueChanging;
+
+        public object EditValue
+        {
+            get => editValue;
+            set
+            {
+                if (Equals(editValue, value)) return;
+                var e = new ChangingEventArgs(editValue, value);
+                EditValueChanging?.Invoke(this, e);
+                if (e.Cancel) return;
+                editValue = value;
+                setting = true;
+                try { base.Text = Properties.Format(value); } finally { setting = false; }
+                OnEditValueChanged();
+            }
+        }
+        public bool IsModified { get; set; }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            if (setting) return;
+            editValue = Properties.Parse(Text);
+            IsModified = true;
+            OnEditValueChanged();
+        }
+        protected virtual void OnEditValueChanged()
+        {
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            props.RaiseEditValueChanged(this);
+        }
+        internal virtual void ApplyProperties()
+        {
+            var p = Properties;
+            ReadOnly = p.ReadOnly;
+            MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
+            PasswordChar = p.PasswordChar;
+            UseSystemPasswordChar = p.UseSystemPasswordChar;
+            CharacterCasing = p.CharacterCasing;
+        }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}

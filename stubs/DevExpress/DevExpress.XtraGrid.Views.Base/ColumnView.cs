@@ -1,0 +1,346 @@
+// Stand-in for DevExpress ColumnView: a view with columns: it binds the grid's data source, shows it in the grid's DataGridView and gives its rows by handle (the row's position in the view, after sorting and filtering).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class ColumnView : BaseView
+    {
+        internal BindingSource Rows;
+        int focusedRow = GridControl.InvalidRowHandle;
+        GridColumn focusedColumn;
+        readonly HashSet<int> selected = new HashSet<int>();
+        string findText = "", filter = "";
+        bool syncing;
+
+        public ColumnView() { Columns = new GridColumnCollection(this); }
+        public GridColumnCollection Columns { get; }
+        public ColumnViewOptionsBehavior OptionsBehavior { get; } = new ColumnViewOptionsBehavior();
+        public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
+        public GridFormatRuleCollection FormatRules { get; } = new GridFormatRuleCollection();
+        public string ViewCaption { get; set; }
+
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event CellValueChangedEventHandler CellValueChanging;
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+        public event CancelEventHandler ShowingEditor;
+        public event EventHandler ShownEditor;
+        public event EventHandler HiddenEditor;
+        public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
+        public event EventHandler DoubleClick;
+        public event EventHandler Click;
+        public event KeyEventHandler KeyDown;
+        public event KeyPressEventHandler KeyPress;
+        public event MouseEventHandler MouseDown;
+        public event MouseEventHandler MouseUp;
+
+        internal DataGridView Dgv => GridControl?.Grid;
+
+        internal override void Attach()
+        {
+            var g = GridControl; var d = g.Grid;
+            d.CurrentCellChanged += (s, e) => { if (!syncing && d.CurrentCell != null) SetFocus(d.CurrentCell.RowIndex, ColumnOf(d.CurrentCell.ColumnIndex)); };
+            d.SelectionChanged += (s, e) =>
+            {
+                if (syncing) return;
+                selected.Clear();
+                foreach (DataGridViewRow r in d.SelectedRows) selected.Add(r.Index);
+                SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs());
+            };
+            d.CellValueChanged += (s, e) => { if (!syncing && e.RowIndex >= 0) RaiseCellValueChanged(e.RowIndex, ColumnOf(e.ColumnIndex), GetRowCellValue(e.RowIndex, ColumnOf(e.ColumnIndex))); };
+            d.CurrentCellDirtyStateChanged += (s, e) =>
+            {
+                if (!d.IsCurrentCellDirty || d.CurrentCell == null) return;
+                var c = ColumnOf(d.CurrentCell.ColumnIndex);
+                CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(d.CurrentCell.RowIndex, c, d.CurrentCell.EditedFormattedValue));
+                if (d.CurrentCell is DataGridViewCheckBoxCell) d.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            };
+            d.CellBeginEdit += (s, e) => { var c = new CancelEventArgs(); ShowingEditor?.Invoke(this, c); e.Cancel = c.Cancel; };
+            d.EditingControlShowing += (s, e) => ShownEditor?.Invoke(this, EventArgs.Empty);
+            d.CellEndEdit += (s, e) => HiddenEditor?.Invoke(this, EventArgs.Empty);
+            d.CellFormatting += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0) FormatCell(e); };
+            g.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
+            g.Click += (s, e) => Click?.Invoke(this, e);
+            g.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
+            g.KeyPress += (s, e) => KeyPress?.Invoke(this, e);
+            g.MouseDown += (s, e) => MouseDown?.Invoke(this, e);
+            g.MouseUp += (s, e) => MouseUp?.Invoke(this, e);
+            Bind();
+        }
+
+        // Binds the grid's data source: columns are made from its fields when the view declares none.
+        internal override void Bind()
+        {
+            var g = GridControl;
+            if (g == null || IsLoading) return;
+            object src = g.DataSource;
+            if (src is DataSet ds) src = string.IsNullOrEmpty(g.DataMember) ? (ds.Tables.Count > 0 ? ds.Tables[0] : null) : ds.Tables[g.DataMember];
+            if (src is DataTable t) src = t.DefaultView;
+            int old = focusedRow;
+            syncing = true;
+            try
+            {
+                Rows = src == null ? null : new BindingSource { DataSource = src };
+                if (Rows != null && Columns.Count == 0) PopulateColumns();
+                BuildColumns();
+                selected.Clear();
+                ApplyFilter();
+            }
+            finally { syncing = false; }
+            focusedRow = DataRowCount > 0 ? 0 : GridControl.InvalidRowHandle;
+            if (focusedRow >= 0) ShowFocus();
+            UpdateFooter();
+            if (old != focusedRow || focusedRow >= 0) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(old, focusedRow));
+        }
+
+        public void PopulateColumns()
+        {
+            if (Rows == null) return;
+            int i = 0;
+            foreach (PropertyDescriptor p in Rows.GetItemProperties(null))
+                Columns.Add(new GridColumn { FieldName = p.Name, Caption = p.Name, Visible = true, VisibleIndex = i++ });
+        }
+
+        internal void BuildColumns()
+        {
+            var d = Dgv;
+            if (d == null) return;
+            syncing = true;
+            try
+            {
+                d.DataSource = null;
+                d.Columns.Clear();
+                var props = Rows?.GetItemProperties(null);
+                foreach (var c in Columns)
+                {
+                    var p = props?.Find(c.FieldName ?? "", true);
+                    bool check = c.ColumnEdit is RepositoryItemCheckEdit || c.ColumnEdit == null && p != null && p.PropertyType == typeof(bool);
+                    DataGridViewColumn col = check ? new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn { CellTemplate = new GridInplaceCell() };
+                    col.Name = c.Name ?? c.FieldName;
+                    col.DataPropertyName = p?.Name ?? "";
+                    col.HeaderText = string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption;
+                    col.Visible = c.Visible && c.VisibleIndex >= 0;
+                    col.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
+                    if (c.Width > 0) col.Width = c.Width;
+                    col.Tag = c;
+                    d.Columns.Add(col);
+                }
+                foreach (var c in Columns.Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).Select((c, i) => (c, i)))
+                    d.Columns[Columns.IndexOf(c.c)].DisplayIndex = c.i;
+                d.MultiSelect = this is GridView gv && gv.OptionsSelection.MultiSelect;
+                d.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly;
+                d.AllowUserToAddRows = OptionsBehavior.AllowAddRows == DefaultBoolean.True || this is GridView v2 && v2.OptionsView.NewItemRowPosition != NewItemRowPosition.None;
+                d.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows == DefaultBoolean.True;
+                d.DataSource = Rows;
+            }
+            finally { syncing = false; }
+        }
+
+        internal GridColumn ColumnOf(int dgvIndex) => dgvIndex >= 0 && Dgv != null && dgvIndex < Dgv.Columns.Count ? Dgv.Columns[dgvIndex].Tag as GridColumn : null;
+
+        void FormatCell(DataGridViewCellFormattingEventArgs e)
+        {
+            var c = ColumnOf(e.ColumnIndex);
+            if (c == null || e.Value is bool) return;
+            object v = GetRowCellValue(e.RowIndex, c);
+            string text = c.RealColumnEdit.GetDisplayText(v);
+            if (string.IsNullOrEmpty(c.DisplayFormat.FormatString) && v is IFormattable f && !(v is DateTime)) text = f.ToString();
+            else if (v is DateTime dt && string.IsNullOrEmpty(c.DisplayFormat.FormatString)) text = dt.TimeOfDay == TimeSpan.Zero ? dt.ToShortDateString() : dt.ToString();
+            var args = new CustomColumnDisplayTextEventArgs(c, v, text, e.RowIndex);
+            CustomColumnDisplayText?.Invoke(this, args);
+            e.Value = args.DisplayText;
+            e.FormattingApplied = true;
+            OnFormatCell(e, c, v);
+        }
+        internal virtual void OnFormatCell(DataGridViewCellFormattingEventArgs e, GridColumn c, object value) { }
+
+        // ---- rows and cells
+        public override int DataRowCount => Rows?.Count ?? 0;
+        public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < DataRowCount;
+        public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
+        public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
+        public bool IsGroupRow(int rowHandle) => false;
+        public int GetDataSourceRowIndex(int rowHandle) => IsValidRowHandle(rowHandle) && Rows.List is IList l ? l.IndexOf(Rows[rowHandle]) : -1;
+        public int GetRowHandle(int dataSourceIndex)
+        {
+            if (!(Rows?.List is IList l) || dataSourceIndex < 0 || dataSourceIndex >= l.Count) return GridControl.InvalidRowHandle;
+            int i = Rows.IndexOf(l[dataSourceIndex]);
+            return i < 0 ? GridControl.InvalidRowHandle : i;
+        }
+        public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? Rows[rowHandle] : null;
+        public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
+        public object GetFocusedRow() => GetRow(FocusedRowHandle);
+        public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
+
+        PropertyDescriptor Prop(string field) => string.IsNullOrEmpty(field) ? null : Rows?.GetItemProperties(null).Find(field, true);
+        public object GetRowCellValue(int rowHandle, string fieldName)
+        {
+            var item = GetRow(rowHandle);
+            var p = Prop(fieldName);
+            return item == null || p == null ? null : p.GetValue(item);
+        }
+        public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
+        public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
+        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
+        public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns[fieldName]);
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
+        {
+            if (column == null) return "";
+            object v = GetRowCellValue(rowHandle, column);
+            var args = new CustomColumnDisplayTextEventArgs(column, v, column.RealColumnEdit.GetDisplayText(v), rowHandle);
+            CustomColumnDisplayText?.Invoke(this, args);
+            return args.DisplayText;
+        }
+        public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(FocusedRowHandle, fieldName);
+        public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(FocusedRowHandle, column);
+        public object GetFocusedValue() => GetFocusedRowCellValue(FocusedColumn);
+        public object FocusedValue => GetFocusedValue();
+        public string GetFocusedDisplayText() => GetFocusedRowCellDisplayText(FocusedColumn);
+
+        public void SetRowCellValue(int rowHandle, string fieldName, object value) => SetRowCellValue(rowHandle, Columns[fieldName] ?? new GridColumn { FieldName = fieldName }, value);
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            var item = GetRow(rowHandle);
+            var p = Prop(column?.FieldName);
+            if (item == null || p == null) return;
+            if (item is DataRowView drv) drv.Row[p.Name] = value ?? DBNull.Value;
+            else { p.SetValue(item, value); Rows.ResetItem(rowHandle); }
+            RaiseCellValueChanged(rowHandle, column, value);
+            UpdateFooter();
+        }
+        public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(FocusedRowHandle, fieldName, value);
+        public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(FocusedRowHandle, column, value);
+        public void SetFocusedValue(object value) => SetRowCellValue(FocusedRowHandle, FocusedColumn, value);
+        internal void RaiseCellValueChanged(int rowHandle, GridColumn column, object value)
+        {
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+            UpdateFooter();
+        }
+        internal virtual void UpdateFooter() { }
+
+        // ---- focus
+        public int FocusedRowHandle
+        {
+            get => focusedRow >= DataRowCount ? (DataRowCount > 0 ? DataRowCount - 1 : GridControl.InvalidRowHandle) : focusedRow;
+            set => SetFocus(value, focusedColumn);
+        }
+        public GridColumn FocusedColumn
+        {
+            get => focusedColumn;
+            set => SetFocus(focusedRow, value);
+        }
+        void SetFocus(int row, GridColumn col)
+        {
+            if (row != GridControl.InvalidRowHandle && row != GridControl.NewItemRowHandle) row = DataRowCount == 0 ? GridControl.InvalidRowHandle : Math.Max(0, Math.Min(row, DataRowCount - 1));
+            int oldRow = focusedRow; var oldCol = focusedColumn;
+            focusedRow = row; focusedColumn = col;
+            ShowFocus();
+            if (oldRow != row) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(oldRow, row));
+            if (oldCol != col) FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(oldCol, col));
+        }
+        void ShowFocus()
+        {
+            var d = Dgv;
+            if (d == null || focusedRow < 0 || focusedRow >= d.Rows.Count) return;
+            int ci = focusedColumn != null ? Columns.IndexOf(focusedColumn) : -1;
+            if (ci < 0 || ci >= d.Columns.Count || !d.Columns[ci].Visible) ci = d.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.Index).DefaultIfEmpty(-1).First();
+            if (ci < 0) return;
+            syncing = true;
+            try { d.CurrentCell = d.Rows[focusedRow].Cells[ci]; } catch (InvalidOperationException) { } finally { syncing = false; }
+        }
+        public void MoveFirst() => FocusedRowHandle = 0;
+        public void MoveLast() => FocusedRowHandle = DataRowCount - 1;
+        public void MoveNext() => FocusedRowHandle = FocusedRowHandle + 1;
+        public void MovePrev() => FocusedRowHandle = FocusedRowHandle - 1;
+        public int LocateByValue(string fieldName, object value)
+        {
+            for (int i = 0; i < DataRowCount; i++) if (Equals(GetRowCellValue(i, fieldName)?.ToString(), value?.ToString())) return i;
+            return GridControl.InvalidRowHandle;
+        }
+
+        // ---- selection
+        bool Multi => this is GridView g && g.OptionsSelection.MultiSelect;
+        public int SelectedRowsCount => GetSelectedRows().Length;
+        public int[] GetSelectedRows() => Multi ? selected.Where(IsValidRowHandle).OrderBy(i => i).ToArray() : IsValidRowHandle(FocusedRowHandle) ? new[] { FocusedRowHandle } : new int[0];
+        public bool IsRowSelected(int rowHandle) => GetSelectedRows().Contains(rowHandle);
+        public void SelectRow(int rowHandle) { if (!Multi) { FocusedRowHandle = rowHandle; return; } selected.Add(rowHandle); SyncSelection(); }
+        public void UnselectRow(int rowHandle) { selected.Remove(rowHandle); SyncSelection(); }
+        public void SelectRange(int startRowHandle, int endRowHandle) { for (int i = Math.Min(startRowHandle, endRowHandle); i <= Math.Max(startRowHandle, endRowHandle); i++) selected.Add(i); SyncSelection(); }
+        public void SelectAll() { for (int i = 0; i < DataRowCount; i++) selected.Add(i); SyncSelection(); }
+        public void ClearSelection() { selected.Clear(); SyncSelection(); }
+        void SyncSelection()
+        {
+            var d = Dgv;
+            if (d != null)
+            {
+                syncing = true;
+                try { foreach (DataGridViewRow r in d.Rows) r.Selected = selected.Contains(r.Index); } finally { syncing = false; }
+            }
+            SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs());
+        }
+
+        // ---- editing
+        public BaseEdit ActiveEditor => Dgv?.EditingControl as BaseEdit;
+        public bool IsEditing => Dgv?.IsCurrentCellInEditMode == true;
+        public void ShowEditor() { if (Dgv?.CurrentCell != null) Dgv.BeginEdit(true); }
+        public void CloseEditor() { PostEditor(); Dgv?.EndEdit(); }
+        public void HideEditor() { Dgv?.CancelEdit(); Dgv?.EndEdit(); }
+        public bool PostEditor() { if (Dgv?.IsCurrentCellDirty == true) Dgv.CommitEdit(DataGridViewDataErrorContexts.Commit); return true; }
+        public bool UpdateCurrentRow() { PostEditor(); Dgv?.EndEdit(); Rows?.EndEdit(); UpdateFooter(); return true; }
+        public void AddNewRow()
+        {
+            if (Rows == null) return;
+            Rows.AddNew();
+            Rows.EndEdit();
+            FocusedRowHandle = Rows.Count - 1;
+            UpdateFooter();
+        }
+        public void DeleteRow(int rowHandle)
+        {
+            if (!IsValidRowHandle(rowHandle)) return;
+            Rows.RemoveAt(rowHandle);
+            SetFocus(Math.Min(rowHandle, DataRowCount - 1), focusedColumn);
+            UpdateFooter();
+        }
+        public void DeleteSelectedRows() { foreach (int h in GetSelectedRows().OrderByDescending(i => i)) DeleteRow(h); }
+        public void RefreshRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Dgv?.InvalidateRow(rowHandle); }
+        public void RefreshRowCell(int rowHandle, GridColumn column) => RefreshRow(rowHandle);
+        public void LayoutChanged() => Dgv?.Invalidate();
+        public override void RefreshData() { Rows?.ResetBindings(false); Dgv?.Invalidate(); UpdateFooter(); }
+
+        // ---- find panel and filter
+        public string ActiveFilterString { get => filter; set { filter = value ?? ""; ApplyFilter(); } }
+        public void ClearColumnsFilter() => ActiveFilterString = "";
+        public string FindFilterText { get => findText; set { findText = value ?? ""; ApplyFilter(); } }
+        public void ApplyFindFilter(string text) => FindFilterText = text;
+        public bool IsFindPanelVisible => GridControl?.FindBox.Visible == true;
+        public void ShowFindPanel() { if (GridControl != null) GridControl.FindBox.Visible = true; }
+        public void HideFindPanel() { if (GridControl == null) return; GridControl.FindBox.Visible = false; GridControl.FindBox.Text = ""; }
+        void ApplyFilter()
+        {
+            if (Rows == null || !Rows.SupportsFiltering) return;
+            var parts = new List<string>();
+            if (filter.Length > 0) parts.Add("(" + filter + ")");
+            var cols = Columns.Where(c => c.Visible && Prop(c.FieldName) != null).ToList();
+            if (findText.Trim().Length > 0 && cols.Count > 0)
+            {
+                string t = findText.Trim().Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]");
+                parts.Add("(" + string.Join(" OR ", cols.Select(c => "CONVERT([" + Prop(c.FieldName).Name + "], 'System.String') LIKE '%" + t + "%'")) + ")");
+            }
+            Rows.Filter = string.Join(" AND ", parts);
+            if (!syncing) { UpdateFooter(); SetFocus(focusedRow, focusedColumn); }
+        }
+    }
+}

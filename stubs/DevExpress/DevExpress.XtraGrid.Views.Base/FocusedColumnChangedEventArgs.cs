@@ -1,0 +1,13 @@
+// Stand-in for DevExpress FocusedColumnChangedEventArgs: the columns before and after a focus move.
+using System;
+using DevExpress.XtraGrid.Columns;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class FocusedColumnChangedEventArgs : EventArgs
+    {
+        public FocusedColumnChangedEventArgs(GridColumn prevFocusedColumn, GridColumn focusedColumn) { PrevFocusedColumn = prevFocusedColumn; FocusedColumn = focusedColumn; }
+        public GridColumn PrevFocusedColumn { get; }
+        public GridColumn FocusedColumn { get; }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for DevExpress GridHitInfo: the row and column under a point of a grid.
+using System;
+using DevExpress.XtraGrid.Columns;
+
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
+{
+    public class GridHitInfo
+    {
+        public int RowHandle { get; set; } = GridControl.InvalidRowHandle;
+        public GridColumn Column { get; set; }
+        public GridHitTest HitTest { get; set; }
+        public bool InRow => RowHandle >= 0;
+        public bool InRowCell => HitTest == GridHitTest.RowCell;
+        public bool InColumn => HitTest == GridHitTest.Column;
+        public bool InDataRow => InRow;
+    }
+}

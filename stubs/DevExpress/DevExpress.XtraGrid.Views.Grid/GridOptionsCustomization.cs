@@ -1,0 +1,14 @@
+// Stand-in for DevExpress GridOptionsCustomization: customisation options (stored only).
+using System;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class GridOptionsCustomization
+    {
+        public bool AllowGroup { get; set; } = true;
+        public bool AllowFilter { get; set; } = true;
+        public bool AllowSort { get; set; } = true;
+        public bool AllowColumnMoving { get; set; } = true;
+        public bool AllowColumnResizing { get; set; } = true;
+    }
+}

@@ -89,7 +89,6 @@ namespace DevExpress.XtraEditors
                 if (i < 0 && DropDownStyle != ComboBoxStyle.DropDownList) base.Text = keep?.ToString() ?? "";
             }
             finally { setting = false; }
-            Enabled = Enabled;
         }
         public void BeginInit() { }
         public void EndInit() { }

@@ -68,8 +68,17 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (d.CurrentCell is DataGridViewCheckBoxCell) d.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
             d.CellBeginEdit += (s, e) => { var c = new CancelEventArgs(); ShowingEditor?.Invoke(this, c); e.Cancel = c.Cancel; };
-            d.EditingControlShowing += (s, e) => ShownEditor?.Invoke(this, EventArgs.Empty);
-            d.CellEndEdit += (s, e) => HiddenEditor?.Invoke(this, EventArgs.Empty);
+            d.EditingControlShowing += (s, e) =>
+            {
+                activeEditor = new GridEditorAdapter(e.Control);
+                if (editControl != e.Control)
+                {
+                    editControl = e.Control;
+                    e.Control.TextChanged += (a, b) => { if (activeEditor != null && d.CurrentCell != null) ColumnOf(d.CurrentCell.ColumnIndex)?.RealColumnEdit.RaiseEditValueChanged(activeEditor); };
+                }
+                ShownEditor?.Invoke(this, EventArgs.Empty);
+            };
+            d.CellEndEdit += (s, e) => { activeEditor = null; HiddenEditor?.Invoke(this, EventArgs.Empty); };
             d.CellFormatting += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0) FormatCell(e); };
             g.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
             g.Click += (s, e) => Click?.Invoke(this, e);
@@ -127,7 +136,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     var p = props?.Find(c.FieldName ?? "", true);
                     bool check = c.ColumnEdit is RepositoryItemCheckEdit || c.ColumnEdit == null && p != null && p.PropertyType == typeof(bool);
-                    DataGridViewColumn col = check ? new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn { CellTemplate = new GridInplaceCell() };
+                    DataGridViewColumn col = check ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                     col.Name = c.Name ?? c.FieldName;
                     col.DataPropertyName = p?.Name ?? "";
                     col.HeaderText = string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption;
@@ -292,7 +301,9 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         // ---- editing
-        public BaseEdit ActiveEditor => Dgv?.EditingControl as BaseEdit;
+        BaseEdit activeEditor;
+        Control editControl;
+        public BaseEdit ActiveEditor => activeEditor;
         public bool IsEditing => Dgv?.IsCurrentCellInEditMode == true;
         public void ShowEditor() { if (Dgv?.CurrentCell != null) Dgv.BeginEdit(true); }
         public void CloseEditor() { PostEditor(); Dgv?.EndEdit(); }

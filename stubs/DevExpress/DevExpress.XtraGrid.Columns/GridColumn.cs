@@ -42,6 +42,6 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumnSummaryItemCollection Summary { get; }
         public GridColumnSummaryItem SummaryItem { get { if (Summary.Count == 0) Summary.Add(new GridColumnSummaryItem()); return Summary[0] as GridColumnSummaryItem; } }
         public void BestFit() => Owner?.Dgv?.AutoResizeColumn(AbsoluteIndex);
-        void Changed() { if (Owner != null && !Owner.IsLoading) Owner.BuildColumns(); }
+        void Changed() { if (Owner != null && !Owner.Suspended) Owner.BuildColumns(); }
     }
 }

@@ -19,6 +19,6 @@ namespace DevExpress.XtraGrid.Columns
         protected override void InsertItem(int index, GridColumn item) { item.Owner = view; base.InsertItem(index, item); Rebuild(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); Rebuild(); }
         protected override void ClearItems() { base.ClearItems(); Rebuild(); }
-        void Rebuild() { if (!view.IsLoading) view.BuildColumns(); }
+        void Rebuild() { if (!view.Suspended) view.BuildColumns(); }
     }
 }

@@ -21,7 +21,8 @@ namespace DevExpress.XtraGrid.Views.Base
         GridColumn focusedColumn;
         readonly HashSet<int> selected = new HashSet<int>();
         string findText = "", filter = "";
-        bool syncing;
+        bool syncing, raisingBind;
+        internal bool Suspended => IsLoading || syncing;
 
         public ColumnView() { Columns = new GridColumnCollection(this); }
         public GridColumnCollection Columns { get; }
@@ -103,7 +104,9 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 Rows = src == null ? null : new BindingSource { DataSource = src };
                 if (Rows != null && Columns.Count == 0) PopulateColumns();
+                syncing = false;
                 BuildColumns();
+                syncing = true;
                 selected.Clear();
                 ApplyFilter();
             }
@@ -111,7 +114,11 @@ namespace DevExpress.XtraGrid.Views.Base
             focusedRow = DataRowCount > 0 ? 0 : GridControl.InvalidRowHandle;
             if (focusedRow >= 0) ShowFocus();
             UpdateFooter();
-            if (old != focusedRow || focusedRow >= 0) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(old, focusedRow));
+            if ((old != focusedRow || focusedRow >= 0) && !raisingBind)
+            {
+                raisingBind = true;
+                try { FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(old, focusedRow)); } finally { raisingBind = false; }
+            }
         }
 
         public void PopulateColumns()

@@ -53,8 +53,13 @@ namespace DevExpress.XtraGrid
             {
                 if (value is IDataReader reader)
                 {
-                    var table = new DataTable();
+                    // The rows are read at once, as the caller closes the reader afterwards; the table
+                    // stays editable whatever the reader's schema says.
+                    var set = new DataSet { EnforceConstraints = false };
+                    var table = set.Tables.Add();
                     if (!reader.IsClosed) table.Load(reader);
+                    table.Constraints.Clear();
+                    foreach (DataColumn c in table.Columns) { c.ReadOnly = false; c.AllowDBNull = true; }
                     value = table;
                 }
                 dataSource = value;

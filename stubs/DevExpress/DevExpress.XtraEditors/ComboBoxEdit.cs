@@ -42,7 +42,7 @@ namespace DevExpress.XtraEditors
                     editValue = value;
                     int i = value == null ? -1 : Items.IndexOf(value);
                     SelectedIndex = i;
-                    if (i < 0 && DropDownStyle != ComboBoxStyle.DropDownList) base.Text = value == null || value is DBNull ? "" : value.ToString();
+                    if (i < 0) base.Text = value == null || value is DBNull ? "" : value.ToString();
                 }
                 finally { setting = false; }
                 OnEditValueChanged();
@@ -62,10 +62,17 @@ namespace DevExpress.XtraEditors
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
-            if (setting || SelectedIndex >= 0 || DropDownStyle == ComboBoxStyle.DropDownList) return;
+            if (setting || SelectedIndex >= 0) return;
             editValue = Text;
             IsModified = true;
             OnEditValueChanged();
+        }
+        // Text can be typed only in a standard, writable editor; the others show any value but take
+        // it only from their list.
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (Properties.ReadOnly || Properties.TextEditStyle != TextEditStyles.Standard) e.Handled = true;
+            base.OnKeyPress(e);
         }
         protected virtual void OnEditValueChanged()
         {
@@ -79,14 +86,13 @@ namespace DevExpress.XtraEditors
             setting = true;
             try
             {
-                DropDownStyle = p.TextEditStyle == TextEditStyles.Standard && !p.ReadOnly ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
                 Items.Clear();
                 Items.AddRange(p.Items.ToArray());
                 Sorted = p.Sorted;
                 MaxDropDownItems = Math.Max(1, p.DropDownRows);
                 int i = keep == null ? -1 : Items.IndexOf(keep);
                 SelectedIndex = i;
-                if (i < 0 && DropDownStyle != ComboBoxStyle.DropDownList) base.Text = keep?.ToString() ?? "";
+                if (i < 0) base.Text = keep?.ToString() ?? "";
             }
             finally { setting = false; }
         }

@@ -360,5 +360,16 @@ namespace DevExpress.XtraGrid.Views.Base
             Rows.Filter = string.Join(" AND ", parts);
             if (!syncing) { UpdateFooter(); SetFocus(focusedRow, focusedColumn); }
         }
+
+        // The editor of the cell being edited (the DataGridView's editing control), seen as a BaseEdit.
+        class GridEditorAdapter : BaseEdit
+        {
+            readonly Control control;
+            public GridEditorAdapter(Control control) { this.control = control; }
+            public object EditValue { get => control.Text; set => control.Text = value?.ToString() ?? ""; }
+            public string Text { get => control.Text; set => control.Text = value; }
+            public event EventHandler EditValueChanged { add => control.TextChanged += value; remove => control.TextChanged -= value; }
+            public event EventHandler DoubleClick { add => control.DoubleClick += value; remove => control.DoubleClick -= value; }
+        }
     }
 }

@@ -1,0 +1,5 @@
+// Stand-in for DevExpress.XtraPrinting.BarCode.QRCodeErrorCorrectionLevel.
+namespace DevExpress.XtraPrinting.BarCode
+{
+    public enum QRCodeErrorCorrectionLevel { L, M, Q, H }
+}

@@ -1,0 +1,5 @@
+// Stand-in for DevExpress.XtraPrinting.TextAlignment: where text sits in its cell.
+namespace DevExpress.XtraPrinting
+{
+    public enum TextAlignment { TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
+}

@@ -1,0 +1,5 @@
+// Stand-in for DevExpress.XtraCharts.PieSeriesLabelPosition (stored; labels are drawn beside the slices).
+namespace DevExpress.XtraCharts
+{
+    public enum PieSeriesLabelPosition { Outside, TwoColumns }
+}

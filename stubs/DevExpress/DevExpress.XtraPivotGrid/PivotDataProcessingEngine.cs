@@ -1,0 +1,5 @@
+// Stand-in for DevExpress.XtraPivotGrid.PivotDataProcessingEngine (stored only).
+namespace DevExpress.XtraPivotGrid
+{
+    public enum PivotDataProcessingEngine { Default, Legacy, Optimized }
+}

@@ -5,6 +5,7 @@ namespace DevExpress.XtraReports.UI
     {
         public override BandKind Kind => BandKind.Detail;
         internal string[] Totals { get; set; } = new string[0];
+        internal string[] Columns { get; set; } = new string[0];
         internal bool ColumnHeader { get; set; } = true;
     }
 }

@@ -40,7 +40,7 @@ namespace DevExpress.XtraReports.UI
                 case "PageHeader": band = new PageHeaderBand(); break;
                 case "GroupHeader": band = new GroupHeaderBand { GroupField = (string)e.Attribute("GroupField") }; break;
                 case "Detail":
-                    band = new DetailBand { Totals = ((string)e.Attribute("Totals") ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries), ColumnHeader = (bool?)e.Attribute("ColumnHeader") ?? true };
+                    band = new DetailBand { Totals = List(e, "Totals"), Columns = List(e, "Columns"), ColumnHeader = (bool?)e.Attribute("ColumnHeader") ?? true };
                     break;
                 case "GroupFooter": band = new GroupFooterBand(); break;
                 case "ReportFooter": band = new ReportFooterBand(); break;
@@ -54,6 +54,8 @@ namespace DevExpress.XtraReports.UI
             foreach (var c in e.Elements()) band.Controls.Add(ReadControl(c));
             return Common(band, e);
         }
+
+        static string[] List(XElement e, string name) => ((string)e.Attribute(name) ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 
         static XRControl ReadControl(XElement e)
         {

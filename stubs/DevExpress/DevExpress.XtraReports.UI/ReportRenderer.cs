@@ -61,11 +61,11 @@ namespace DevExpress.XtraReports.UI
             var grouping = bands.OfType<GroupHeaderBand>().FirstOrDefault(g => !string.IsNullOrEmpty(g.GroupField));
             foreach (var g in bands.OfType<GroupHeaderBand>().Where(g => g != grouping)) body.AddRange(Lines(g, all));
             var detail = bands[BandKind.Detail] as DetailBand;
-            var columns = detail != null && detail.Controls.Count == 0 && table != null ? AutoColumns(table, rows) : null;
+            var columns = detail != null && detail.Controls.Count == 0 && table != null ? AutoColumns(table, rows, detail.Columns) : null;
             if (columns != null && detail.ColumnHeader)
-                body.Add(columns.Select(c => new TextBrick(c.Item2, c.Item3, c.Item1.Caption, c.Item4)).ToArray());
+                body.Add(columns.Select(c => new TextBrick(c.Item2, c.Item3, c.Item5, c.Item4)).ToArray());
             var footers = bands.OfType<GroupFooterBand>().ToList();
-            var groupColumn = grouping == null ? null : DataHelper.FindColumn(table, grouping.GroupField);
+            var groupColumn = grouping == null ? null : Col(table, grouping.GroupField);
             foreach (var group in grouping == null ? new[] { rows } : rows.GroupBy(r => groupColumn == null ? "" : r[groupColumn].ToString()).Select(g => g.ToList()).ToArray())
             {
                 var ctx = new Context { Table = table, Rows = group, Row = group.FirstOrDefault() };
@@ -74,7 +74,7 @@ namespace DevExpress.XtraReports.UI
                     if (columns != null) body.Add(columns.Select(c => new TextBrick(c.Item2, c.Item3, Format(row[c.Item1], null), c.Item4)).ToArray());
                     else body.AddRange(Lines(detail, new Context { Table = table, Rows = group, Row = row }));
                 if (columns != null && detail.Totals.Length > 0)
-                    body.Add(new[] { new TextBrick(0, columns[0].Item3, "Total") }.Concat(columns.Where(c => detail.Totals.Any(n => DataHelper.FindColumn(table, n) == c.Item1))
+                    body.Add(new[] { new TextBrick(0, columns[0].Item3, "Total") }.Concat(columns.Where(c => detail.Totals.Any(n => Col(table, n) == c.Item1))
                         .Select(c => new TextBrick(c.Item2, c.Item3, Format(Sum(group, c.Item1), null), TextAlignment.MiddleRight))).ToArray());
                 foreach (var f in footers) body.AddRange(Lines(f, ctx));
             }
@@ -82,19 +82,22 @@ namespace DevExpress.XtraReports.UI
             body.AddRange(Lines(bands[BandKind.ReportFooter], all));
         }
 
-        /// <summary>Column, start, width, alignment of each data column: widths follow the longest text, scaled to the page.</summary>
-        static List<Tuple<DataColumn, int, int, TextAlignment>> AutoColumns(DataTable table, List<DataRow> rows)
+        /// <summary>Column, start, width, alignment, caption of each column shown ("Field|OtherName=Caption" entries, or all columns):
+        /// widths follow the longest text, scaled to the page.</summary>
+        static List<Tuple<DataColumn, int, int, TextAlignment, string>> AutoColumns(DataTable table, List<DataRow> rows, string[] shown)
         {
-            var cols = table.Columns.Cast<DataColumn>().ToList();
-            var widths = cols.Select(c => Math.Min(30, Math.Max(4, rows.Select(r => Format(r[c], null).Length).Concat(new[] { c.Caption.Length }).Max() + 1))).ToList();
+            var pairs = shown.Length == 0 ? table.Columns.Cast<DataColumn>().Select(c => Tuple.Create(c, c.Caption)).ToList()
+                : shown.Select(e => e.Split('=')).Select(e => Tuple.Create(Col(table, e[0]), e.Length > 1 ? e[1] : e[0].Split('|')[0])).Where(e => e.Item1 != null).ToList();
+            var cols = pairs.Select(p => p.Item1).ToList();
+            var widths = pairs.Select(p => Math.Min(30, Math.Max(4, rows.Select(r => Format(r[p.Item1], null).Length).Concat(new[] { p.Item2.Length }).Max() + 1))).ToList();
             double scale = Math.Min(1.0, (double)PrintingSystem.Columns / Math.Max(1, widths.Sum()));
-            var result = new List<Tuple<DataColumn, int, int, TextAlignment>>();
+            var result = new List<Tuple<DataColumn, int, int, TextAlignment, string>>();
             int start = 0;
             for (int i = 0; i < cols.Count; i++)
             {
                 int w = Math.Max(2, (int)(widths[i] * scale));
                 bool numeric = rows.Any(r => Format(r[cols[i]], null).Length > 0) && rows.All(r => { string s = Format(r[cols[i]], null); return s.Length == 0 || (DataHelper.TryNumber(s, out _) && !s.Contains("/")); });
-                result.Add(Tuple.Create(cols[i], start, Math.Min(w, PrintingSystem.Columns - start), numeric ? TextAlignment.MiddleRight : TextAlignment.MiddleLeft));
+                result.Add(Tuple.Create(cols[i], start, Math.Min(w, PrintingSystem.Columns - start), numeric ? TextAlignment.MiddleRight : TextAlignment.MiddleLeft, pairs[i].Item2));
                 start = Math.Min(PrintingSystem.Columns - 1, start + w);
             }
             return result;
@@ -134,20 +137,23 @@ namespace DevExpress.XtraReports.UI
             int colon = token.IndexOf(':');
             if (colon > 0) { fmt = token.Substring(colon + 1); token = token.Substring(0, colon); }
             var agg = Regex.Match(token, @"^Sum\((.+)\)$");
-            if (agg.Success) return Format(Sum(ctx.Rows ?? new DataRow[0], DataHelper.FindColumn(ctx.Table, agg.Groups[1].Value)), fmt);
+            if (agg.Success) return Format(Sum(ctx.Rows ?? new DataRow[0], Col(ctx.Table, agg.Groups[1].Value)), fmt);
             if (token == "Count") return Format(ctx.Rows?.Count ?? 0, fmt);
             if (token == "Page") return Format(ctx.Page, fmt);
             if (token == "Pages") return Format(ctx.Pages, fmt);
             int dot = token.IndexOf('.');
             if (dot > 0 && named.TryGetValue(token.Substring(0, dot), out var source))
             {
-                var col = DataHelper.FindColumn(source, token.Substring(dot + 1));
+                var col = Col(source, token.Substring(dot + 1));
                 return col == null || source.Rows.Count == 0 ? "" : Format(source.Rows[0][col], fmt);
             }
-            var column = DataHelper.FindColumn(ctx.Table, token);
+            var column = Col(ctx.Table, token);
             if (column != null) return ctx.Row == null ? "" : Format(ctx.Row[column], fmt);
             return Format(report.Parameters[token]?.Value, fmt);
         });
+
+        /// <summary>The first column found among names written "A|B".</summary>
+        static DataColumn Col(DataTable table, string names) => names.Split('|').Select(n => DataHelper.FindColumn(table, n)).FirstOrDefault(c => c != null);
 
         static decimal Sum(IEnumerable<DataRow> rows, DataColumn column) =>
             column == null ? 0 : rows.Sum(r => DataHelper.TryNumber(r[column], out var d) ? d : 0);

@@ -62,6 +62,7 @@ namespace DevExpress.XtraReports.UI
             foreach (var g in bands.OfType<GroupHeaderBand>().Where(g => g != grouping)) body.AddRange(Lines(g, all));
             var detail = bands[BandKind.Detail] as DetailBand;
             var columns = detail != null && detail.Controls.Count == 0 && table != null ? AutoColumns(table, rows, detail.Columns) : null;
+            if (columns?.Count == 0) columns = null;
             if (columns != null && detail.ColumnHeader)
                 body.Add(columns.Select(c => new TextBrick(c.Item2, c.Item3, c.Item5, c.Item4)).ToArray());
             var footers = bands.OfType<GroupFooterBand>().ToList();

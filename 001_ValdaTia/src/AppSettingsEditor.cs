@@ -56,8 +56,37 @@ namespace ValdaTia
         public AppSettingsEditor()
         {
             InitializeComponent();
+            AjouterChamps();
             LoadJsonFile();
             PopulateFields();
+        }
+
+        /// <summary>
+        /// Creates the fields that PopulateFields fills and BtnSave_Click reads, one per key.
+        /// </summary>
+        private void AjouterChamps()
+        {
+            AddLabel("Connexion", 20, 20, 300);
+            AddTextBox("DefaultConnection", ref txtDefaultConnection, 20, 50, 150, 500);
+            AddLabel("Chemins", 20, 90, 300);
+            AddTextBox("CheminEpv", ref txtCheminEpv, 20, 120, 150, 500);
+            AddTextBox("CheminReports", ref txtCheminReports, 20, 150, 150, 500);
+            AddTextBox("CheminExport", ref txtCheminExport, 20, 180, 150, 500);
+            AddTextBox("CheminBackup", ref txtCheminBackup, 20, 210, 150, 500);
+            AddTextBox("CheminLogo", ref txtCheminLogo, 20, 240, 150, 500);
+            AddTextBox("CheminBalance", ref txtCheminBalance, 20, 270, 150, 500);
+            AddTextBox("CheminSync", ref txtCheminSync, 20, 300, 150, 500);
+            AddTextBox("CheminRecette", ref txtCheminRecette, 20, 330, 150, 500);
+            AddTextBox("CheminCnam", ref txtCheminCnam, 20, 360, 150, 500);
+            AddTextBox("CheminDataBase", ref txtCheminDataBase, 20, 390, 150, 500);
+            AddLabel("Machine", 720, 20, 300);
+            AddTextBox("NomMachine", ref txtNomMachine, 720, 50, 150, 400);
+            AddTextBox("TypeMachine", ref txtTypeMachine, 720, 80, 150, 400);
+            AddTextBox("EasyCash", ref txtEasyCash, 720, 110, 150, 400);
+            AddCheckBox("Kiosque", ref chkKiosque, 720, 140, 150);
+            AddLabel("Serveur SQL", 720, 180, 300);
+            AddTextBox("SqlServerName", ref txtSqlServerName, 720, 210, 150, 400);
+            AddTextBox("SqlInstanceName", ref txtSqlInstanceName, 720, 240, 150, 400);
         }
 
         /// <summary>

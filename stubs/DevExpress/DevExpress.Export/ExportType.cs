@@ -1,6 +1,4 @@
-// Stand-in for DevExpress ExportType: kind of a data export (stored only).
-using System;
-
+// Stand-in for DevExpress.Export.ExportType: how a grid export writes its cells (as data or as displayed).
 namespace DevExpress.Export
 {
     public enum ExportType { Default, DataAware, WYSIWYG }

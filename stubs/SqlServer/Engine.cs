@@ -127,7 +127,7 @@ public sealed class Session : ICatalog, IDisposable
         return vars.TryGetValue("@" + n, out var v) ? v.V : throw new SqlError(137, $"Must declare the scalar variable \"@{n}\".", 15, 2);
     }
 
-    public Result Query(string sql, bool bind = true)
+    public Result Query(string sql, bool bind = true, bool metaOnly = false)
     {
         var r = new Result();
         int rc = raw.sqlite3_prepare_v2(db, sql, out var st);
@@ -149,6 +149,7 @@ public sealed class Session : ICatalog, IDisposable
                 }
             int nc = raw.sqlite3_column_count(st);
             for (int i = 0; i < nc; i++) { r.Names.Add(raw.sqlite3_column_name(st, i).utf8_to_string()); r.Decl.Add(raw.sqlite3_column_decltype(st, i).utf8_to_string()); }
+            if (metaOnly) return r;
             while ((rc = raw.sqlite3_step(st)) == raw.SQLITE_ROW)
             {
                 var row = new object[nc];
@@ -369,9 +370,9 @@ public sealed class Session : ICatalog, IDisposable
         return (r.Rows.Count > 0 ? r.Rows[0][0] : null, info.Items.Count > 0 ? info.Items[0].Type : null);
     }
 
-    void Done(long count, bool counted)
+    void Done(long count, bool counted, int cmd = 0xC1)
     {
-        w.Done(procDepth > 0 ? (byte)0xFF : (byte)0xFD, TdsWriter.DoneMore | (counted && !nocount ? TdsWriter.DoneCount : 0), count);
+        w.Done(procDepth > 0 ? (byte)0xFF : (byte)0xFD, TdsWriter.DoneMore | (counted && !nocount ? TdsWriter.DoneCount : 0), count, cmd);
     }
 
     static List<List<Tok>> SplitCommas(List<Tok> t, int from, int to)
@@ -401,7 +402,7 @@ public sealed class Session : ICatalog, IDisposable
                     if (t[0].Is("WITH")) { var wi = new QueryInfo(); int i0 = 0; for (int d = 0; i0 < t.Count; i0++) { if (t[i0].IsOp("(")) d++; else if (t[i0].IsOp(")")) d--; else if (d == 0 && (t[i0].Is("UPDATE") || t[i0].Is("DELETE"))) break; }
                         pre = CtePrefix(t, i0); rw.Pos = i0; }
                     var sql = k == "UPDATE" ? rw.Update(out _) : rw.Delete(out _);
-                    var r = Query(pre + sql); rowcount = r.Changes; Done(r.Changes, true); break;
+                    var r = Query(pre + sql); rowcount = r.Changes; Done(r.Changes, true, k == "UPDATE" ? 0xC5 : 0xC4); break;
                 }
             case "CREATE": case "ALTER": case "DROP": Ddl(t); Dirty(); break;
             case "TRUNCATE":
@@ -529,26 +530,31 @@ public sealed class Session : ICatalog, IDisposable
     void SelectInto(QueryInfo info, string sql)
     {
         var name = info.Into; bool temp = name.StartsWith('#');
+        var meta = Query(sql, true, true); int n = meta.Names.Count; bool items = info.Items.Count == n;
         var defs = new List<string>(); string identCol = null; (long seed, long incr) ident = (1, 1);
-        var srcTables = Lexer.Tokenize(sql.Replace('`', '"')).ToList();
-        foreach (var c in info.Items)
+        for (int i = 0; i < n; i++)
         {
-            if (defs.Any(d => d.StartsWith(Rewriter.Q(c.Name) + " ", StringComparison.OrdinalIgnoreCase))) throw new SqlError(2705, $"Column names in each table must be unique. Column name '{c.Name}' is specified more than once.");
-            var ty = c.Type ?? new TType("nvarchar", -1);
-            defs.Add($"{Rewriter.Q(c.Name)} {ty}{(ty.IsString || ty.Name == "uniqueidentifier" ? " COLLATE NOCASE" : "")}");
+            var cn = items && !info.Star ? info.Items[i].Name : meta.Names[i];
+            if (cn == "") throw new SqlError(1038, "An object or column name is missing or empty. For SELECT INTO statements, verify each column has a name.");
+            var ty = (meta.Decl[i] != null ? TType.Parse(meta.Decl[i]) : null) ?? (items ? info.Items[i].Type : null) ?? new TType("nvarchar", -1);
+            defs.Add($"{Rewriter.Q(cn)} {ty}{(IsStr(ty) ? " COLLATE NOCASE" : "")}");
         }
         if (info.Star)
         {
             int f = sql.IndexOf(" FROM `", StringComparison.Ordinal);
-            if (f > 0) { var src = sql[(f + 7)..sql.IndexOf('`', f + 7)]; var idr = Query($"SELECT col, seed, incr FROM __identity WHERE tbl = '{src.Replace("'", "''")}'", false).Rows.FirstOrDefault();
-                if (idr != null) { identCol = (string)idr[0]; ident = ((long)idr[1], (long)idr[2]); } }
+            if (f > 0)
+            {
+                var src = sql[(f + 7)..sql.IndexOf('`', f + 7)];
+                var idr = Query($"SELECT col, seed, incr FROM __identity WHERE tbl = '{src.Replace("'", "''")}'", false).Rows.FirstOrDefault();
+                if (idr != null && meta.Names.Contains((string)idr[0])) { identCol = (string)idr[0]; ident = ((long)idr[1], (long)idr[2]); }
+            }
         }
         Sql($"CREATE {(temp ? "TEMP " : "")}TABLE {Rewriter.Q(name)} ({string.Join(", ", defs)})");
         if (identCol != null) Sql($"INSERT OR REPLACE INTO __identity VALUES ('{name.Replace("'", "''")}', '{identCol.Replace("'", "''")}', {ident.seed}, {ident.incr}, {ident.seed}, 0)");
         Triggers(name);
         var r = Query($"INSERT INTO {Rewriter.Q(name)} {sql}");
         if (identCol != null && r.Changes > 0) Sql($"UPDATE __identity SET cur = (SELECT max({Rewriter.Q(identCol)}) FROM {Rewriter.Q(name)}), used = 1 WHERE tbl = '{name.Replace("'", "''")}'");
-        Dirty(); rowcount = r.Changes; Done(r.Changes, true);
+        Dirty(); rowcount = r.Changes; Done(r.Changes, true, 0xC1);
     }
 
     void Insert(List<Tok> t)
@@ -571,7 +577,7 @@ public sealed class Session : ICatalog, IDisposable
         }
         var res = Query(sql); rowcount = res.Changes;
         SetIdentity(table, res.Changes);
-        Done(res.Changes, true);
+        Done(res.Changes, true, 0xC3);
     }
 
     void SetIdentity(string table, long changes)
@@ -960,7 +966,7 @@ public sealed class Session : ICatalog, IDisposable
         var row = Query($"SELECT body FROM __tsql WHERE kind = 'P' AND name = '{name.Replace("'", "''")}'", false).Rows.FirstOrDefault()
             ?? throw new SqlError(2812, $"Could not find stored procedure '{name}'.");
         var toks = Lexer.Tokenize((string)row[0]);
-        int st = 2; while (st < toks.Count && toks[st - 1].IsOp(".") || st < toks.Count && toks[st].IsOp(".")) st++;
+        int st = toks.FindIndex(x => x.Is("PROC") || x.Is("PROCEDURE")) + 2; while (st < toks.Count && toks[st].IsOp(".")) st += 2;
         int asAt = -1, depth = 0;
         for (int i = st; i < toks.Count; i++) { if (toks[i].IsOp("(")) depth++; else if (toks[i].IsOp(")")) depth--; else if (depth == 0 && toks[i].Is("AS")) { asAt = i; break; } }
         var decls = ParamDecls(toks, st, toks.FindIndex(st, x => x.Is("WITH") || x == toks[asAt]) is var we && we >= 0 ? we : asAt);

@@ -26,7 +26,7 @@ public sealed class QueryInfo { public List<Col> Items = new(); public List<stri
 public sealed class Rewriter
 {
     readonly ICatalog cat; List<Tok> t; int p, end;
-    sealed class Src { public string Table, Alias; public List<Tok> Sub; public List<string> ColNames; public List<Col> Cols; public bool Busy; }
+    sealed class Src { public string Table, Alias, Kw; public List<Tok> Sub; public List<string> ColNames; public List<Col> Cols; public bool Busy; }
     readonly List<Src> sources = new();
     int depthGuard;
 
@@ -78,17 +78,17 @@ public sealed class Rewriter
                 int j = i + 1;
                 while (true)
                 {
-                    j = ScanSource(j);
+                    j = ScanSource(j, x.Up);
                     if (j < t.Count && t[j].IsOp(",") && x.Is("FROM")) j++; else break;
                 }
             }
         }
     }
 
-    int ScanSource(int j)
+    int ScanSource(int j, string kw)
     {
         if (j >= t.Count) return j;
-        var s = new Src();
+        var s = new Src { Kw = kw };
         if (t[j].IsOp("("))
         {
             int c = Close(j);
@@ -164,7 +164,7 @@ public sealed class Rewriter
     public List<Col> StarCols(string q)
     {
         if (q != null) { var s = FindSrc(q); return s == null ? null : SrcCols(s); }
-        var tops = sources.Where(s => s.Sub == null || true).ToList();
+        var tops = sources.Where(s => s.Kw is "FROM" or "JOIN").ToList();
         return tops.Count == 1 ? SrcCols(tops[0]) : null;
     }
 

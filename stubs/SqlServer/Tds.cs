@@ -28,7 +28,7 @@ public sealed class TType
     public override string ToString() => Name switch
     {
         "decimal" or "numeric" => $"{Name}({Prec},{Scale})",
-        _ when IsString || Name is "varbinary" or "binary" => Len < 0 ? Name + "(max)" : Len > 0 ? $"{Name}({Len})" : Name,
+        _ when IsString || Name is "varbinary" or "binary" => Len != 0 ? $"{Name}({Len})" : Name,
         _ => Name
     };
 
@@ -107,7 +107,7 @@ public sealed class TdsWriter
     });
 
     public const int DoneMore = 1, DoneError = 2, DoneCount = 0x10, DoneAttn = 0x20;
-    public void Done(byte token, int status, long count, int curCmd = 0xC1)
+    public void Done(byte token, int status, long count, int curCmd = 0)
     { w.Write(token); w.Write((ushort)status); w.Write((ushort)curCmd); w.Write(count); }
 
     public void ReturnStatus(int v) { w.Write((byte)0x79); w.Write(v); }

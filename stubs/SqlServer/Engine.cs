@@ -489,17 +489,20 @@ public sealed class Session : ICatalog, IDisposable
         var sql = rw.Query(info);
         if (!rw.AtEnd) throw new SqlError(102, $"Incorrect syntax near '{t[rw.Pos].V}'.");
         if (info.Into != null) { SelectInto(info, sql); return; }
-        var r = Query(sql);
-        rowcount = r.Rows.Count;
         if (info.Assign.Any(a => a != null))
         {
-            foreach (var row in r.Rows)
-                for (int i = 0; i < info.Assign.Count && i < row.Length; i++)
-                    if (info.Assign[i] != null) { var ty = VarType(info.Assign[i]) ?? throw new SqlError(137, $"Must declare the scalar variable \"{info.Assign[i]}\".", 15, 2); vars[info.Assign[i]] = (ty, Funcs.ToSqlite(row[i], ty)); }
+            foreach (var a in info.Assign.Where(a => a != null)) if (VarType(a) == null) throw new SqlError(137, $"Must declare the scalar variable \"{a}\".", 15, 2);
+            var live = new Rewriter(this, t) { Live = new HashSet<string>(info.Assign.Where(a => a != null), StringComparer.OrdinalIgnoreCase) };
+            rowcount = Query(live.Query(new QueryInfo())).Rows.Count;
             return;
         }
+        var r = Query(sql);
+        rowcount = r.Rows.Count;
         Emit(r, info);
     }
+
+    public object GetVar(string name) => vars.TryGetValue(name, out var v) ? v.V : null;
+    public object SetVar(string name, object value) { if (vars.TryGetValue(name, out var v)) vars[name] = (v.T, Funcs.ToSqlite(value, v.T)); return value; }
 
     void Emit(Result r, QueryInfo info)
     {

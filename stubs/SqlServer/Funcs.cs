@@ -286,6 +286,8 @@ public static class Funcs
         F("ts_sqrt", a => TryNum(a[0], out var x) ? Math.Sqrt(x) : null);
         F("ts_str", a => TryNum(a[0], out var x) ? Math.Round(x, a.Length > 2 ? (int)L(a[2]) : 0, MidpointRounding.AwayFromZero).ToString("F" + (a.Length > 2 ? L(a[2]) : 0), Inv).PadLeft(a.Length > 1 ? (int)L(a[1]) : 10) : null);
         F("ts_format", a => a[0] == null ? null : ParseDate(a[0]) is DateTime fd && a[0] is string ? fd.ToString(S(a[1]), CultureInfo.GetCultureInfo(a.Length > 2 ? S(a[2]) : "en-US")) : TryNum(a[0], out var fx) ? fx.ToString(S(a[1]), Inv) : S(a[0]));
+        F("ts_getvar", a => s.GetVar(S(a[0])), false);
+        F("ts_setvar", a => s.SetVar(S(a[0]), a[1]), false);
         F("ts_objid", a => a[0] == null ? null : (long)Fnv(S(a[0])));
         F("ts_objname", a => ObjName(S(a[0])));
         F("ts_objtype", a => S(a[0]) switch { "table" => "U", "view" => "V", "index" => "IX", "trigger" => "TR", var x => x });

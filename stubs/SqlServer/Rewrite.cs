@@ -29,6 +29,8 @@ public sealed class Rewriter
     sealed class Src { public string Table, Alias, Kw; public List<Tok> Sub; public List<string> ColNames; public List<Col> Cols; public bool Busy; }
     readonly List<Src> sources = new();
     int depthGuard;
+    /// <summary>Variables assigned row by row in a SELECT @v = ...: read and written through the session while the query runs.</summary>
+    public HashSet<string> Live;
 
     public Rewriter(ICatalog c, List<Tok> toks, int guard = 0) { cat = c; t = toks; end = toks.Count; depthGuard = guard; Scan(); }
 
@@ -278,7 +280,8 @@ public sealed class Rewriter
         }
         if (Peek()?.K == K.Var && AtOp("=", 1))
         {
-            var v = t[p].V; p += 2; var e = Expr(); info.Items.Add(new Col(v, e.T)); info.Assign.Add(v); return e.S;
+            var v = t[p].V; p += 2; var e = Expr(); info.Items.Add(new Col(v, e.T)); info.Assign.Add(v);
+            return Live != null ? $"ts_setvar('{v.ToLowerInvariant()}', {e.S})" : e.S;
         }
         if ((IsName(Peek()) || Peek()?.K == K.Str) && AtOp("=", 1) && !AtOp(".", 1))
         {
@@ -489,7 +492,7 @@ public sealed class Rewriter
                     if (x.V.StartsWith("@@")) return SysVar(x.V[2..].ToLowerInvariant());
                     var ty = cat.VarType(x.V);
                     if (ty == null) throw new SqlError(137, $"Must declare the scalar variable \"{x.V}\".", 15, 2);
-                    return new E("@" + x.V[1..].ToLowerInvariant(), ty);
+                    return new E(Live?.Contains(x.V) == true ? $"ts_getvar('{x.V.ToLowerInvariant()}')" : "@" + x.V[1..].ToLowerInvariant(), ty);
                 }
         }
         if (x.IsOp("("))

@@ -510,7 +510,7 @@ public sealed class Session : ICatalog, IDisposable
         var cols = new List<(string, TType)>();
         for (int i = 0; i < n; i++)
         {
-            var ty = (r.Decl[i] != null ? TType.Parse(r.Decl[i]) : null) ?? (useItems ? info.Items[i].Type : null) ?? FromValues(r.Rows, i);
+            var ty = Declared(r.Decl[i]) ?? (useItems ? info.Items[i].Type : null) ?? FromValues(r.Rows, i);
             var vals = r.Rows.Select(x => x[i]);
             if (ty.IsString && ty.Len >= 0 && vals.Any(v => Funcs.Text(v)?.Length > 4000)) ty = new TType(ty.Name, -1);
             cols.Add((useItems && !info.Star ? info.Items[i].Name : r.Names[i], ty));
@@ -519,6 +519,9 @@ public sealed class Session : ICatalog, IDisposable
         foreach (var row in r.Rows) w.Row(cols, row.Select((v, i) => Funcs.ToClr(v, cols[i].Item2)).ToArray());
         Done(r.Rows.Count, true);
     }
+
+    /// <summary>The T-SQL type a column was declared with; SQLite's own type names (internal tables) don't count.</summary>
+    static TType Declared(string decl) => decl == null || decl is "INTEGER" or "TEXT" or "REAL" or "BLOB" or "" ? null : TType.Parse(decl);
 
     static TType FromValues(List<object[]> rows, int i)
     {
@@ -539,8 +542,8 @@ public sealed class Session : ICatalog, IDisposable
         {
             var cn = items && !info.Star ? info.Items[i].Name : meta.Names[i];
             if (cn == "") throw new SqlError(1038, "An object or column name is missing or empty. For SELECT INTO statements, verify each column has a name.");
-            var ty = (meta.Decl[i] != null ? TType.Parse(meta.Decl[i]) : null) ?? (items ? info.Items[i].Type : null) ?? new TType("nvarchar", -1);
-            defs.Add($"{Rewriter.Q(cn)} {ty}{(IsStr(ty) ? " COLLATE NOCASE" : "")}");
+            var ty = Declared(meta.Decl[i]) ?? (items ? info.Items[i].Type : null) ?? new TType("nvarchar", -1);
+            defs.Add($"{Rewriter.Q(cn)} {ty}{(IsStr(ty) ? " COLLATE TSQL" : "")}");
         }
         if (info.Star)
         {
@@ -707,7 +710,7 @@ public sealed class Session : ICatalog, IDisposable
             else throw new SqlError(102, $"Incorrect syntax near '{x.V}' in the definition of column '{name}'.");
         }
         if (notnull && !ident) sb.Append(" NOT NULL");
-        if (IsStr(ty)) sb.Append(" COLLATE NOCASE");
+        if (IsStr(ty)) sb.Append(" COLLATE TSQL");
         sb.Append(extra);
         return (sb.ToString(), name, ty, ident, seed, incr);
     }
@@ -803,7 +806,7 @@ public sealed class Session : ICatalog, IDisposable
         var defs = info.Select(r =>
         {
             var n = (string)r[0]; var tt = n.Equals(col, StringComparison.OrdinalIgnoreCase) ? ty : TType.Parse((string)r[1]);
-            return $"{Rewriter.Q(n)} {tt?.ToString() ?? (string)r[1]}{((long)r[2] != 0 ? " NOT NULL" : "")}{(r[3] != null ? $" DEFAULT ({r[3]})" : "")}{(IsStr(tt) ? " COLLATE NOCASE" : "")}";
+            return $"{Rewriter.Q(n)} {tt?.ToString() ?? (string)r[1]}{((long)r[2] != 0 ? " NOT NULL" : "")}{(r[3] != null ? $" DEFAULT ({r[3]})" : "")}{(IsStr(tt) ? " COLLATE TSQL" : "")}";
         }).ToList();
         if (pk.Count > 0) defs.Add($"PRIMARY KEY ({string.Join(", ", pk)})");
         var tmp = Rewriter.Q("__rebuild_" + table);

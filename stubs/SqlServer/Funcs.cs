@@ -210,6 +210,8 @@ public static class Funcs
     /// <summary>Registers the T-SQL functions on a SQLite connection.</summary>
     public static void Register(SqliteConnection c, Session s)
     {
+        // Text columns compare as SQL Server's default collation does: case-insensitive, trailing spaces ignored.
+        c.CreateCollation("TSQL", (x, y) => string.Compare(x.TrimEnd(' '), y.TrimEnd(' '), StringComparison.OrdinalIgnoreCase));
         void F(string name, Func<object[], object> f, bool det = true) => c.CreateFunction(name, (object[] a) => f(a.Select(N).ToArray()), det);
         string S(object o) => Text(o);
         long L(object o) => o is long l ? l : TryNum(o, out var d) ? (long)d : 0;

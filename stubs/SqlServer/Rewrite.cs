@@ -429,7 +429,7 @@ public sealed class Rewriter
                 int pr = x.Is("AND") ? 2 : 1; if (pr < min) break; p++;
                 var r = Expr(pr + 1); l = new E($"{l.S} {x.Up} {r.S}", TType.Bit); continue;
             }
-            if (x.Is("COLLATE")) { p++; var cn = t[p++].V; l = new E($"{l.S} COLLATE {(cn.Contains("_CS", StringComparison.OrdinalIgnoreCase) || cn.Contains("BIN", StringComparison.OrdinalIgnoreCase) ? "BINARY" : "NOCASE")}", l.T); continue; }
+            if (x.Is("COLLATE")) { p++; var cn = t[p++].V; l = new E($"{l.S} COLLATE {(cn.Contains("_CS", StringComparison.OrdinalIgnoreCase) || cn.Contains("BIN", StringComparison.OrdinalIgnoreCase) ? "BINARY" : "TSQL")}", l.T); continue; }
             if (x.K != K.Op) break;
             int prec = x.V switch { "=" or "<>" or "!=" or "<" or ">" or "<=" or ">=" or "!<" or "!>" => 4, "+" or "-" or "&" or "|" or "^" => 5, "*" or "/" or "%" => 6, _ => -1 };
             if (prec < 0 || prec < min) break;

@@ -225,10 +225,6 @@ public sealed class Session : ICatalog, IDisposable
     {
         TType nv = new("nvarchar", 128), i = TType.Int, dt = TType.DateTime;
         List<Col> C(params (string, TType)[] x) => x.Select(y => new Col(y.Item1, y.Item2)).ToList();
-        string dbs = string.Join(" UNION ALL ", new[] { "master" }.Concat(Server.Registry()).Select(n => $"SELECT '{n.Replace("'", "''")}' AS name, {Server.DbId(n)} AS database_id, 0 AS state, 'ONLINE' AS state_desc, '2020-01-01 00:00:00.000' AS create_date, 1 AS recovery_model"));
-        string files = string.Join(" UNION ALL ", new[] { "master" }.Concat(Server.Registry()).SelectMany(n => new[] {
-            $"SELECT {Server.DbId(n)} AS database_id, 1 AS file_id, '{n.Replace("'", "''")}' AS name, '{Server.FileOf(n).Replace("'", "''")}' AS physical_name, 0 AS type, {(File.Exists(Server.FileOf(n)) ? new FileInfo(Server.FileOf(n)).Length / 8192 + 1 : 0)} AS size",
-            $"SELECT {Server.DbId(n)}, 2, '{n.Replace("'", "''")}_log', '{Server.FileOf(n).Replace("'", "''")}-wal', 1, {(File.Exists(Server.FileOf(n) + "-wal") ? new FileInfo(Server.FileOf(n) + "-wal").Length / 8192 + 1 : 0)}" }));
         switch ((schema.ToLowerInvariant(), name.ToLowerInvariant()))
         {
             case ("sys", "tables"): case ("sys", "views"): case ("sys", "objects"): case ("sys", "procedures"): case ("sys", "foreign_keys"): case ("sys", "all_objects"):
@@ -238,10 +234,19 @@ public sealed class Session : ICatalog, IDisposable
             case ("sys", "columns"): case ("sys", "all_columns"):
                 cols = C(("object_id", i), ("name", nv), ("column_id", i), ("system_type_id", new TType("tinyint")), ("user_type_id", i), ("max_length", new TType("smallint")), ("precision", new TType("tinyint")), ("scale", new TType("tinyint")), ("is_nullable", TType.Bit), ("is_identity", TType.Bit));
                 return "SELECT ts_objid(m.name) AS object_id, p.name AS name, p.cid + 1 AS column_id, ts_typeid(p.type) AS system_type_id, ts_typeid(p.type) AS user_type_id, ts_maxlen(p.type) AS max_length, coalesce(ts_prec(p.type), 0) AS precision, coalesce(ts_scale(p.type), 0) AS scale, 1 - p.\"notnull\" AS is_nullable, (SELECT count(*) FROM __identity WHERE tbl = m.name AND col = p.name) AS is_identity FROM sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.type IN ('table','view')";
+            case ("sys", "indexes"):
+                cols = C(("object_id", i), ("index_id", i), ("name", nv), ("type", new TType("tinyint")));
+                return "SELECT ts_objid(tbl_name) AS object_id, rowid AS index_id, name, 2 AS type FROM sqlite_master WHERE type = 'index'";
+            case ("sys", "dm_db_index_physical_stats"):
+                cols = C(("object_id", i), ("index_id", i), ("avg_fragmentation_in_percent", TType.Float));
+                return "SELECT 0 AS object_id, 0 AS index_id, 0.0 AS avg_fragmentation_in_percent WHERE 0";
             case ("sys", "databases"):
                 cols = C(("name", nv), ("database_id", i), ("state", new TType("tinyint")), ("state_desc", nv), ("create_date", dt), ("recovery_model", new TType("tinyint")));
-                return dbs;
+                return string.Join(" UNION ALL ", new[] { "master" }.Concat(Server.Registry()).Select(n => $"SELECT '{n.Replace("'", "''")}' AS name, {Server.DbId(n)} AS database_id, 0 AS state, 'ONLINE' AS state_desc, '2020-01-01 00:00:00.000' AS create_date, 1 AS recovery_model"));
             case ("sys", "master_files"): case ("sys", "database_files"):
+                string files = string.Join(" UNION ALL ", new[] { "master" }.Concat(Server.Registry()).SelectMany(n => new[] {
+            $"SELECT {Server.DbId(n)} AS database_id, 1 AS file_id, '{n.Replace("'", "''")}' AS name, '{Server.FileOf(n).Replace("'", "''")}' AS physical_name, 0 AS type, {(File.Exists(Server.FileOf(n)) ? new FileInfo(Server.FileOf(n)).Length / 8192 + 1 : 0)} AS size",
+            $"SELECT {Server.DbId(n)}, 2, '{n.Replace("'", "''")}_log', '{Server.FileOf(n).Replace("'", "''")}-wal', 1, {(File.Exists(Server.FileOf(n) + "-wal") ? new FileInfo(Server.FileOf(n) + "-wal").Length / 8192 + 1 : 0)}" }));
                 cols = C(("database_id", i), ("file_id", i), ("name", nv), ("physical_name", new TType("nvarchar", 260)), ("type", new TType("tinyint")), ("size", i));
                 return name.Equals("database_files", StringComparison.OrdinalIgnoreCase) ? $"SELECT * FROM ({files}) WHERE database_id = {Server.DbId(DbName)}" : files;
             case ("information_schema", "tables"):
@@ -449,7 +454,6 @@ public sealed class Session : ICatalog, IDisposable
             case "COMMIT": Tran("COMMIT"); break;
             case "ROLLBACK": if (!t.Any(x => x.K == K.Id && !x.Up.StartsWith("TRAN") && x.Up != "ROLLBACK" && x.Up != "WORK")) Tran("ROLLBACK"); break;
             case "SAVE": case "WAITFOR": case "GRANT": case "DENY": case "REVOKE": case "GOTO": break;
-            case "USE": { var n = Server.Existing(t[1].V) ?? throw new SqlError(911, $"Database '{t[1].V}' does not exist."); DbName = n; Open(Server.FileOf(n)); w.EnvChange(1, n, DbName); break; }
             case "DBCC": Dbcc(t); break;
             case "BACKUP": Backup(t); break;
             default:
@@ -658,13 +662,7 @@ public sealed class Session : ICatalog, IDisposable
                     Sql($"CREATE {(t.Take(i).Any(x => x.Is("UNIQUE")) ? "UNIQUE " : "")}INDEX IF NOT EXISTS {Rewriter.Q(table + "_" + ix)} ON {Rewriter.Q(table)} ({string.Join(", ", cols)})");
                     return;
                 }
-            case "DATABASE":
-                {
-                    var n = t[i].V;
-                    if (create) { if (Server.Existing(n) != null) throw new SqlError(1801, $"Database '{n}' already exists."); Server.Create(n); }
-                    else if (!alter) { if (Server.Existing(n) is string e) { SqliteConnection.ClearAllPools(); File.Delete(Server.FileOf(e)); Server.Registry(); } }
-                    return;
-                }
+            case "DATABASE": if (alter) return; break;
             case "SCHEMA": case "LOGIN": case "USER": case "ROLE": case "STATISTICS": case "FULLTEXT": return;
         }
         throw new SqlError(102, $"Incorrect syntax near '{what}'.");

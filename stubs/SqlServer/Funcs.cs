@@ -66,28 +66,14 @@ public static class Funcs
         _ => throw new SqlError(155, $"'{part}' is not a recognized dateadd option.")
     };
 
-    static long DateDiff(string part, DateTime a, DateTime b) => Part(part) switch
-    {
-        "year" => b.Year - a.Year, "quarter" => (b.Year - a.Year) * 4 + (b.Month + 2) / 3 - (a.Month + 2) / 3,
-        "month" => (b.Year - a.Year) * 12 + b.Month - a.Month, "day" or "dayofyear" or "weekday" => (b.Date - a.Date).Days,
-        "week" => ((b.Date.AddDays(-(int)b.DayOfWeek)) - a.Date.AddDays(-(int)a.DayOfWeek)).Days / 7,
-        "hour" => (long)(b.Date.AddHours(b.Hour) - a.Date.AddHours(a.Hour)).TotalHours,
-        "minute" => (long)(new DateTime(b.Year, b.Month, b.Day, b.Hour, b.Minute, 0) - new DateTime(a.Year, a.Month, a.Day, a.Hour, a.Minute, 0)).TotalMinutes,
-        "second" => (long)(b.AddTicks(-(b.Ticks % TimeSpan.TicksPerSecond)) - a.AddTicks(-(a.Ticks % TimeSpan.TicksPerSecond))).TotalSeconds,
-        "millisecond" => (long)(b - a).TotalMilliseconds,
-        _ => throw new SqlError(155, $"'{part}' is not a recognized datediff option.")
-    };
 
-    public static string FormatDate(DateTime d, int style, TType target) => style switch
+    public static string FormatDate(DateTime d, int style, TType target) => d.ToString(style switch
     {
-        1 => d.ToString("MM/dd/yy", Inv), 101 => d.ToString("MM/dd/yyyy", Inv), 2 => d.ToString("yy.MM.dd", Inv), 102 => d.ToString("yyyy.MM.dd", Inv),
-        3 => d.ToString("dd/MM/yy", Inv), 103 => d.ToString("dd/MM/yyyy", Inv), 4 => d.ToString("dd.MM.yy", Inv), 104 => d.ToString("dd.MM.yyyy", Inv),
-        5 => d.ToString("dd-MM-yy", Inv), 105 => d.ToString("dd-MM-yyyy", Inv), 106 => d.ToString("dd MMM yyyy", Inv), 108 or 8 => d.ToString("HH:mm:ss", Inv),
-        110 => d.ToString("MM-dd-yyyy", Inv), 111 => d.ToString("yyyy/MM/dd", Inv), 112 => d.ToString("yyyyMMdd", Inv), 12 => d.ToString("yyMMdd", Inv),
-        20 or 120 => d.ToString("yyyy-MM-dd HH:mm:ss", Inv), 21 or 121 or 25 => d.ToString("yyyy-MM-dd HH:mm:ss.fff", Inv), 23 => d.ToString("yyyy-MM-dd", Inv),
-        126 => d.ToString("yyyy-MM-ddTHH:mm:ss.fff", Inv), 127 => d.ToString("yyyy-MM-ddTHH:mm:ss.fffZ", Inv), 114 or 14 => d.ToString("HH:mm:ss:fff", Inv),
-        _ => target?.Name == "date" ? d.ToString("yyyy-MM-dd", Inv) : d.ToString("MMM d yyyy h:mmtt", Inv).Replace(" ", " ").PadLeft(0)
-    };
+        101 => "MM/dd/yyyy", 103 => "dd/MM/yyyy", 104 => "dd.MM.yyyy", 105 => "dd-MM-yyyy", 108 => "HH:mm:ss", 111 => "yyyy/MM/dd", 112 => "yyyyMMdd",
+        20 or 120 => "yyyy-MM-dd HH:mm:ss", 21 or 121 => "yyyy-MM-dd HH:mm:ss.fff", 23 => "yyyy-MM-dd", 126 => "yyyy-MM-ddTHH:mm:ss.fff",
+        _ => target?.Name == "date" ? "yyyy-MM-dd" : "MMM d yyyy h:mmtt"
+    }, Inv);
+
 
     // ---------------- numbers and text ----------------
     public static bool TryNum(object v, out double d)
@@ -228,12 +214,7 @@ public static class Funcs
             "month" => Months[ToDate(a[1]).Month - 1], "weekday" => ToDate(a[1]).DayOfWeek.ToString(), _ => DatePart(S(a[0]), ToDate(a[1])).ToString(Inv)
         });
         F("ts_dateadd", a => a[1] == null || a[2] == null ? null : Canon(DateAdd(S(a[0]), L(a[1]), ToDate(a[2]))));
-        F("ts_datediff", a => a[1] == null || a[2] == null ? null : DateDiff(S(a[0]), ToDate(a[1]), ToDate(a[2])));
-        F("ts_eomonth", a => a[0] == null ? null : Canon(ToDate(a[0]).Date.AddDays(1 - ToDate(a[0]).Day).AddMonths(1 + (int)(a.Length > 1 ? L(a[1]) : 0)).AddDays(-1)));
-        F("ts_datefromparts", a => a.Any(x => x == null) ? null : Canon(new DateTime((int)L(a[0]), (int)L(a[1]), (int)L(a[2]))));
-        F("ts_isdate", a => a[0] != null && ParseDate(a[0]) != null ? 1L : 0L);
         F("ts_len", a => a[0] == null ? null : (long)S(a[0]).TrimEnd(' ').Length);
-        F("ts_datalength", a => a[0] switch { null => null, byte[] b => (long)b.Length, long => 8L, double => 8L, var o => (long)S(o).Length * 2 });
         F("ts_right", a => a[0] == null || a[1] == null ? null : S(a[0]) is var x && L(a[1]) >= x.Length ? x : S(a[0])[^(int)Math.Max(0, L(a[1]))..]);
         F("ts_substring", a =>
         {
@@ -261,7 +242,6 @@ public static class Funcs
         F("ts_replace", a => a[0] == null || a[1] == null || a[2] == null ? null : S(a[1]) == "" ? S(a[0]) : Regex.Replace(S(a[0]), Regex.Escape(S(a[1])), S(a[2]).Replace("$", "$$"), RegexOptions.IgnoreCase));
         F("ts_upper", a => S(a[0])?.ToUpperInvariant());
         F("ts_lower", a => S(a[0])?.ToLowerInvariant());
-        F("ts_reverse", a => a[0] == null ? null : new string(S(a[0]).Reverse().ToArray()));
         F("ts_concat", a => string.Concat(a.Select(x => S(x) ?? "")));
         F("ts_quotename", a =>
         {
@@ -269,9 +249,6 @@ public static class Funcs
             return q switch { "\"" => "\"" + S(a[0]).Replace("\"", "\"\"") + "\"", "'" => "'" + S(a[0]).Replace("'", "''") + "'", _ => "[" + S(a[0]).Replace("]", "]]") + "]" };
         });
         F("ts_isnumeric", a => a[0] is long or double || a[0] is string x && x.Trim() != "" && decimal.TryParse(x.Trim(), NumberStyles.Number | NumberStyles.AllowCurrencySymbol, Inv, out _) ? 1L : 0L);
-        F("ts_replicate", a => a[0] == null || a[1] == null ? null : string.Concat(Enumerable.Repeat(S(a[0]), (int)Math.Max(0, L(a[1])))));
-        F("ts_space", a => a[0] == null ? null : new string(' ', (int)Math.Max(0, L(a[0]))));
-        F("ts_stuff", a => a.Take(3).Any(x => x == null) ? null : S(a[0]) is var x && L(a[1]) >= 1 && L(a[1]) <= x.Length ? x.Remove((int)L(a[1]) - 1, (int)Math.Min(L(a[2]), x.Length - L(a[1]) + 1)).Insert((int)L(a[1]) - 1, S(a[3]) ?? "") : null);
         F("ts_round", a =>
         {
             if (a[0] == null || a[1] == null) return null;
@@ -282,12 +259,6 @@ public static class Funcs
             x = trunc ? Math.Truncate(x) : Math.Round(x, MidpointRounding.AwayFromZero);
             var r = (double)(x / m); return a[0] is long ? (object)(long)r : r;
         });
-        F("ts_ceiling", a => a[0] is long ? a[0] : TryNum(a[0], out var d) ? Math.Ceiling(d) : null);
-        F("ts_floor", a => a[0] is long ? a[0] : TryNum(a[0], out var d) ? Math.Floor(d) : null);
-        F("ts_power", a => TryNum(a[0], out var x) && TryNum(a[1], out var y) ? Math.Pow(x, y) : null);
-        F("ts_sqrt", a => TryNum(a[0], out var x) ? Math.Sqrt(x) : null);
-        F("ts_str", a => TryNum(a[0], out var x) ? Math.Round(x, a.Length > 2 ? (int)L(a[2]) : 0, MidpointRounding.AwayFromZero).ToString("F" + (a.Length > 2 ? L(a[2]) : 0), Inv).PadLeft(a.Length > 1 ? (int)L(a[1]) : 10) : null);
-        F("ts_format", a => a[0] == null ? null : ParseDate(a[0]) is DateTime fd && a[0] is string ? fd.ToString(S(a[1]), CultureInfo.GetCultureInfo(a.Length > 2 ? S(a[2]) : "en-US")) : TryNum(a[0], out var fx) ? fx.ToString(S(a[1]), Inv) : S(a[0]));
         F("ts_getvar", a => s.GetVar(S(a[0])), false);
         F("ts_setvar", a => s.SetVar(S(a[0]), a[1]), false);
         F("ts_objid", a => a[0] == null ? null : (long)Fnv(S(a[0])));

@@ -104,6 +104,7 @@ public sealed class Rewriter
             var parts = new List<string> { t[j].V }; j++;
             while (j + 1 < t.Count && t[j].IsOp(".")) { parts.Add(t[j + 1].V); j += 2; }
             s.Table = parts[^1];
+            if (j < t.Count && t[j].IsOp("(")) j = Close(j) + 1;
             if (parts.Count >= 2 && (parts[^2].Equals("sys", StringComparison.OrdinalIgnoreCase) || parts[^2].Equals("INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase)))
             { cat.Pseudo(parts[^2], parts[^1], out s.Cols); }
         }
@@ -224,8 +225,6 @@ public sealed class Rewriter
             break;
         }
         if (At("ORDER") && At("BY", 1)) { p += 2; sb.Append(" ORDER BY ").Append(OrderList()); }
-        if (At("OFFSET")) { p++; var off = Expr(); if (At("ROWS") || At("ROW")) p++; limit ??= "-1"; sb.Append(" LIMIT " + limit); limit = null; sb.Append(" OFFSET " + off.S);
-            if (At("FETCH")) { p += 2; var n = Expr(); p += 2; sb.Replace(" LIMIT -1", " LIMIT " + n.S); } }
         if (limit != null) sb.Append(" LIMIT ").Append(limit);
         if (At("OPTION") && AtOp("(", 1)) p = Close(p + 1) + 1;
         if (At("FOR") ) throw new SqlError(102, "FOR clauses are not supported here.");
@@ -335,7 +334,7 @@ public sealed class Rewriter
             }
             else { int se = end; p++; end = c; sql = "(" + FromList() + ")"; end = se; p = c + 1; return sql; }
         }
-        else sql = TableSql(NameParts());
+        else { sql = TableSql(NameParts()); if (AtOp("(")) p = Close(p) + 1; }
         if (At("WITH") && AtOp("(", 1)) p = Close(p + 1) + 1;
         if (At("AS")) p++;
         if (IsName(Peek())) sql += " AS " + Q(t[p++].V);
@@ -582,20 +581,17 @@ public sealed class Rewriter
 
     static readonly Dictionary<string, string> Simple = new(StringComparer.OrdinalIgnoreCase)
     {
-        ["LEN"] = "ts_len", ["DATALENGTH"] = "ts_datalength", ["RIGHT"] = "ts_right", ["CHARINDEX"] = "ts_charindex", ["PATINDEX"] = "ts_patindex",
-        ["REPLACE"] = "ts_replace", ["UPPER"] = "ts_upper", ["LOWER"] = "ts_lower", ["CONCAT"] = "ts_concat", ["QUOTENAME"] = "ts_quotename",
-        ["ISNUMERIC"] = "ts_isnumeric", ["REPLICATE"] = "ts_replicate", ["NEWID"] = "ts_newid", ["GETDATE"] = "ts_now", ["SYSDATETIME"] = "ts_now",
-        ["GETUTCDATE"] = "ts_utcnow", ["SYSUTCDATETIME"] = "ts_utcnow", ["DB_NAME"] = "ts_db_name", ["DB_ID"] = "ts_db_id", ["REVERSE"] = "ts_reverse",
-        ["CEILING"] = "ts_ceiling", ["FLOOR"] = "ts_floor", ["ROUND"] = "ts_round", ["POWER"] = "ts_power", ["SQRT"] = "ts_sqrt", ["STR"] = "ts_str",
-        ["FORMAT"] = "ts_format", ["EOMONTH"] = "ts_eomonth", ["SPACE"] = "ts_space", ["STUFF"] = "ts_stuff", ["DATEFROMPARTS"] = "ts_datefromparts",
-        ["ISDATE"] = "ts_isdate", ["SIGN"] = "sign", ["OBJECT_NAME"] = "ts_object_name"
+        ["LEN"] = "ts_len", ["RIGHT"] = "ts_right", ["CHARINDEX"] = "ts_charindex", ["PATINDEX"] = "ts_patindex", ["REPLACE"] = "ts_replace",
+        ["UPPER"] = "ts_upper", ["LOWER"] = "ts_lower", ["CONCAT"] = "ts_concat", ["QUOTENAME"] = "ts_quotename", ["ISNUMERIC"] = "ts_isnumeric",
+        ["NEWID"] = "ts_newid", ["GETDATE"] = "ts_now", ["SYSDATETIME"] = "ts_now", ["GETUTCDATE"] = "ts_utcnow", ["SYSUTCDATETIME"] = "ts_utcnow",
+        ["DB_NAME"] = "ts_db_name", ["DB_ID"] = "ts_db_id", ["ROUND"] = "ts_round"
     };
 
     E Func(string name)
     {
         string up = name.ToUpperInvariant();
         Expect("(");
-        if (up is "DATEADD" or "DATEDIFF" or "DATEPART" or "DATENAME")
+        if (up is "DATEADD" or "DATEPART" or "DATENAME")
         {
             var part = t[p++].V.Trim('\'').ToLowerInvariant(); Expect(",");
             var a = Expr(); E b = null;
@@ -604,7 +600,6 @@ public sealed class Rewriter
             return up switch
             {
                 "DATEADD" => new E($"ts_dateadd('{part}', {a.S}, {b.S})", b.T?.IsDate == true ? b.T : TType.DateTime),
-                "DATEDIFF" => new E($"ts_datediff('{part}', {a.S}, {b.S})", TType.Int),
                 "DATEPART" => new E($"ts_datepart('{part}', {a.S})", TType.Int),
                 _ => new E($"ts_datename('{part}', {a.S})", TType.NVarChar)
             };
@@ -638,7 +633,7 @@ public sealed class Rewriter
             case "NULLIF": r = new E($"nullif({all})", T0); break;
             case "IIF": r = new E($"iif({all})", Higher(args[1].T, args[2].T)); break;
             case "ABS": r = new E($"abs({all})", T0); break;
-            case "ROUND": case "CEILING": case "FLOOR": r = new E($"{Simple[up]}({all})", T0?.Name is "bit" or "tinyint" or "smallint" ? TType.Int : T0); break;
+            case "ROUND": r = new E($"ts_round({all})", T0?.Name is "bit" or "tinyint" or "smallint" ? TType.Int : T0); break;
             case "LEFT": r = new E($"substr({A(0)}, 1, {A(1)})", StrOf(T0)); break;
             case "SUBSTRING": r = new E($"ts_substring({all})", StrOf(T0)); break;
             case "LTRIM": case "RTRIM": case "TRIM": r = new E($"{up.ToLowerInvariant()}({all})", StrOf(T0)); break;
@@ -652,15 +647,14 @@ public sealed class Rewriter
             case "ERROR_NUMBER": case "ERROR_SEVERITY": case "ERROR_STATE": case "ERROR_LINE": r = new E("@__" + up.ToLowerInvariant(), TType.Int); break;
             case "ROW_NUMBER": case "RANK": case "DENSE_RANK": case "NTILE": r = new E($"{up.ToLowerInvariant()}({all})", TType.BigInt); break;
             case "SUSER_SNAME": case "SUSER_NAME": case "USER_NAME": case "HOST_NAME": case "APP_NAME": r = new E("'valdatia'", TType.NVarChar); break;
-            case "COL_LENGTH": r = new E($"ts_col_length({all})", new TType("smallint")); break;
+            case "OBJECT_NAME": r = new E($"(SELECT name FROM (SELECT name FROM sqlite_master UNION ALL SELECT name FROM __tsql) WHERE ts_objid(name) = {A(0)} LIMIT 1)", new TType("nvarchar", 128)); break;
             default:
                 if (Simple.TryGetValue(up, out var fn))
                 {
                     TType ty = up switch
                     {
-                        "LEN" or "DATALENGTH" or "CHARINDEX" or "PATINDEX" or "ISNUMERIC" or "DB_ID" or "ISDATE" => TType.Int,
-                        "NEWID" => TType.Guid, "GETDATE" or "SYSDATETIME" or "GETUTCDATE" or "SYSUTCDATETIME" or "EOMONTH" or "DATEFROMPARTS" => TType.DateTime,
-                        "POWER" or "SQRT" => TType.Float, "SIGN" => T0,
+                        "LEN" or "CHARINDEX" or "PATINDEX" or "ISNUMERIC" or "DB_ID" => TType.Int,
+                        "NEWID" => TType.Guid, "GETDATE" or "SYSDATETIME" or "GETUTCDATE" or "SYSUTCDATETIME" => TType.DateTime,
                         _ => StrOf(T0)
                     };
                     r = new E($"{fn}({all})", ty);

@@ -247,18 +247,6 @@ public sealed class TdsReader
         byte tok = Byte();
         switch (tok)
         {
-            case 0x1F: return (TType.Int, null);
-            case 0x30: return (new TType("tinyint"), (long)Byte());
-            case 0x32: return (TType.Bit, Byte() != 0);
-            case 0x34: return (new TType("smallint"), (long)(short)UShort());
-            case 0x38: return (TType.Int, (long)Int());
-            case 0x7F: return (TType.BigInt, Long());
-            case 0x3B: { var f = BitConverter.ToSingle(b, Pos); Pos += 4; return (new TType("real"), (double)f); }
-            case 0x3E: { var f = BitConverter.ToDouble(b, Pos); Pos += 8; return (TType.Float, f); }
-            case 0x3C: return (new TType("money"), Money(8));
-            case 0x7A: return (new TType("smallmoney"), Money(4));
-            case 0x3D: return (TType.DateTime, DateTimeVal(8));
-            case 0x3A: return (new TType("smalldatetime"), DateTimeVal(4));
             case 0x26: { Byte(); int n = Byte(); if (n == 0) return (TType.Int, null);
                     long l = n switch { 1 => Byte(), 2 => (short)UShort(), 4 => Int(), _ => Long() };
                     return (n switch { 1 => new TType("tinyint"), 2 => new TType("smallint"), 4 => TType.Int, _ => TType.BigInt }, l); }
@@ -278,18 +266,6 @@ public sealed class TdsReader
                     var d = (decimal)big / (decimal)Math.Pow(10, scale);
                     return (t, pos ? d : -d);
                 }
-            case 0x28: { int n = Byte(); if (n == 0) return (new TType("date"), null); int days = Byte() | Byte() << 8 | Byte() << 16; return (new TType("date"), DateTime.MinValue.AddDays(days)); }
-            case 0x29: case 0x2A: case 0x2B:
-                {
-                    int scale = Byte(); int n = Byte(); var t = tok == 0x29 ? new TType("time") : new TType("datetime2");
-                    if (n == 0) return (t, null);
-                    int tl = scale <= 2 ? 3 : scale <= 4 ? 4 : 5; var tb = Bytes(tl); long ticks = 0;
-                    for (int i = tl - 1; i >= 0; i--) ticks = ticks << 8 | tb[i];
-                    for (int i = scale; i < 7; i++) ticks *= 10;
-                    if (tok == 0x29) return (t, new DateTime(ticks));
-                    int days = Byte() | Byte() << 8 | Byte() << 16; if (tok == 0x2B) Pos += 2;
-                    return (t, DateTime.MinValue.AddDays(days).AddTicks(ticks));
-                }
             case 0xA7: case 0xAF: case 0xE7: case 0xEF: case 0xA5: case 0xAD:
                 {
                     int max = UShort(); bool chars = tok is 0xA7 or 0xAF or 0xE7 or 0xEF; if (chars) Pos += 5;
@@ -300,14 +276,6 @@ public sealed class TdsReader
                     if (data == null) return (t, null);
                     if (!chars) return (t, data);
                     return (t, tok is 0xE7 or 0xEF ? Encoding.Unicode.GetString(data) : Encoding.Latin1.GetString(data));
-                }
-            case 0x23: case 0x63: case 0x22:
-                {
-                    Int(); if (tok != 0x22) Pos += 5;
-                    int n = Int(); var t = new TType(tok == 0x23 ? "text" : tok == 0x63 ? "ntext" : "image", -1);
-                    if (n == -1) return (t, null);
-                    var data = Bytes(n);
-                    return (t, tok == 0x22 ? data : tok == 0x63 ? Encoding.Unicode.GetString(data) : Encoding.Latin1.GetString(data));
                 }
             default: throw new NotSupportedException($"TDS type 0x{tok:X2} is not supported");
         }

@@ -48,7 +48,7 @@ namespace ValdaTia.Tests
             libre.Stop();
             donnees = Path.Combine(Path.GetTempPath(), "valdatia-sql-" + Guid.NewGuid().ToString("N"));
             string dll = Path.Combine(projet, "bin", "Release", "net10.0", "SqlServer.dll");
-            serveur = Lancer($"\"{dll}\" --port {Port} --data \"{donnees}\" --schema \"{Path.Combine(racine, "001_ValdaTia", "Database")}\"", racine);
+            serveur = Lancer($"\"{dll}\" --port {Port} --data \"{donnees}\" --schema \"{Path.Combine(racine, "001_ValdaTia", "Database")}\" --parent {Process.GetCurrentProcess().Id}", racine);
             Attendre();
 
             string fichier = Path.Combine(AppContext.BaseDirectory, "appsettings.json");

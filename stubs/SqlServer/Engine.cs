@@ -928,7 +928,7 @@ public sealed class Session : ICatalog, IDisposable
                     try
                     {
                         Exec(new StmtParser(Lexer.Tokenize(sql)).ParseAll());
-                        foreach (var p in ps.Where(p => p.Output)) outs[p.Name] = scope[p.Name];
+                        for (int i = 0; i < ps.Count; i++) if (ps[i].Output) { outs[ps[i].Name] = scope[ps[i].Name]; if (A(i + 2, ps[i].Name) is Arg a) outs[a.Name] = scope[ps[i].Name]; }
                     }
                     finally { vars = saved; }
                     return outs;
@@ -986,7 +986,7 @@ public sealed class Session : ICatalog, IDisposable
         {
             Exec(new StmtParser(toks.Skip(asAt + 1).ToList()).ParseAll());
             status = returnStatus;
-            foreach (var d in decls.Where(d => d.Output)) outs[d.Name] = scope2[d.Name];
+            for (int i = 0; i < decls.Count; i++) if (decls[i].Output) { outs[decls[i].Name] = scope2[decls[i].Name]; if (A(i, decls[i].Name) is Arg a) outs[a.Name] = scope2[decls[i].Name]; }
         }
         catch (SqlError e) { e.Proc = name; throw; }
         finally { vars = savedVars; nocount = savedNc; xactAbort = savedXa; returnStatus = 0; }

@@ -179,6 +179,7 @@ public sealed class Session : ICatalog, IDisposable
         if (Environment.GetEnvironmentVariable("SQLSTANDIN_TRACE") != null) Console.Error.WriteLine($"sqlite error: {msg}\n  in: {sql}");
         string Tail(string p) => msg[(msg.IndexOf(p) + p.Length)..].Trim();
         if (msg.Contains("no such table:")) return new SqlError(208, $"Invalid object name '{Tail("no such table:").Replace("main.", "").Replace("temp.", "")}'.");
+        if (msg.Contains("has no column named")) return new SqlError(207, $"Invalid column name '{Tail("has no column named")}'.");
         if (msg.Contains("no such column:")) return new SqlError(207, $"Invalid column name '{Tail("no such column:").Split('.')[^1]}'.");
         if (msg.Contains("UNIQUE constraint failed")) return new SqlError(2627, $"Violation of PRIMARY KEY constraint. Cannot insert duplicate key in object '{Tail("failed:").Split('.')[0]}'.", 14);
         if (msg.Contains("NOT NULL constraint failed")) { var c = Tail("failed:").Split('.'); return new SqlError(515, $"Cannot insert the value NULL into column '{c[^1]}', table '{c[0]}'; column does not allow nulls. INSERT fails."); }

@@ -3,13 +3,8 @@ namespace ValdaTia
     using ValdaTia.Acceuil;
     using ValdaTia.Codification;
     using ValdaTia.Comptabilite;
-    using ValdaTia.Decaissements;
     using ValdaTia.Distribution;
-    using ValdaTia.Echeancier;
-    using ValdaTia.Encaissements;
     using ValdaTia.Financier;
-    using ValdaTia.Services;
-    using ValdaTia.Statistiques;
     using ValdaTia.Stock;
     using ValdaTia.Vente;
     using System;
@@ -263,6 +258,65 @@ namespace ValdaTia
             qry = "UPDATE MenuSous SET Code = CodeMenu + Code";
             MyPub.ExecQuery(qry);
             DevExpress.XtraEditors.XtraMessageBox.Show("Traitement Terminé", Application.CompanyName, MessageBoxButtons.OK);
+        }
+
+        /// <summary>
+        /// Writes the catalogue from the bar links: at the top (parent empty) each menu is a Menu row
+        /// numbered by its place; below, every item, nested sub-menus included, is a MenuSous row
+        /// numbered in its top menu, whose caption goes in NomSmn for the CodeMenu update.
+        /// </summary>
+        private void MenuEasy(DevExpress.XtraBars.BarItemLinkCollection links, string parent)
+        {
+            foreach (DevExpress.XtraBars.BarItemLink link in links)
+            {
+                DevExpress.XtraBars.BarSubItem sub = link.Item as DevExpress.XtraBars.BarSubItem;
+                if (parent == string.Empty)
+                {
+                    qry = "INSERT INTO Menu (Code, Libelle) VALUES (@Code, @Libelle)";
+                    MyPub.ExecQuery(qry, new SqlParameter("@Code", (links.IndexOf(link) + 1).ToString("00")), new SqlParameter("@Libelle", link.Item.Caption));
+                    vNumSmn = 0;
+                    if (sub != null)
+                        MenuEasy(sub.ItemLinks, link.Item.Caption);
+                    continue;
+                }
+                vNumSmn++;
+                qry = "INSERT INTO MenuSous (Code, CodeMenu, Libelle, NomSmn) VALUES (@Code, '', @Libelle, @NomSmn)";
+                MyPub.ExecQuery(qry, new SqlParameter("@Code", vNumSmn.ToString("00")), new SqlParameter("@Libelle", link.Item.Caption), new SqlParameter("@NomSmn", parent));
+                if (sub != null)
+                    MenuEasy(sub.ItemLinks, parent);
+            }
+        }
+
+        private int vNumSmn;
+        private Timer timerSync;
+
+        /// <summary>
+        /// Starts (or restarts) the till synchronisation every MyPub.vTimer minutes (DureeTimer of the
+        /// preferences); each pass is written to the history.
+        /// </summary>
+        private void StartTimer()
+        {
+            if (timerSync == null)
+            {
+                timerSync = new Timer(components);
+                timerSync.Tick += (s, e) => MyPub.Hist("Synchronisation des Caisses");
+            }
+            timerSync.Interval = Math.Max(MyPub.vTimer, 1) * 60000;
+            timerSync.Start();
+            MyPub.Hist("Démarrage Synchronisation des Caisses (" + MyPub.vTimer + " mn)");
+        }
+
+        /// <summary>
+        /// The home page fills the panel over the database label; it opens the agenda itself.
+        /// </summary>
+        private void EasyMenu_Load(object sender, EventArgs e)
+        {
+            LbDataBase.Text = "DB : " + ParametrageBase.DataBaseName;
+            AcceuilEpv2026 sd = new AcceuilEpv2026();
+            sd.TopLevel = false;
+            sd.Dock = DockStyle.Fill;
+            panelControl1.Controls.Add(sd);
+            sd.Show(); sd.BringToFront();
         }
 
         private void sMnArticlePlusVenduC_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

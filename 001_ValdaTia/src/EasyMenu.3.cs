@@ -3,7 +3,7 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 using ValdaTia.Fichiers;
 using ValdaTia.Initialisation;
-using EasyUpdater.Core.Services;
+using EasyUpdater.Core;
 using Newtonsoft.Json;
 using System;
 using System.Windows.Forms;

@@ -15,7 +15,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors.Mask;
 
 
-using LanguageManager.Localization;
 
 
 namespace ValdaTia 

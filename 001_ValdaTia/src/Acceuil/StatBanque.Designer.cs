@@ -23,7 +23,7 @@ namespace ValdaTia.Acceuil
             global::DevExpress.XtraPivotGrid.DataSourceColumnBinding dataSourceColumnBinding1 = new global::DevExpress.XtraPivotGrid.DataSourceColumnBinding();
             global::DevExpress.XtraPivotGrid.DataSourceColumnBinding dataSourceColumnBinding2 = new global::DevExpress.XtraPivotGrid.DataSourceColumnBinding();
             global::DevExpress.XtraPivotGrid.DataSourceColumnBinding dataSourceColumnBinding3 = new global::DevExpress.XtraPivotGrid.DataSourceColumnBinding();
-            this.splashScreenManager1 = new global::DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(global::ValdaTia.Controles.WaitForm1), true, true);
+            this.splashScreenManager1 = new global::DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(global::ValdaTia.WaitForm1), true, true);
             this.pGridview1 = new global::DevExpress.XtraPivotGrid.PivotGridControl();
             this.sqlDataSource1 = new global::DevExpress.DataAccess.Sql.SqlDataSource(this.components);
             this.pivotGridField1 = new global::DevExpress.XtraPivotGrid.PivotGridField();

@@ -1,7 +1,6 @@
 using DevExpress.Utils;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using ValdaTia.Controles;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -381,9 +381,9 @@ namespace ValdaTia
 
         private void MenuMaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            using (MpassEasy sff = new MpassEasy())
+            using (Mpass sff = new Mpass())
             {
-                // Only DialogResult.Yes from MpassEasy counts as acceptance. Any other result
+                // Only DialogResult.Yes from Mpass counts as acceptance. Any other result
                 // shows the refusal message.
                 if (sff.ShowDialog() == DialogResult.Yes)
                 {
@@ -450,7 +450,7 @@ namespace ValdaTia
         {
             MyPub.TableTier = "Fournisseur";
             MyPub.vtitleForm = "Notes de Ristourne sur CA Fournisseur";
-            NoteRistourneListe sd = new NoteRistourneListe();
+            NoteRistourne sd = new NoteRistourne();
             sd.TopLevel = false;
             panelControl1.Controls.Add(sd);
             sd.Location = new Point(1, 1);
@@ -461,7 +461,7 @@ namespace ValdaTia
         {
             MyPub.TableTier = "Client";
             MyPub.vtitleForm = "Notes de Ristourne sur CA Client";
-            NoteRistourneListe sd = new NoteRistourneListe();
+            NoteRistourne sd = new NoteRistourne();
             sd.TopLevel = false;
             panelControl1.Controls.Add(sd);
             sd.Location = new Point(1, 1);

@@ -223,7 +223,7 @@ namespace ValdaTia
         #region Fichier Article
 
         /// <summary>
-        /// DoubleForm is a list screen reused for several tables, here ArticleFamille and, under
+        /// MultiForms is the list screen reused for several tables, here ArticleFamille and, under
         /// sMnFrsTR, TicketRestoFrs. varTable carries the table name and vtitleForm the caption,
         /// both set before the screen is created.
         /// </summary>
@@ -231,7 +231,7 @@ namespace ValdaTia
         {
             ValdaTia.MyPub.vtitleForm = "Liste des Familles d'Articles";
             ValdaTia.MyPub.varTable = "ArticleFamille";
-            ValdaTia.DoubleForm Fam = new ValdaTia.DoubleForm();
+            ValdaTia.MultiForms Fam = new ValdaTia.MultiForms();
             Fam.TopLevel = false;
             panelControl1.Controls.Add(Fam);
             Fam.Location = new System.Drawing.Point(0, 0);
@@ -441,11 +441,11 @@ namespace ValdaTia
 
         private void sMnFrsTR_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Meal-voucher suppliers reuse the DoubleForm list screen, selected by the
+            // Meal-voucher suppliers reuse the MultiForms list screen, selected by the
             // TicketRestoFrs table name.
             ValdaTia.MyPub.varTable = "TicketRestoFrs";
             ValdaTia.MyPub.vtitleForm = "Liste des Fournisseurs TR";
-            ValdaTia.DoubleForm Fou = new ValdaTia.DoubleForm();
+            ValdaTia.MultiForms Fou = new ValdaTia.MultiForms();
             Fou.TopLevel = false;
             panelControl1.Controls.Add(Fou);
             Fou.Location = new System.Drawing.Point(0, 0);

@@ -49,8 +49,8 @@ namespace DevExpress.XtraBars
             var t = NewStripItem(inMenu);
             if (!(this is BarEditItem)) t.Text = caption;
             t.Enabled = enabled; t.Visible = IsShown; t.Tag = this; t.ToolTipText = Hint;
-            if (ItemShortcut != null && ItemShortcut.Key != Keys.None && t is ToolStripMenuItem m && !(this is BarSubItem)) { try { m.ShortcutKeys = ItemShortcut.Key; } catch (InvalidEnumArgumentException) { } }
-            if (!(this is BarSubItem) || !(t is ToolStripDropDownItem)) t.Click += (s, e) => PerformClick(link);
+            if (ItemShortcut != null && ItemShortcut.Key != Keys.None && t is ToolStripMenuItem m && !(this is BarLinkContainerItem)) { try { m.ShortcutKeys = ItemShortcut.Key; } catch (InvalidEnumArgumentException) { } }
+            if (!(this is BarLinkContainerItem) || !(t is ToolStripDropDownItem)) t.Click += (s, e) => PerformClick(link);
             StripItems.Add(t);
             return t;
         }

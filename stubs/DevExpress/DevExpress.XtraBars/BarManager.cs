@@ -33,7 +33,7 @@ namespace DevExpress.XtraBars
         public void EndInit() { loading = false; Build(); }
 
         // Lays the bars out as tool strips: each docked bar goes into the dock control of its side.
-        public void Build()
+        internal void Build()
         {
             if (loading) return;
             foreach (var item in Items) item.Manager = this;

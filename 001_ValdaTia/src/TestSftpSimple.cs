@@ -15,9 +15,10 @@ public class TestSftpSimple
         try
         {
             using (var client = new SftpClient(
-                "sftp.example",
-                "evnevex",
-                "VOTRE_MOT_DE_PASSE"
+                ValdaTia.SftpConfig.Host,
+                ValdaTia.SftpConfig.Port,
+                ValdaTia.SftpConfig.Username,
+                ValdaTia.SftpConfig.GetPassword()
             ))
             {
                 Console.WriteLine("Connexion...");
@@ -25,7 +26,7 @@ public class TestSftpSimple
                 Console.WriteLine($"Connecté: {client.IsConnected}");
 
                 // IMPORTANT : Chemin ABSOLU sans ~
-                string remoteDir = "/home/evnevex/EasyTransfert/EPV/";
+                string remoteDir = ValdaTia.SftpConfig.RemoteBasePath;
 
                 // Lister pour vérifier
                 Console.WriteLine($"Liste {remoteDir}...");

@@ -86,10 +86,10 @@ namespace ValdaTia.Deployment
             lblStatus.Text = "Déploiement en cours...";
 
             var deployer = new DeployManager(
-                host: "ftp.deploy-host.example",
-                user: "deployuser",
-                pass: "<FTP_PASSWORD>",
-                remotePath: @"/home/deployuser/Transfer/EPV/Updates"
+                host: SftpConfig.Get("DeployHost", "ftp.deploy-host.example"),
+                user: SftpConfig.Get("DeployUser", "deployuser"),
+                password: SftpConfig.Get("DeployPassword", "<FTP_PASSWORD>"),
+                remoteBasePath: SftpConfig.Get("DeployPath", @"/home/deployuser/Transfer/EPV/Updates")
             );
 
             // The await resumes on the UI thread, so the label and button below can be updated

@@ -87,7 +87,7 @@ namespace ValdaTia.Deployment
                 File.WriteAllText(versionJsonPath, versionJson);
 
                 // Upload via SFTP
-                using (var sftp = new SftpClient(_sftpHost, _sftpUser, _sftpPassword))
+                using (var sftp = new SftpClient(_sftpHost, int.Parse(SftpConfig.Get("DeployPort", "22")), _sftpUser, _sftpPassword))
                 {
                     sftp.Connect();
 

@@ -31,7 +31,7 @@ namespace ValdaTia
         /// <summary>Staff of one function ("Commercial", "Pompiste", ...).</summary>
         public static void RemplirCboXtraPersonnel(string fonction, ComboBoxEdit cbo, bool ligneVide)
         {
-            Remplir(cbo, "SELECT Code, Libelle FROM Personnel WHERE Fonction = @Fonction ORDER BY Code",
+            Remplir(cbo, "SELECT Code, Libelle FROM Personnel WHERE TypePersonnel = @Fonction ORDER BY Code",
                 new Dictionary<string, object> { { "@Fonction", fonction } }, ligneVide);
         }
 

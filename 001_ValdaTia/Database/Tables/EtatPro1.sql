@@ -3,7 +3,7 @@ CREATE TABLE EtatPro1 (
     NomCarburant  NVARCHAR(100),
     QteVendue     DECIMAL(18,3) DEFAULT 0,
     ValCarb       DECIMAL(18,3) DEFAULT 0,
-    Marge         DECIMAL(18,3) DEFAULT 0,
-    PMarge        DECIMAL(18,3) DEFAULT 0
+    Marge         NVARCHAR(20),
+    PMarge        NVARCHAR(20)
 )
 GO

@@ -183,14 +183,12 @@ namespace ValdaTia.BriveZa
 
 		private void TbxDateD_DateTimeChanged(object sender, EventArgs e)
 		{
-			// Re-reads TmpEtatVentPist as Init last filled it; the range queries are not rerun
-			// here.
-			RemplirGrid();
+			Init();
 		}
 
 		private void TbxDateF_DateTimeChanged(object sender, EventArgs e)
 		{
-			RemplirGrid();
+			Init();
 		}
 
 		private void BtnQuitter_Click(object sender, EventArgs e)

@@ -92,7 +92,7 @@ namespace ValdaTia.BriveZa
                     // record.
                     string numeroJauge = MyPub.DeterminerNum("HistJauge", null, null);
                     string numeroStock = MyPub.DeterminerNum("StockCarb", null, null);
-                    string numeroStockCarburantEh = MyPub.DeterminerNum("StockCarburantistorique", null, null);
+                    string numeroStockCarburantEh = MyPub.DeterminerNum("StockCarbH", null, null);
 
                     // This must run before the StockCarb insert below. It matches every row with
                     // this CodeCiterne, so running it after would also delete the new row. The

@@ -139,6 +139,7 @@ namespace ValdaTia.BriveZa
 			if (e.KeyCode == Keys.Delete)
 			{
 				MyPub.DeleteRowNumero("PrelevementProduit", gridView1.GetFocusedRowCellValue("Numero").ToString(), "MessageConfirm");
+				MyPub.ExecQuery("DELETE FROM StockCarb WHERE TypeDocument = 'PREPRO' AND NumeroDocument NOT IN (SELECT Numero FROM PrelevementProduit)");
 				// The data source is cleared before refilling so the grid binds to the new result.
 				gridControl1.DataSource = null;
 				RemplirGrid();
@@ -155,6 +156,7 @@ namespace ValdaTia.BriveZa
 			// In a custom format "/" becomes the current culture's date separator, so the text is
 			// not always "yyyy/MM/dd" literally.
 			TbxDateJ.Text = DateTime.Now.ToString("yyyy/MM/dd");
+			Numer = MyPub.DeterminerNum("PrelevementProduit");
 			btnQuitter.BringToFront();
 			btnQuitter.Visible = true;
 		}
@@ -199,7 +201,6 @@ namespace ValdaTia.BriveZa
 
 		private void BtnValider_Click(object sender, EventArgs e)
 		{
-			Numer = MyPub.DeterminerNum("PrelevementProduit");
 			// Only the litres box is checked, not the two index boxes it came from.
 			if (string.IsNullOrEmpty(TbxLitrage.Text) || string.IsNullOrEmpty(CboPistolet.Text) || string.IsNullOrEmpty(CboPompiste.Text) || string.IsNullOrEmpty(CbPoste.Text))
 			{
@@ -216,7 +217,7 @@ namespace ValdaTia.BriveZa
 			// Deleting by Numero first means a row that already has this number is replaced rather
 			// than clashing with the insert. The same batch adds the StockCarb withdrawal ('S',
 			// same litres), numbered from its own sequence.
-			MyPub.ExecQuery("\r\n                DELETE FROM PrelevementProduit WHERE Numero = @Numero;\r\n                INSERT INTO PrelevementProduit \r\n\t\t\t\tVALUES (@Numero,@Journee,@CodePist,@Pistolet,@CodeProduit,@NomProduit,@CodePompiste,@NomPompiste,@Groupe,@IndexDebut,@IndexFin,@Litrage);\r\n                INSERT INTO StockCarb \r\n                              VALUES \r\n                                  (@NumStock, @Numero, 'PREPRO', 'Prélevement produit citerne ', \r\n                                  @Journee, '', '', \r\n                                  @CodeCiterne, @LibCiterne, @CodeProduit, @NomProduit, \r\n                                  'S', @Litrage);\r\n            ", new SqlParameter[]
+			MyPub.ExecQuery("\r\n                DELETE FROM PrelevementProduit WHERE Numero = @Numero;\r\n                DELETE FROM StockCarb WHERE TypeDocument = 'PREPRO' AND NumeroDocument = @Numero;\r\n                INSERT INTO PrelevementProduit \r\n\t\t\t\tVALUES (@Numero,@Journee,@CodePist,@Pistolet,@CodeProduit,@NomProduit,@CodePompiste,@NomPompiste,@Groupe,@IndexDebut,@IndexFin,@Litrage);\r\n                INSERT INTO StockCarb \r\n                              VALUES \r\n                                  (@NumStock, @Numero, 'PREPRO', 'Prélevement produit citerne ', \r\n                                  @Journee, '', '', \r\n                                  @CodeCiterne, @LibCiterne, @CodeProduit, @NomProduit, \r\n                                  'S', @Litrage);\r\n            ", new SqlParameter[]
 			{
 				Param("@Numero", Numer),
 				Param("@Journee", TbxDateJ.Text),
@@ -239,6 +240,7 @@ namespace ValdaTia.BriveZa
 			MyPub.ClearForm(this);
 			RemplirGrid();
 			TbxDateJ.Text = DateTime.Now.ToString("yyyy/MM/dd");
+			Numer = MyPub.DeterminerNum("PrelevementProduit");
 		}
 
 		private static SqlParameter Param(string name, object value)

@@ -29,13 +29,7 @@ namespace ValdaTia.BriveZa
         public Sessions()
         {
             InitializeComponent();
-            // Subscribed after InitializeComponent, because the grid views only exist from that
-            // point.
-            gridView2.DoubleClick += gridView2_DoubleClick;
             gridView2.OptionsBehavior.Editable = false;
-
-            gridView1.ShowingEditor += gridView1_ShowingEditor;
-            gridView1.HiddenEditor += gridView1_HiddenEditor;
 
            
 

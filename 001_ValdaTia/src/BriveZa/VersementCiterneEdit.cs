@@ -59,6 +59,7 @@ namespace ValdaTia.BriveZa
                 // ('E') movement of the litres.
                 MyPub.ExecQuery(@"
                 DELETE FROM VersementCiterne WHERE Numero = @Numero;
+                DELETE FROM StockCarb WHERE TypeDocument = 'RETCIT' AND NumeroDocument = @Numero;
                 INSERT INTO VersementCiterne 
                 VALUES(@Numero,@CodeCiterne,@NomCiterne,
                 @CodePompiste,@NomPompiste,@Groupe,@Litrage,@Journee);
@@ -85,6 +86,7 @@ namespace ValdaTia.BriveZa
                 MyPub.ClearForm(this);
                 RemplirGrid();
                 TbxDateJ.Text = DateTime.Now.ToString("yyyy/MM/dd");
+                Numer = MyPub.DeterminerNum("VersementCiterne");
             }
         }
 
@@ -107,6 +109,7 @@ namespace ValdaTia.BriveZa
             if (e.KeyCode == Keys.Delete)
             {
                 MyPub.DeleteRowNumero("VersementCiterne", gridView1.GetFocusedRowCellValue("Numero").ToString(), "MessageConfirm");
+                MyPub.ExecQuery("DELETE FROM StockCarb WHERE TypeDocument = 'RETCIT' AND NumeroDocument NOT IN (SELECT Numero FROM VersementCiterne)");
                 gridControl1.DataSource = null;
                 RemplirGrid();
             }

@@ -418,6 +418,9 @@ namespace ValdaTia.BriveZa
                             "DELETE FROM StockCarb WHERE Qte = 0");
 
                         ExecuterCommande(cn, transaction,
+                            "DELETE FROM Stock WHERE TypeDocument = 'SESSIO' AND NumeroDocument = @Numero",
+                            new SqlParameter("@Numero", numero));
+                        ExecuterCommande(cn, transaction,
                             "INSERT INTO Stock SELECT * FROM " + vTempStock);
                         // Transfert Produits
                         ExecuterCommande(cn, transaction,

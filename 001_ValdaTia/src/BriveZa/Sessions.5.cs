@@ -79,12 +79,10 @@ namespace ValdaTia.BriveZa
                 return;
             }
             int i = e.RowHandle;
-            if (string.IsNullOrWhiteSpace(gridView1.GetRowCellValue(i, "IndexFin")?.ToString()))
-            {
-                return;
-            }
             decimal vDepart = Dec(gridView1.GetRowCellValue(i, "IndexDepart"));
-            decimal vFin = Dec(gridView1.GetRowCellValue(i, "IndexFin"));
+            // A nozzle with no reading has sold nothing: its index stays where it was.
+            string vTexte = gridView1.GetRowCellValue(i, "IndexFin")?.ToString();
+            decimal vFin = string.IsNullOrWhiteSpace(vTexte) ? vDepart : Dec(vTexte);
             decimal vPrel = Dec(gridView1.GetRowCellValue(i, "Prelevement"));
             if (vFin < vDepart)
             {
@@ -467,10 +465,15 @@ namespace ValdaTia.BriveZa
             vguid = Guid.NewGuid();
             MyPub.ExecQuery($"DELETE FROM {vTempRegLig} WHERE UnId IN (SELECT UnId FROM {vTempReg} WHERE CodeTier = @CodeTier); DELETE FROM {vTempReg} WHERE CodeTier = @CodeTier",
                 new SqlParameter("@CodeTier", vCodeTier));
-            if (vTotRegCredit <= 0)
+            if (vTotRegCredit > 0)
             {
-                return;
+                EcrireRegCredit(vCodeTier);
             }
+            CalculerTotal();
+        }
+
+        private void EcrireRegCredit(string vCodeTier)
+        {
             MyPub.ExecQuery("INSERT INTO " + vTempReg + " VALUES(@UnId, @Numero, @Date, @CodeTier, @NomTier, @Montant, @CodePayement, @NomPayement, @Reference,"
                 + " @CodeBanque, @NomBanque, 0, @Date, @CodeUser, @NomUser, @CodePvente, @NomPvente)",
                 new SqlParameter("@UnId", vguid.ToString()),
@@ -504,7 +507,6 @@ namespace ValdaTia.BriveZa
                 }
             }
             vNumReg++;
-            CalculerTotal();
         }
         #endregion
 
@@ -679,7 +681,8 @@ namespace ValdaTia.BriveZa
                 return;
             }
             gridView1.CloseEditor();
-            MyPub.ExecQuery($@"UPDATE {vTempSesslig} SET Numero = @Numero;
+            // A nozzle left without a reading keeps its index for the next shift.
+            MyPub.ExecQuery($@"UPDATE {vTempSesslig} SET Numero = @Numero, IndexFin = CASE WHEN ISNULL(IndexFin, 0) = 0 THEN IndexDepart ELSE IndexFin END;
                 TRUNCATE TABLE {vTempStock};
                 INSERT INTO {vTempStock} SELECT NEWID(), @NumStock, Ordre, @Numero, 'SESSIO', 'Vente Session', @Date, @CodePvente, @NomPvente, CodeClient, NomClient,
                     @CodeUser, @NomUser, Code, Code, Libelle, 'S', Qte, Qte, ISNULL((SELECT PaHt FROM Article WHERE Code = P.Code), 0), PuTTC,

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ValdaTia.Ventes;
-using ValdaTia.Metier;
 using System.Security.Policy;
 using System.Security.Principal;
 using DevExpress.XtraPrinting.Export.Pdf;
@@ -101,12 +99,6 @@ namespace ValdaTia.Initialisation
         private TextEdit TbxVente;
         private TextEdit TbxAchat;
         private TextEdit TbxStk;
-
-        public Compteurs()
-        {
-            InitializeComponent();
-
-        }
 
         /// <summary>
         /// All TextEdit Properties are put in BeginInit before any setting and closed with EndInit
@@ -444,124 +436,6 @@ namespace ValdaTia.Initialisation
             libelle.Size = new Size(largeur, hauteur);
             libelle.TabIndex = tabIndex;
             libelle.Text = texte;
-        }
-
-        private void Compteurs_Load(object sender, EventArgs e)
-        {
-
-        }
-
-        private void TbxVente_KeyDown(object sender, KeyEventArgs e)
-        {
-            // Insert copies each last counter into its new counter box. An empty last counter
-            // leaves the matching box as it was. The text of the copy box itself is never read.
-            if (e.KeyCode == Keys.Insert)
-            {
-                if (TbxoCpDevis.Text != "") { TbxCpDevis.Text = TbxoCpDevis.Text; }
-                if (TbxoCpCommande.Text != "") { TbxCpCommande.Text = TbxoCpCommande.Text; }
-                if (TbxoCpBl.Text != "") { TbxCpBl.Text = TbxoCpBl.Text; }
-                if (TbxoCpBr.Text != "") { TbxCpBr.Text = TbxoCpBr.Text; }
-                if (TbxoCpFacture.Text != "") { TbxCpFacture.Text = TbxoCpFacture.Text; }
-                if (TbxoCpAvoir.Text != "") { TbxCpAvoir.Text = TbxoCpAvoir.Text; }
-                if (TbxoCpRegc.Text != "") { TbxCpRegc.Text = TbxoCpRegc.Text; }
-                if (TbxoCpServc.Text != "") { TbxCpServc.Text = TbxoCpServc.Text; }
-
-                // Focus goes to the first new counter of the section so the copied values can be
-                // edited.
-                TbxCpDevis.Focus();
-                return;
-            }
-        }
-        /// <summary>
-        /// Same copy rule as the sales section, for the eight purchase counters.
-        /// </summary>
-        private void TbxAchat_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Insert)
-            {
-                if (TbxoCpDemPrix.Text != "") { TbxCpDemPrix.Text = TbxoCpDemPrix.Text; }
-                if (TbxoCpCdeF.Text != "") { TbxCpCdeF.Text = TbxoCpCdeF.Text; }
-                if (TbxoCpReceptionF.Text != "") { TbxCpReceptionF.Text = TbxoCpReceptionF.Text; }
-                if (TbxoCpRetourF.Text != "") { TbxCpRetourF.Text = TbxoCpRetourF.Text; }
-                if (TbxoCpFactureF.Text != "") { TbxCpFactureF.Text = TbxoCpFactureF.Text; }
-                if (TbxoCpAvoirF.Text != "") { TbxCpAvoirF.Text = TbxoCpAvoirF.Text; }
-                if (TbxoCpRegF.Text != "") { TbxCpRegF.Text = TbxoCpRegF.Text; }
-                if (TbxoCpServf.Text != "") { TbxCpServf.Text = TbxoCpServf.Text; }
-
-                TbxCpDemPrix.Focus();
-                return;
-            }
-
-        }
-
-        /// <summary>
-        /// Same copy rule as the sales section, for the four stock counters.
-        /// </summary>
-        private void TbxStk_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Insert)
-            {
-                if (TbxoCpChargement.Text != "") { TbxCpChargement.Text = TbxoCpChargement.Text; }
-                if (TbxoCpInv.Text != "") { TbxCpInv.Text = TbxoCpInv.Text; }
-                if (TbxoCpTransferts.Text != "") { TbxCpTransferts.Text = TbxoCpTransferts.Text; }
-                if (TbxoCpFab.Text != "") { TbxCpFab.Text = TbxoCpFab.Text; }
-
-                TbxCpChargement.Focus();
-                return;
-            }
-        }
-
-        /// <summary>
-        /// Saves each non-empty new counter under a fixed counter name with the source "Menu", in
-        /// the order sales, purchases, stock. The names passed to Compteur_Save must match those
-        /// the rest of the program reads.
-        /// </summary>
-        private void BtnValider_Click(object sender, EventArgs e)
-        {
-            string Curent_DossierLocal = Metier.Outils_Manager.Get_X3();
-            Outils_Reseau df = new Outils_Reseau();
-
-            
-                // Returns without saving, and with no message, only when all three of the first
-                // sales, purchase and stock boxes fail IsValidNumeric. If any one of them passes,
-                // every non-empty box below is saved, whatever the others hold.
-                if (df.IsValidNumeric(TbxCpDevis.Text) == false && df.IsValidNumeric(TbxCpReceptionF.Text) == false && df.IsValidNumeric(TbxCpChargement.Text) == false)
-                {
-                return;
-            }
-
-
-            // Only the quote counter is also skipped when it reads "0". The other counters are
-            // saved whenever their text is non-empty, and every box starts at 0.
-            if (TbxCpDevis.Text != "" && TbxCpDevis.Text!="0") { Be.Datatabase.Compteur_Save("Devis", TbxCpDevis.Text, "Menu"); }
-            if (TbxCpCommande.Text != "") { Be.Datatabase.Compteur_Save("Commande_client", TbxCpCommande.Text, "Menu"); }
-            if (TbxCpBl.Text != "") { Be.Datatabase.Compteur_Save("Livraison", TbxCpBl.Text, "Menu"); }
-            if (TbxCpBr.Text != "") { Be.Datatabase.Compteur_Save("Retour", TbxCpBr.Text, "Menu"); }
-            if (TbxCpFacture.Text != "") { Be.Datatabase.Compteur_Save("Facture", TbxCpFacture.Text, "Menu"); }
-            if (TbxCpAvoir.Text != "") { Be.Datatabase.Compteur_Save("Avoir", TbxCpAvoir.Text, "Menu"); }
-            if (TbxCpRegc.Text != "") { Be.Datatabase.Compteur_Save("Reglement", TbxCpRegc.Text, "Menu"); }
-            if (TbxCpServc.Text != "") { Be.Datatabase.Compteur_Save("Service", TbxCpServc.Text, "Menu"); }
-
-            if (TbxCpDemPrix.Text != "") { Be.Datatabase.Compteur_Save("Demande_Prix", TbxCpDemPrix.Text, "Menu"); }
-            if (TbxCpCdeF.Text != "") { Be.Datatabase.Compteur_Save("Commande_fournisseur", TbxCpCdeF.Text, "Menu"); }
-            if (TbxCpReceptionF.Text != "") { Be.Datatabase.Compteur_Save("Reception", TbxCpReceptionF.Text, "Menu"); }
-            if (TbxCpRetourF.Text != "") { Be.Datatabase.Compteur_Save("Retour_Fournisseur", TbxCpRetourF.Text, "Menu"); }
-            if (TbxCpFactureF.Text != "") { Be.Datatabase.Compteur_Save("Facture_Fournisseur", TbxCpFactureF.Text, "Menu"); }
-            if (TbxCpAvoirF.Text != "") { Be.Datatabase.Compteur_Save("Avoir_Fournisseur", TbxCpAvoirF.Text, "Menu"); }
-            if (TbxCpRegF.Text != "") { Be.Datatabase.Compteur_Save("Reglement_Fournisseur", TbxCpRegF.Text, "Menu"); }
-            if (TbxCpServf.Text != "") { Be.Datatabase.Compteur_Save("Service_AChat", TbxCpServf.Text, "Menu"); }
-
-            if (TbxCpChargement.Text != "") { Be.Datatabase.Compteur_Save("Chargement", TbxCpChargement.Text, "Menu"); }
-            if (TbxCpInv.Text != "") { Be.Datatabase.Compteur_Save("Inventaire", TbxCpInv.Text, "Menu"); }
-            if (TbxCpTransferts.Text != "") { Be.Datatabase.Compteur_Save("Transfert", TbxCpTransferts.Text, "Menu"); }
-            if (TbxCpFab.Text != "") { Be.Datatabase.Compteur_Save("Fabrication", TbxCpFab.Text, "Menu"); }
-
-
-            
-
-            // Reached only after the check above passes, so a rejected entry leaves the form open
-            // with nothing written.
-            Close();
         }
 
     }

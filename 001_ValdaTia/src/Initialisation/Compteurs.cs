@@ -14,162 +14,6 @@ namespace ValdaTia.Initialisation
 
         private IContainer components;
 
-        private PanelControl panelControl1;
-
-        private LabelControl labelControl35;
-
-        /// <summary>
-        /// Each counter has a pair of fields: TbxCp... holds the value typed by staff and TbxoCp...
-        /// holds the current value loaded from the database. Only the TbxCp value is ever written
-        /// back.
-        /// </summary>
-        private TextEdit TbxCpRegc;
-
-        private LabelControl labelControl15;
-
-        private TextEdit TbxCpAvoir;
-
-        private LabelControl labelControl14;
-
-        private TextEdit TbxCpFacture;
-
-        private LabelControl labelControl12;
-
-        private TextEdit TbxCpBr;
-
-        private LabelControl labelControl16;
-
-        private TextEdit TbxCpBl;
-
-        private LabelControl labelControl11;
-
-        private TextEdit TbxCpCommande;
-
-        private LabelControl labelControl10;
-
-        private LabelControl labelControl4;
-
-        private TextEdit TbxCpDevis;
-
-        private TextEdit TbxoCpRegc;
-
-        private TextEdit TbxoCpAvoir;
-
-        private TextEdit TbxoCpFacture;
-
-        private TextEdit TbxoCpBr;
-
-        private TextEdit TbxoCpBl;
-
-        private TextEdit TbxoCpCommande;
-
-        private LabelControl labelControl1;
-
-        private TextEdit TbxoCpDevis;
-
-        private PanelControl panelControl2;
-
-        private TextEdit TbxoCpRegF;
-
-        private TextEdit TbxoCpAvoirF;
-
-        private TextEdit TbxoCpFactureF;
-
-        private TextEdit TbxoCpRetourF;
-
-        private TextEdit TbxoCpReceptionF;
-
-        private TextEdit TbxoCpCdeF;
-
-        private TextEdit TbxoCpDemPrix;
-
-        private LabelControl labelControl2;
-
-        private LabelControl labelControl3;
-
-        private LabelControl labelControl17;
-
-        private TextEdit TbxCpRegF;
-
-        private LabelControl labelControl20;
-
-        private TextEdit TbxCpAvoirF;
-
-        private LabelControl labelControl21;
-
-        private TextEdit TbxCpFactureF;
-
-        private LabelControl labelControl22;
-
-        private TextEdit TbxCpRetourF;
-
-        private LabelControl labelControl24;
-
-        private TextEdit TbxCpReceptionF;
-
-        private LabelControl labelControl25;
-
-        private TextEdit TbxCpCdeF;
-
-        private LabelControl labelControl28;
-
-        private TextEdit TbxCpDemPrix;
-
-        private PanelControl panelControl3;
-
-        private LabelControl labelControl39;
-
-        private TextEdit TbxCpFab;
-
-        private LabelControl labelControl40;
-
-        private TextEdit TbxCpTransferts;
-
-        private LabelControl labelControl41;
-
-        private TextEdit TbxCpInv;
-
-        private LabelControl labelControl42;
-
-        private TextEdit TbxCpChargement;
-
-        private SimpleButton BtnValider;
-
-        private LabelControl labelControl5;
-
-        private LabelControl TbxStock;
-
-        private LabelControl labelControl7;
-
-        private LabelControl labelControl9;
-
-        private TextEdit TbxoCpFab;
-
-        private TextEdit TbxoCpTransferts;
-
-        private TextEdit TbxoCpInv;
-
-        private TextEdit TbxoCpChargement;
-
-        private LabelControl labelControl8;
-
-        private TextEdit TbxVente;
-
-        private TextEdit TbxAchat;
-
-        private TextEdit TbxStk;
-
-        private TextEdit TbxoCpServc;
-
-        private LabelControl labelControl6;
-
-        private TextEdit TbxCpServc;
-
-        private LabelControl labelControl18;
-
-        private TextEdit TbxoCpServf;
-
-        private TextEdit TbxCpServf;
 
         public Compteurs()
         {
@@ -322,6 +166,7 @@ namespace ValdaTia.Initialisation
             TbxoCpInv.Text = MyPub.DeterminerCompteur("CpInventaire");
             TbxoCpServc.Text = MyPub.DeterminerCompteur("CpServiceClient");
             TbxoCpServf.Text = MyPub.DeterminerCompteur("CpServiceFrs");
+            TbxoCpFab.Text = MyPub.DeterminerCompteur("CpStock");
         }
 
         /// <summary>
@@ -342,6 +187,23 @@ namespace ValdaTia.Initialisation
                 TbxCpRegc.Text = TbxVente.Text;
                 TbxCpServc.Text = TbxVente.Text;
             }
+            else if (e.KeyCode == Keys.Insert)
+            {
+                // Insert copies each last counter into its new counter box. An empty last counter
+                // leaves the matching box as it was.
+                if (TbxoCpDevis.Text != "") { TbxCpDevis.Text = TbxoCpDevis.Text; }
+                if (TbxoCpCommande.Text != "") { TbxCpCommande.Text = TbxoCpCommande.Text; }
+                if (TbxoCpBl.Text != "") { TbxCpBl.Text = TbxoCpBl.Text; }
+                if (TbxoCpBr.Text != "") { TbxCpBr.Text = TbxoCpBr.Text; }
+                if (TbxoCpFacture.Text != "") { TbxCpFacture.Text = TbxoCpFacture.Text; }
+                if (TbxoCpAvoir.Text != "") { TbxCpAvoir.Text = TbxoCpAvoir.Text; }
+                if (TbxoCpRegc.Text != "") { TbxCpRegc.Text = TbxoCpRegc.Text; }
+                if (TbxoCpServc.Text != "") { TbxCpServc.Text = TbxoCpServc.Text; }
+
+                // Focus goes to the first new counter of the section so the copied values can be
+                // edited.
+                TbxCpDevis.Focus();
+            }
         }
 
         /// <summary>
@@ -361,6 +223,19 @@ namespace ValdaTia.Initialisation
                 TbxCpRegF.Text = TbxAchat.Text;
                 TbxCpServf.Text = TbxAchat.Text;
             }
+            else if (e.KeyCode == Keys.Insert)
+            {
+                if (TbxoCpDemPrix.Text != "") { TbxCpDemPrix.Text = TbxoCpDemPrix.Text; }
+                if (TbxoCpCdeF.Text != "") { TbxCpCdeF.Text = TbxoCpCdeF.Text; }
+                if (TbxoCpReceptionF.Text != "") { TbxCpReceptionF.Text = TbxoCpReceptionF.Text; }
+                if (TbxoCpRetourF.Text != "") { TbxCpRetourF.Text = TbxoCpRetourF.Text; }
+                if (TbxoCpFactureF.Text != "") { TbxCpFactureF.Text = TbxoCpFactureF.Text; }
+                if (TbxoCpAvoirF.Text != "") { TbxCpAvoirF.Text = TbxoCpAvoirF.Text; }
+                if (TbxoCpRegF.Text != "") { TbxCpRegF.Text = TbxoCpRegF.Text; }
+                if (TbxoCpServf.Text != "") { TbxCpServf.Text = TbxoCpServf.Text; }
+
+                TbxCpDemPrix.Focus();
+            }
         }
 
         /// <summary>
@@ -375,6 +250,15 @@ namespace ValdaTia.Initialisation
                 TbxCpTransferts.Text = TbxStk.Text;
                 TbxCpInv.Text = TbxStk.Text;
                 TbxCpFab.Text = TbxStk.Text;
+            }
+            else if (e.KeyCode == Keys.Insert)
+            {
+                if (TbxoCpChargement.Text != "") { TbxCpChargement.Text = TbxoCpChargement.Text; }
+                if (TbxoCpInv.Text != "") { TbxCpInv.Text = TbxoCpInv.Text; }
+                if (TbxoCpTransferts.Text != "") { TbxCpTransferts.Text = TbxoCpTransferts.Text; }
+                if (TbxoCpFab.Text != "") { TbxCpFab.Text = TbxoCpFab.Text; }
+
+                TbxCpChargement.Focus();
             }
         }
 

@@ -20,6 +20,7 @@ CREATE TABLE Coordonnee (
     CodeCNSS       NVARCHAR(20),
     Pied1          NVARCHAR(100),
     Pied2          NVARCHAR(100),
-    ModeleDocument NVARCHAR(20)
+    ModeleDocument NVARCHAR(20),
+    ReseauSociaux  NVARCHAR(50)
 )
 GO

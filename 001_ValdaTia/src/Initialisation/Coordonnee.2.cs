@@ -4,8 +4,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
-using ValdaTia.Page.Criteres;
-using ValdaTia.Page.Static;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.Eventing.Reader;

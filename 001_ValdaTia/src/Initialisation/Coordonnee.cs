@@ -4,8 +4,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraPrinting;
-using ValdaTia.Class;
-using ValdaTia.CRUD_IT;
 using Newtonsoft.Json;
 using System;
 using System.Data.SqlClient;

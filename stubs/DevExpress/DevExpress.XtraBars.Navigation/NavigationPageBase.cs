@@ -7,7 +7,13 @@ namespace DevExpress.XtraBars.Navigation
     public class NavigationPageBase : TabPage
     {
         public string Caption { get => Text; set => Text = value; }
-        public bool PageVisible { get; set; } = true;
+        bool pageVisible = true;
+        /// <summary>A hidden page leaves its tab pane.</summary>
+        public bool PageVisible
+        {
+            get => pageVisible;
+            set { pageVisible = value; if (!value) (Parent as TabControl)?.TabPages.Remove(this); }
+        }
         public NavigationPageProperties PageProperties { get; } = new NavigationPageProperties();
         public NavigationPageProperties Properties => PageProperties;
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();

@@ -13,7 +13,7 @@ namespace DevExpress.XtraBars.Navigation
         protected override void InsertItem(int index, NavigationPageBase item)
         {
             base.InsertItem(index, item);
-            if (!owner.TabPages.Contains(item)) owner.TabPages.Add(item);
+            if (item.PageVisible && !owner.TabPages.Contains(item)) owner.TabPages.Add(item);
         }
     }
 }

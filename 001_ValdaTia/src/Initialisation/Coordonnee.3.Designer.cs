@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Windows.Forms;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using MetroFramework.Controls;
@@ -87,12 +86,13 @@ namespace ValdaTia.Initialisation
             panel.Controls.Add(titre);
             for (int i = 0; i < libelles.Length; i++)
             {
-                Font police = new Font("Segoe UI", 11F);
-                libelles[i].Appearance.Font = police;
+                libelles[i].Appearance.Font = new Font("Segoe UI", 11F);
                 libelles[i].Appearance.ForeColor = Color.DimGray;
+                libelles[i].Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+                libelles[i].AutoSizeMode = LabelAutoSizeMode.None;
+                libelles[i].Location = new Point(6, y + 1 + 45 * i);
+                libelles[i].Size = new Size(x - 12, 20);
                 libelles[i].Text = textes[i];
-                libelles[i].AutoSize = true;
-                libelles[i].Location = new Point(x - 6 - TextRenderer.MeasureText(textes[i], police).Width, y + 1 + 45 * i);
                 panel.Controls.Add(libelles[i]);
             }
             Saisies(x, y, largeur, saisies);

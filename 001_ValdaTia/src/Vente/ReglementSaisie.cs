@@ -743,11 +743,12 @@ namespace ValdaTia.Vente
             }
             // The header amount is TotReg, the sum of the lines written, not the text of the
             // amount box. Dates go out as yyyy/MM/dd strings.
-            qry = "INSERT INTO " + vTempReg + " VALUES(@Guid,0,@DateReg,@CodeTier,@NomTier,@Montant,@CodeModeReg,@NomModeReg," +
+            qry = "INSERT INTO " + vTempReg + " VALUES(@Guid,@Numero,@DateReg,@CodeTier,@NomTier,@Montant,@CodeModeReg,@NomModeReg," +
                 "@Reference,@CodeBanque,@NomBanque,@Echeance,@DateEcheance,@CodeUser,@NomUser,@CodePvente,@NomPvente)";
             // Echeance is the CheckState as a byte: 0 unchecked, 1 checked, 2 indeterminate.
             MyPub.ExecQuery(qry,
                 new SqlParameter("@Guid", guid.ToString()),
+                new SqlParameter("@Numero", (object)(MyPub.typeAction == 2 ? Convert.ToInt32(MyPub.vNumero) : 0)),
                 new SqlParameter("@DateReg", TbxDate.Value.ToString("yyyy/MM/dd")),
                 new SqlParameter("@CodeTier", MyPub.vCode ?? ""),
                 new SqlParameter("@NomTier", MyPub.vLibelle ?? ""),

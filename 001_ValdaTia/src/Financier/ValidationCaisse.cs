@@ -117,7 +117,7 @@ namespace ValdaTia.Financier
 
             // The grid is filtered by the point-of-sale code read from the combo, so changing the
             // selection reloads the list.
-            int PdvCode = MyPub.JibCode(cbPvente);
+            string PdvCode = MyPub.JibCode(cbPvente);
             
             var parameters = new Dictionary<string, object>
             {

@@ -118,7 +118,8 @@ public class DatabaseSchemaManager
                 TypeDocument nvarchar(6) NULL,
                 SensMouvement char(1) NOT NULL,
                 Statut nvarchar(20) NULL,
-                Cloture char(1) NULL
+                Cloture char(1) NULL,
+                TypeBeneficiaire nvarchar(20) NULL
             )";
 
         using (SqlCommand command = new SqlCommand(query, connection))
@@ -170,7 +171,8 @@ public class DatabaseSchemaManager
                         TypeDocument nvarchar(6) NULL,
                         SensMouvement char(1) NOT NULL,
                         Statut nvarchar(20) NULL,
-                        Cloture char(1) NULL
+                        Cloture char(1) NULL,
+                        TypeBeneficiaire nvarchar(20) NULL
                     )";
 
                 using (SqlCommand command = new SqlCommand(createQuery, connection, transaction))
@@ -286,7 +288,8 @@ public class DatabaseSchemaManager
             new ColumnInfo { Name = "TypeDocument", DataType = "nvarchar", MaxLength = 6, IsNullable = true, OrdinalPosition = 17 },
             new ColumnInfo { Name = "SensMouvement", DataType = "char", MaxLength = 1, IsNullable = false, OrdinalPosition = 18 },
             new ColumnInfo { Name = "Statut", DataType = "nvarchar", MaxLength = 20, IsNullable = true, OrdinalPosition = 19 },
-            new ColumnInfo { Name = "Cloture", DataType = "char", MaxLength = 1, IsNullable = true, OrdinalPosition = 20 }
+            new ColumnInfo { Name = "Cloture", DataType = "char", MaxLength = 1, IsNullable = true, OrdinalPosition = 20 },
+            new ColumnInfo { Name = "TypeBeneficiaire", DataType = "nvarchar", MaxLength = 20, IsNullable = true, OrdinalPosition = 21 }
         };
     }
 

@@ -68,7 +68,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(d.CurrentCell.RowIndex, c, d.CurrentCell.EditedFormattedValue));
                 if (d.CurrentCell is DataGridViewCheckBoxCell) d.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
-            d.CellBeginEdit += (s, e) => { var c = new CancelEventArgs(); ShowingEditor?.Invoke(this, c); e.Cancel = c.Cancel; };
+            d.CellBeginEdit += (s, e) =>
+            {
+                var col = ColumnOf(e.ColumnIndex);
+                var c = new CancelEventArgs(!OptionsBehavior.Editable || OptionsBehavior.ReadOnly || col != null && (!col.OptionsColumn.AllowEdit || col.OptionsColumn.ReadOnly));
+                if (!c.Cancel) ShowingEditor?.Invoke(this, c);
+                e.Cancel = c.Cancel;
+            };
             d.EditingControlShowing += (s, e) =>
             {
                 activeEditor = new GridEditorAdapter(e.Control);
@@ -148,7 +154,6 @@ namespace DevExpress.XtraGrid.Views.Base
                     col.DataPropertyName = p?.Name ?? "";
                     col.HeaderText = string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption;
                     col.Visible = c.Visible && c.VisibleIndex >= 0;
-                    col.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
                     if (c.Width > 0) col.Width = c.Width;
                     col.Tag = c;
                     d.Columns.Add(col);
@@ -156,7 +161,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 foreach (var c in Columns.Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).Select((c, i) => (c, i)))
                     d.Columns[Columns.IndexOf(c.c)].DisplayIndex = c.i;
                 d.MultiSelect = this is GridView gv && gv.OptionsSelection.MultiSelect;
-                d.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly;
                 d.AllowUserToAddRows = OptionsBehavior.AllowAddRows == DefaultBoolean.True || this is GridView v2 && v2.OptionsView.NewItemRowPosition != NewItemRowPosition.None;
                 d.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows == DefaultBoolean.True;
                 d.DataSource = Rows;

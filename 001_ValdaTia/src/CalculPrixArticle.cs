@@ -48,7 +48,7 @@ namespace ValdaTia
         }
 
         // Calcul du prix de vente en fonction de la marge
-        public (decimal pvHT, decimal pvTTC, decimal margeMnt) CalculerPrixVente(decimal prixBrutHT, decimal tauxMarge)
+        public (decimal prixVenteHT, decimal prixVenteTTC, decimal marge) CalculerPrixVente(decimal prixBrutHT, decimal tauxMarge)
         {
             decimal montantFodec = prixBrutHT * _fodec / 100; // FODEC прикреплен к prixBrutHT
             // Gross 100 with a 20 % margin gives Fodec 1, pvHT 121.2 and a margin amount of 21.2,
@@ -61,7 +61,7 @@ namespace ValdaTia
         }
 
         // Calcul du taux de marge à partir du prix de vente
-        public (decimal tauxMarge, decimal margeMnt) CalculerMarge(decimal prixBrutHT, decimal pvHT)
+        public (decimal tauxMarge, decimal marge) CalculerMarge(decimal prixBrutHT, decimal pvHT)
         {
             decimal montantFodec = prixBrutHT * _fodec / 100;
             decimal baseCalcul = prixBrutHT + montantFodec;
@@ -79,7 +79,7 @@ namespace ValdaTia
         }
 
         // Calcul complet depuis un TTC saisi manuellement
-        public (decimal pvHT, decimal tauxMarge, decimal margeMnt) CalculerDepuisPVTTC(decimal prixBrutHT, decimal pvTTC)
+        public (decimal prixVenteHT, decimal tauxMarge, decimal marge) CalculerDepuisPVTTC(decimal prixBrutHT, decimal pvTTC)
         {
             // TTC 144.228 gives pvHT 121.2 and a 20 % margin.
             decimal pvHT = CalculerHT(pvTTC);

@@ -86,9 +86,9 @@ namespace ValdaTia.Fichiers
                     else
                     { TbxHtTarif3.Text = "0.000"; }
                     if (!string.IsNullOrEmpty(dr["T1Ttc"].ToString()))
-                    { ValdaTia.Text = dr["T1Ttc"].ToString(); }
+                    { TbxTtcTarif1.Text = dr["T1Ttc"].ToString(); }
                     else
-                    { ValdaTia.Text = "0.000"; }
+                    { TbxTtcTarif1.Text = "0.000"; }
                     if (!string.IsNullOrEmpty(dr["T2Ttc"].ToString()))
                     { TbxTtcTarif2.Text = dr["T2Ttc"].ToString(); }
                     else
@@ -186,7 +186,7 @@ namespace ValdaTia.Fichiers
                 // EnableAll must run before the three lines below. Otherwise it would re-enable
                 // the TTC tier boxes, which stay read-only on a loaded item.
                 MyPub.EnableAll(this);
-                ValdaTia.Enabled = false;
+                TbxTtcTarif1.Enabled = false;
                 TbxTtcTarif2.Enabled = false;
                 TbxTtcTarif3.Enabled = false;
             }

@@ -68,7 +68,7 @@ namespace ValdaTia.Fichiers
                 // price.
                 vTtcTarif = decimal.Round((vHtTarif * (vTva / 100)) + vHtTarif, 4);
                 TbxHtTarif1.Text = vHtTarif.ToString();
-                ValdaTia.Text = vTtcTarif.ToString();
+                TbxTtcTarif1.Text = vTtcTarif.ToString();
             }
             if (varTar == "H")
             {
@@ -78,7 +78,7 @@ namespace ValdaTia.Fichiers
                 vRemTarif = ((vPvHt - vHtTarif) / vPvHt) * 100;
                 vTtcTarif = decimal.Round(vHtTarif * (vTva / 100) + vHtTarif, 4);
                 TbxRemTarif1.Text = vRemTarif.ToString();
-                ValdaTia.Text = vTtcTarif.ToString();
+                TbxTtcTarif1.Text = vTtcTarif.ToString();
             }
         }
 

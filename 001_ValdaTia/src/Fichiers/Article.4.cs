@@ -242,13 +242,7 @@ namespace ValdaTia.Fichiers
             // ValiderChampNumerique calls Focus itself when a value fails.
             this.AutoValidate = AutoValidate.EnableAllowFocusChange;
 
-            TbxPaBrutHT.Validating += TbxPaBrutHT_Validating;
             TbxPaHt.Validating += TbxPaHt_Validating;
-            TbxRemFrs.Validating += TbxRemFrs_Validating;
-            TbxPmarge.Validating += TbxPmarge_Validating;
-            TbxPvHt.Validating += TbxPvHt_Validating;
-            TbxMin.Validating += TbxMin_Validating;
-            TbxMax.Validating += TbxMax_Validating;
         }
 
         private void TbxPvHt_Validating(object sender, CancelEventArgs e)

@@ -61,7 +61,7 @@ namespace ValdaTia.Fichiers
 
         { "DernierPaTTC", "0" },
         { "T1Ht", Convert.ToDecimal(TbxHtTarif1.Text).ToString()},
-        { "T1Ttc", Convert.ToDecimal(ValdaTia.Text).ToString()},
+        { "T1Ttc", Convert.ToDecimal(TbxTtcTarif1.Text).ToString()},
         { "T1Rem",Convert.ToDecimal(TbxRemTarif1.Text).ToString()},
         { "T2Ht", Convert.ToDecimal(TbxHtTarif2.Text).ToString()},
         { "T2Ttc", Convert.ToDecimal(TbxTtcTarif2.Text).ToString()},

@@ -508,7 +508,7 @@ namespace ValdaTia.Fichiers
             ((global::System.ComponentModel.ISupportInitialize)TbxTtcTarif2.Properties).EndInit();
             ((global::System.ComponentModel.ISupportInitialize)TbxHtTarif2.Properties).EndInit();
             ((global::System.ComponentModel.ISupportInitialize)TbxRemTarif1.Properties).EndInit();
-            ((global::System.ComponentModel.ISupportInitialize)ValdaTia.Properties).EndInit();
+            ((global::System.ComponentModel.ISupportInitialize)TbxTtcTarif1.Properties).EndInit();
             ((global::System.ComponentModel.ISupportInitialize)TbxHtTarif1.Properties).EndInit();
             ((global::System.Windows.Forms.Control)NavPagePhoto).ResumeLayout(false);
             ((global::System.ComponentModel.ISupportInitialize)BtnChemin5.Properties).EndInit();

@@ -13,5 +13,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DefaultBoolean FormBorderEffect { get; set; }
         public bool AllowFormSkin { get; set; } = true;
+        public bool ShowMdiChildCaptionInParentTitle { get; set; }
     }
 }

@@ -43,6 +43,10 @@ sealed class Connection
 {
     readonly Server server; readonly TcpClient client; readonly NetworkStream net;
     int packetSize = 4096; Session session; readonly TdsWriter proto = new();
+    // MARS: with the Session Multiplex Protocol each session's TDS packets travel behind a 16-byte header,
+    // within the window (highest sequence number + 1) that the peer grants; all sessions share one SQL session.
+    bool smp; int sid; readonly Dictionary<int, Smp> smps = new(); readonly Dictionary<int, (int Type, int Status, MemoryStream Body)> parts = new();
+    sealed class Smp { public uint Seq, Window = 4, Received; public readonly Queue<byte[]> Out = new(); }
     static int nextSpid = 51; readonly int spid = Interlocked.Increment(ref nextSpid);
 
     public Connection(Server s, TcpClient c) { server = s; client = c; net = c.GetStream(); }
@@ -59,7 +63,7 @@ sealed class Connection
                 if ((status & 0x18) != 0 && session != null) session.Reset();
                 switch (type)
                 {
-                    case 0x12: PreLogin(w); break;
+                    case 0x12: PreLogin(body, w); break;
                     case 0x10: if (!Login(body, w)) { Send(w); return; } break;
                     case 0x11: w.Done(0xFD, 0, 0, 0); break;
                     case 0x01: session.Batch(Encoding.Unicode.GetString(body, AllHeaders(body), body.Length - AllHeaders(body)), w); break;
@@ -79,25 +83,76 @@ sealed class Connection
 
     static int AllHeaders(byte[] b) { if (b.Length < 4) return 0; int n = BitConverter.ToInt32(b, 0); return n >= 4 && n <= b.Length && n < 0x1000 ? n : 0; }
 
+    /// <summary>The next whole message of any session; sid tells whose it is.</summary>
     (int, int, byte[]) ReadMessage()
     {
-        var ms = new MemoryStream(); var hdr = new byte[8]; int type = 0, status = 0, st;
-        do
+        while (true)
         {
-            if (!ReadFull(hdr, 8)) return (0, 0, null);
-            type = hdr[0]; st = hdr[1]; if (ms.Length == 0) status = st;
-            int len = hdr[2] << 8 | hdr[3];
-            var body = new byte[len - 8];
-            if (!ReadFull(body, body.Length)) return (0, 0, null);
-            ms.Write(body);
-        } while ((st & 1) == 0);
-        return (type, status, ms.ToArray());
+            var p = NextPacket();
+            if (p == null) return (0, 0, null);
+            int id = smp ? sid : 0;
+            if (!parts.TryGetValue(id, out var m)) parts[id] = m = (p[0], p[1], new MemoryStream());
+            m.Body.Write(p, 8, p.Length - 8);
+            if ((p[1] & 1) == 0) continue;
+            parts.Remove(id); sid = id;
+            return (m.Type, m.Status, m.Body.ToArray());
+        }
     }
 
-    bool ReadFull(byte[] buf, int n)
+    /// <summary>One TDS packet, sent plain or in an SMP DATA frame; SYN, ACK and FIN frames are handled here.</summary>
+    byte[] NextPacket()
+    {
+        var h = new byte[16];
+        while (true)
+        {
+            if (!ReadFull(h, 1)) return null;
+            if (h[0] != 0x53)
+            {
+                if (!ReadFull(h, 7, 1)) return null;
+                var p = new byte[h[2] << 8 | h[3]]; Array.Copy(h, p, 8);
+                return ReadFull(p, p.Length - 8, 8) ? p : null;
+            }
+            if (!ReadFull(h, 15, 1)) return null;
+            smp = true;
+            int flags = h[1], id = BitConverter.ToUInt16(h, 2);
+            if ((flags & 1) != 0) smps[id] = new Smp();
+            if ((flags & 4) != 0) smps.Remove(id);
+            if (!smps.TryGetValue(id, out var s)) continue;
+            s.Window = BitConverter.ToUInt32(h, 12);
+            if ((flags & 8) != 0)
+            {
+                var p = new byte[BitConverter.ToInt32(h, 4) - 16];
+                if (!ReadFull(p, p.Length)) return null;
+                s.Received = BitConverter.ToUInt32(h, 8); sid = id;
+                Frame(id, s, 2, null);
+                Flush();
+                return p;
+            }
+            Flush();
+        }
+    }
+
+    /// <summary>Sends an SMP frame (DATA 8, ACK 2); each grants the client four packets beyond the last received.</summary>
+    void Frame(int id, Smp s, byte flags, byte[] data)
+    {
+        var f = new byte[16 + (data?.Length ?? 0)];
+        f[0] = 0x53; f[1] = flags;
+        BitConverter.GetBytes((ushort)id).CopyTo(f, 2); BitConverter.GetBytes(f.Length).CopyTo(f, 4);
+        BitConverter.GetBytes(flags == 8 ? ++s.Seq : s.Seq).CopyTo(f, 8); BitConverter.GetBytes(s.Received + 4).CopyTo(f, 12);
+        data?.CopyTo(f, 16);
+        net.Write(f);
+    }
+
+    void Flush()
+    {
+        foreach (var (id, s) in smps)
+            while (s.Out.Count > 0 && s.Seq + 1 < s.Window) Frame(id, s, 8, s.Out.Dequeue());
+    }
+
+    bool ReadFull(byte[] buf, int n, int at = 0)
     {
         int got = 0;
-        while (got < n) { int r = net.Read(buf, got, n - got); if (r <= 0) return false; got += r; }
+        while (got < n) { int r = net.Read(buf, at + got, n - got); if (r <= 0) return false; got += r; }
         return true;
     }
 
@@ -109,14 +164,18 @@ sealed class Connection
             int n = Math.Min(max, data.Length - off); var pkt = new byte[n + 8];
             pkt[0] = type; pkt[1] = (byte)(off + n >= data.Length ? 1 : 0); pkt[2] = (byte)((n + 8) >> 8); pkt[3] = (byte)(n + 8);
             pkt[4] = (byte)(spid >> 8); pkt[5] = (byte)spid; pkt[6] = id++;
-            Array.Copy(data, off, pkt, 8, n); net.Write(pkt); off += n;
+            Array.Copy(data, off, pkt, 8, n); off += n;
+            if (smp && smps.TryGetValue(sid, out var s)) s.Out.Enqueue(pkt); else net.Write(pkt);
         } while (off < data.Length);
+        if (smp) Flush();
     }
 
-    void PreLogin(TdsWriter w)
+    void PreLogin(byte[] b, TdsWriter w)
     {
-        // VERSION, ENCRYPTION (not supported), INSTOPT, THREADID, MARS (off)
-        byte[][] opts = { new byte[] { 16, 0, 0x03, 0xE8, 0, 0 }, new byte[] { 2 }, new byte[] { 0 }, BitConverter.GetBytes(spid), new byte[] { 0 } };
+        // VERSION, ENCRYPTION (not supported), INSTOPT, THREADID, MARS (as the client asks)
+        byte mars = 0;
+        for (int i = 0; i + 4 < b.Length && b[i] != 0xFF; i += 5) if (b[i] == 4) mars = b[b[i + 1] << 8 | b[i + 2]];
+        byte[][] opts = { new byte[] { 16, 0, 0x03, 0xE8, 0, 0 }, new byte[] { 2 }, new byte[] { 0 }, BitConverter.GetBytes(spid), new byte[] { mars } };
         int off = opts.Length * 5 + 1;
         for (int i = 0; i < opts.Length; i++) { w.Byte((byte)i); w.Byte((byte)(off >> 8)); w.Byte((byte)off); w.Byte(0); w.Byte((byte)opts[i].Length); off += opts[i].Length; }
         w.Byte(0xFF);

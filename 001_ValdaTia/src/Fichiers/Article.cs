@@ -305,6 +305,7 @@ namespace ValdaTia.Fichiers
                 // Only a new article gets the first valuation entry by default. The other modes
                 // leave the selection as it is.
                 CboValorisation.SelectedIndex = 0;
+                CboTva.SelectedIndex = 0;
 
                 GenerateQrCode();
                 TbxCode.Text = Easy.GenerateCode("Article");

@@ -202,17 +202,28 @@ namespace ValdaTia.Tests
             Assert.Equal(1.5m, Sql("SELECT Prix FROM GroupeArticle WHERE CodeArticle = 'FT-GRP'"));
         }
 
+        static IEnumerable<Control> Tous(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Tous(c)));
+
         [Fact]
-        public void Article_charge_ses_photos()
+        public void Article_charge_ses_photos_et_en_joint_une()
         {
-            string photo = Path.Combine(Path.GetTempPath(), "ft-photo.png");
-            using (var bmp = new System.Drawing.Bitmap(4, 3)) bmp.Save(photo);
+            string photo1 = Path.Combine(Path.GetTempPath(), "ft-photo1.png"), photo2 = Path.Combine(Path.GetTempPath(), "ft-photo2.png");
+            using (var bmp = new System.Drawing.Bitmap(4, 3)) { bmp.Save(photo1); bmp.Save(photo2); }
             Article("FT-PHO", "Photo", 1);
-            Exec("UPDATE Article SET Photo1 = '" + photo + "' WHERE Code = 'FT-PHO'");
+            Exec("UPDATE Article SET Photo1 = '" + photo1 + "' WHERE Code = 'FT-PHO'");
             var art = OuvrirArticle(2, "FT-PHO");
             Assert.Equal(4, Champ<PictureEdit>(art, "Photo1").Image.Width);
             Assert.Null(Champ<PictureEdit>(art, "Photo2").Image);
-            art.Dispose();
+            // The user types the file's name in the open dialog and opens it.
+            var chemin = Champ<ButtonEdit>(art, "BtnChemin2");
+            Ui.Run(() => chemin.PerformClick(chemin.Properties.Buttons[0]), dialogue: f =>
+            {
+                Tous(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = photo2;
+                Tous(f).OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            });
+            Assert.Equal(3, Champ<PictureEdit>(art, "Photo2").Image.Height);
+            Assert.Equal(new[] { "Article modifié avec succès" }, Cliquer(art, "BtnValider"));
+            Assert.Equal(photo2, Sql("SELECT Photo2 FROM Article WHERE Code = 'FT-PHO'"));
         }
 
         [Fact]
@@ -354,6 +365,25 @@ namespace ValdaTia.Tests
             Assert.Equal(7m, Sql("SELECT SUM(QteUs) FROM Stock WHERE CodePvente = 'P9' AND CodeArticle = 'FT-IV1'"));
             Assert.Equal("INVENT", Sql("SELECT TypeDocument FROM Stock WHERE CodePvente = 'P9'"));
             Assert.DoesNotContain(Enumerable.Range(0, vue.DataRowCount), i => vue.GetRowCellValue(i, "Numero").ToString() == "9001");
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void InventaireValidation_partiel_garde_le_stock_des_articles_non_comptes()
+        {
+            Exec("DELETE FROM Inventaire WHERE Numero = 9002; DELETE FROM InventaireDetail WHERE Numero = 9002; DELETE FROM Stock WHERE CodePvente = 'P8'");
+            Exec("INSERT INTO Inventaire (Numero, CodePointVente, NomPointVente, Description, Etat) VALUES (9002, 'P8', 'Magasin', 'Rayon stylos', 'E')");
+            Exec("INSERT INTO InventaireDetail VALUES (9002, 'FT-P1', 'Compté', 1, 5, 2)");
+            Exec("INSERT INTO Stock (CodeArticle, CodePvente, SensMouvement, QteUs, DateMouvement) VALUES ('FT-P1', 'P8', 'E', 2, '2024-01-01'); INSERT INTO Stock (CodeArticle, CodePvente, SensMouvement, QteUs, DateMouvement) VALUES ('FT-P2', 'P8', 'E', 9, '2024-01-01')");
+            var ecran = Ouvrir(new InventaireValidation());
+            var vue = Champ<GridView>(ecran, "gridView1");
+            vue.FocusedRowHandle = Enumerable.Range(0, vue.DataRowCount).First(i => vue.GetRowCellValue(i, "Numero").ToString() == "9002");
+            Champ<RadioButton>(ecran, "BtnPartiel").Checked = true;
+            Champ<DateTimePicker>(ecran, "TbxDate").Value = new DateTime(2024, 2, 1);
+            Ui.Run(() => Lever(Champ<GridControl>(ecran, "gridControl1"), "OnDoubleClick", EventArgs.Empty), DialogResult.Yes);
+            Assert.Equal(5m, Sql("SELECT SUM(QteUs) FROM Stock WHERE CodePvente = 'P8' AND CodeArticle = 'FT-P1'"));
+            Assert.Equal(9m, Sql("SELECT SUM(QteUs) FROM Stock WHERE CodePvente = 'P8' AND CodeArticle = 'FT-P2'"));
+            Assert.Equal("Validation : Inventaire Partiel 9002 / Rayon stylos / Magasin / Date: 2024/02/01", Sql("SELECT TOP 1 Tache FROM Historique WHERE Tache LIKE 'Validation : Inventaire Partiel 9002%'"));
             ecran.Dispose();
         }
 

@@ -10,6 +10,5 @@ namespace DevExpress.Utils.Svg
         public SvgImage(System.IO.Stream stream) { var ms = new System.IO.MemoryStream(); stream.CopyTo(ms); Data = ms.ToArray(); }
         public byte[] Data { get; }
         public static SvgImage FromFile(string path) { using (var s = System.IO.File.OpenRead(path)) return new SvgImage(s); }
-        public static SvgImage FromStream(System.IO.Stream stream) => new SvgImage(stream);
     }
 }

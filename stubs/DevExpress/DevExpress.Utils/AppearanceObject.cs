@@ -11,7 +11,6 @@ namespace DevExpress.Utils
         public Color BackColor { get; set; }
         public Color BackColor2 { get; set; }
         public Color BorderColor { get; set; }
-        public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public Image Image { get; set; }
         public FontStyle FontStyleDelta { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();

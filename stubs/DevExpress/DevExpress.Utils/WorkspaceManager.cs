@@ -11,6 +11,5 @@ namespace DevExpress.Utils
         public WorkspaceManager(IContainer container) { container?.Add(this); }
         public Control TargetControl { get; set; }
         public object TransitionType { get; set; }
-        public bool SaveTargetControlSettings { get; set; }
     }
 }

@@ -16,13 +16,8 @@ namespace DevExpress.XtraBars.Navigation
         public AccordionControlViewType ViewType { get; set; }
         public ScrollBarMode ScrollBarMode { get; set; }
         public AccordionOptionsMinimizing OptionsMinimizing { get; } = new AccordionOptionsMinimizing();
-        public bool AllowItemSelection { get; set; }
-        public bool ShowFilterControl { get; set; }
-        public AccordionControlElement SelectedElement { get; set; }
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
-        public event ElementClickEventHandler ElementClick;
 
-        internal void RaiseElementClick(AccordionControlElement element) => ElementClick?.Invoke(this, new ElementClickEventArgs(element));
         protected override void OnNodeMouseClick(TreeNodeMouseClickEventArgs e)
         {
             base.OnNodeMouseClick(e);

@@ -15,7 +15,6 @@ namespace DevExpress.XtraBars.Navigation
         public AccordionControlElementCollection Elements { get; }
         public string Name { get; set; }
         public string Text { get => text; set { text = value ?? ""; if (Node != null) Node.Text = text; } }
-        public string Hint { get; set; }
         public object Tag { get; set; }
         public bool Expanded { get; set; }
         public bool Visible { get => visible; set { visible = value; OwnerControl?.Rebuild(); } }
@@ -28,9 +27,7 @@ namespace DevExpress.XtraBars.Navigation
         public void PerformClick()
         {
             if (!Enabled) return;
-            if (OwnerControl != null) OwnerControl.SelectedElement = this;
             Click?.Invoke(this, EventArgs.Empty);
-            OwnerControl?.RaiseElementClick(this);
         }
         internal virtual void AddTo(TreeNodeCollection nodes)
         {

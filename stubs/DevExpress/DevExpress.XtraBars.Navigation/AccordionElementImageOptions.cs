@@ -9,6 +9,5 @@ namespace DevExpress.XtraBars.Navigation
     {
         public Image Image { get; set; }
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
     }
 }

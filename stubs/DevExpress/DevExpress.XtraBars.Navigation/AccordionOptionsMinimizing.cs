@@ -6,6 +6,5 @@ namespace DevExpress.XtraBars.Navigation
     public class AccordionOptionsMinimizing
     {
         public AccordionControlState State { get; set; }
-        public bool AllowMinimizeMode { get; set; } = true;
     }
 }

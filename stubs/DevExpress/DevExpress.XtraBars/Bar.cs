@@ -1,6 +1,5 @@
 // Stand-in for DevExpress Bar: a tool bar, main menu or status bar: its links to bar items, shown by the bar manager as a tool strip.
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
@@ -16,12 +15,9 @@ namespace DevExpress.XtraBars
         public int DockRow { get; set; }
         public BarDockStyle DockStyle { get; set; } = BarDockStyle.Top;
         public BarCanDockStyle CanDockStyle { get; set; } = BarCanDockStyle.All;
-        public Point FloatLocation { get; set; }
         public bool Visible { get; set; } = true;
         public BarOptions OptionsBar { get; } = new BarOptions();
         public LinksInfo LinksPersistInfo { get; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
-        public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
-        public void AddItems(BarItem[] items) { foreach (var i in items) AddItem(i); }
     }
 }

@@ -7,10 +7,5 @@ namespace DevExpress.XtraBars
     {
         public BarButtonItem() { }
         public BarButtonItem(BarManager manager, string caption) : base(manager, caption) { }
-        public BarButtonStyle ButtonStyle { get; set; }
-        public bool Down { get; set; }
-        public bool AllowAllUp { get; set; }
-        public int GroupIndex { get; set; }
-        public bool ActAsDropDown { get; set; }
     }
 }

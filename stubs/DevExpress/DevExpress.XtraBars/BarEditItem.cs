@@ -9,12 +9,11 @@ namespace DevExpress.XtraBars
     {
         object editValue;
         public RepositoryItem Edit { get; set; }
-        public int EditWidth { get; set; } = 100;
         public object EditValue { get => editValue; set { editValue = value; foreach (var t in StripItems) t.Text = value?.ToString() ?? ""; EditValueChanged?.Invoke(this, EventArgs.Empty); } }
         public event EventHandler EditValueChanged;
         internal override ToolStripItem NewStripItem(bool inMenu)
         {
-            var t = new ToolStripTextBox { Width = EditWidth };
+            var t = new ToolStripTextBox();
             t.TextChanged += (s, e) => { if (t.Text != (editValue?.ToString() ?? "")) { editValue = t.Text; EditValueChanged?.Invoke(this, EventArgs.Empty); } };
             return t;
         }

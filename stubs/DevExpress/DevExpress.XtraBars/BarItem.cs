@@ -17,17 +17,13 @@ namespace DevExpress.XtraBars
         public string Name { get; set; }
         public int Id { get; set; }
         public object Tag { get; set; }
-        public string Hint { get; set; }
         public string Description { get; set; }
         public string Caption { get => caption; set { caption = value ?? ""; foreach (var t in StripItems) t.Text = caption; } }
         public bool Enabled { get => enabled; set { enabled = value; foreach (var t in StripItems) t.Enabled = value; } }
         public BarItemVisibility Visibility { get => visibility; set { visibility = value; foreach (var t in StripItems) t.Visible = IsShown; } }
         public bool VisibleInSearchMenu { get; set; } = true;
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
-        public BarItemAppearances ItemAppearance { get; } = new BarItemAppearances();
-        public BarItemAppearances ItemInMenuAppearance { get; } = new BarItemAppearances();
         public BarItemPaintStyle PaintStyle { get; set; }
-        public BarShortcut ItemShortcut { get; set; }
         public Size Size { get; set; }
         public event ItemClickEventHandler ItemClick;
         internal bool IsShown => visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime;
@@ -48,8 +44,7 @@ namespace DevExpress.XtraBars
         {
             var t = NewStripItem(inMenu);
             if (!(this is BarEditItem)) t.Text = caption;
-            t.Enabled = enabled; t.Visible = IsShown; t.Tag = this; t.ToolTipText = Hint;
-            if (ItemShortcut != null && ItemShortcut.Key != Keys.None && t is ToolStripMenuItem m && !(this is BarLinkContainerItem)) { try { m.ShortcutKeys = ItemShortcut.Key; } catch (InvalidEnumArgumentException) { } }
+            t.Enabled = enabled; t.Visible = IsShown; t.Tag = this;
             if (!(this is BarLinkContainerItem) || !(t is ToolStripDropDownItem)) t.Click += (s, e) => PerformClick(link);
             StripItems.Add(t);
             return t;

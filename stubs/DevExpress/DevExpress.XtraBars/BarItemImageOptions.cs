@@ -8,9 +8,6 @@ namespace DevExpress.XtraBars
     public class BarItemImageOptions
     {
         public Image Image { get; set; }
-        public Image LargeImage { get; set; }
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
-        public int ImageIndex { get; set; } = -1;
     }
 }

@@ -7,7 +7,5 @@ namespace DevExpress.XtraBars
     public class BarListItem : BarSubItem
     {
         public List<string> Strings { get; } = new List<string>();
-        public int ItemIndex { get; set; } = -1;
-        public bool ShowChecks { get; set; }
     }
 }

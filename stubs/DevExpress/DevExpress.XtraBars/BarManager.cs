@@ -20,10 +20,8 @@ namespace DevExpress.XtraBars
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
         public Control Form { get; set; }
         public Bar MainMenu { get; set; }
-        public Bar StatusBar { get; set; }
         public int MaxItemId { get; set; }
         public Font DockWindowTabFont { get; set; }
-        public bool AllowCustomization { get; set; } = true;
         public bool AllowQuickCustomization { get; set; } = true;
         public DevExpress.Utils.WorkspaceManager WorkspaceManager { get; set; }
         public event ItemClickEventHandler ItemClick;

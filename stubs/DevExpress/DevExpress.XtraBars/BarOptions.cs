@@ -9,6 +9,5 @@ namespace DevExpress.XtraBars
         public bool MultiLine { get; set; }
         public bool DrawDragBorder { get; set; } = true;
         public bool AllowQuickCustomization { get; set; } = true;
-        public bool DrawBorder { get; set; } = true;
     }
 }

@@ -9,10 +9,8 @@ namespace DevExpress.XtraEditors.Controls
     {
         internal Action Changed;
         int updates;
-        public void AddRange(object[] items) { BeginUpdate(); foreach (var i in items) Add(i); EndUpdate(); }
-        public void AddRange(ICollection items) { BeginUpdate(); foreach (var i in items) Add(i); EndUpdate(); }
-        public void BeginUpdate() { updates++; }
-        public void EndUpdate() { if (--updates <= 0) { updates = 0; Changed?.Invoke(); } }
+        public void AddRange(object[] items) { updates++; foreach (var i in items) Add(i); updates--; Changed?.Invoke(); }
+        public void AddRange(ICollection items) { updates++; foreach (var i in items) Add(i); updates--; Changed?.Invoke(); }
         protected override void InsertItem(int index, object item) { base.InsertItem(index, item); if (updates == 0) Changed?.Invoke(); }
         protected override void SetItem(int index, object item) { base.SetItem(index, item); if (updates == 0) Changed?.Invoke(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); if (updates == 0) Changed?.Invoke(); }

@@ -14,7 +14,7 @@ namespace DevExpress.XtraEditors.Controls
             DevExpress.Utils.ToolTipAnchor toolTipAnchor)
         {
             Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible;
-            ImageOptions = imageOptions ?? new EditorButtonImageOptions(); ToolTip = toolTip; Tag = tag;
+            ImageOptions = imageOptions ?? new EditorButtonImageOptions(); Tag = tag;
         }
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; } = "";
@@ -22,7 +22,6 @@ namespace DevExpress.XtraEditors.Controls
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
         public bool IsLeft { get; set; }
-        public string ToolTip { get; set; }
         public object Tag { get; set; }
         public EditorButtonImageOptions ImageOptions { get; set; } = new EditorButtonImageOptions();
         public int Index { get; internal set; }

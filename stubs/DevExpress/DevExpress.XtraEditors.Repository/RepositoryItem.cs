@@ -14,15 +14,12 @@ namespace DevExpress.XtraEditors.Repository
         public bool ReadOnly { get => readOnly; set { readOnly = value; Changed?.Invoke(); } }
         public string Name { get; set; }
         public bool AutoHeight { get; set; } = true;
-        public bool AllowFocused { get; set; } = true;
-        public string NullText { get; set; } = "";
         public BorderStyles BorderStyle { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
-        public FormatInfo EditFormat { get; } = new FormatInfo();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         public object Tag { get; set; }

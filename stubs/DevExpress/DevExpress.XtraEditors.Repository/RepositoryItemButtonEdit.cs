@@ -12,12 +12,9 @@ namespace DevExpress.XtraEditors.Repository
         public TextEditStyles TextEditStyle { get => style; set { style = value; Changed?.Invoke(); } }
         public ContextImageOptions ContextImageOptions { get; } = new ContextImageOptions();
         public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
         internal void RaiseButtonClick(object sender, EditorButton b)
         {
-            var e = new ButtonPressedEventArgs(b);
-            ButtonPressed?.Invoke(sender, e);
-            ButtonClick?.Invoke(sender, e);
+            ButtonClick?.Invoke(sender, new ButtonPressedEventArgs(b));
         }
     }
 }

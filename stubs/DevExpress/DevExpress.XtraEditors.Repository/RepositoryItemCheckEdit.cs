@@ -1,6 +1,5 @@
 // Stand-in for DevExpress RepositoryItemCheckEdit: settings of a check editor: caption and the values given for checked/unchecked.
 using System;
-using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.Repository
 {
@@ -10,6 +9,5 @@ namespace DevExpress.XtraEditors.Repository
         public string Caption { get => caption; set { caption = value; Changed?.Invoke(); } }
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
-        public HorzAlignment GlyphAlignment { get; set; }
     }
 }

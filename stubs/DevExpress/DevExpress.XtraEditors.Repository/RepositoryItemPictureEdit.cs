@@ -9,6 +9,5 @@ namespace DevExpress.XtraEditors.Repository
         PictureSizeMode sizeMode;
         public PictureSizeMode SizeMode { get => sizeMode; set { sizeMode = value; Changed?.Invoke(); } }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
-        public bool ShowMenu { get; set; } = true;
     }
 }

@@ -7,7 +7,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public decimal MinValue { get; set; }
         public decimal MaxValue { get; set; }
-        public decimal Increment { get; set; } = 1;
         public bool IsFloatValue { get; set; } = true;
     }
 }

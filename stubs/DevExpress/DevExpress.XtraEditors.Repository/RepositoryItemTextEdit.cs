@@ -1,6 +1,5 @@
 // Stand-in for DevExpress RepositoryItemTextEdit: settings of a text editor: length, password, case, mask and display format.
 using System;
-using System.Windows.Forms;
 using DevExpress.Data.Mask.Internal;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Mask;
@@ -10,13 +9,10 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemTextEdit : RepositoryItem
     {
-        int maxLength; char passwordChar; bool useSystemPasswordChar; CharacterCasing casing;
+        int maxLength; char passwordChar; bool useSystemPasswordChar;
         public int MaxLength { get => maxLength; set { maxLength = value; Changed?.Invoke(); } }
         public char PasswordChar { get => passwordChar; set { passwordChar = value; Changed?.Invoke(); } }
         public bool UseSystemPasswordChar { get => useSystemPasswordChar; set { useSystemPasswordChar = value; Changed?.Invoke(); } }
-        public CharacterCasing CharacterCasing { get => casing; set { casing = value; Changed?.Invoke(); } }
-        public string NullValuePrompt { get; set; }
-        public bool NullValuePromptShowForEmptyValue { get; set; }
         public DefaultBoolean UseAdvancedMode { get; set; }
         public AdvancedModeOptions AdvancedModeOptions { get; } = new AdvancedModeOptions();
         public MaskProperties Mask { get; } = new MaskProperties();

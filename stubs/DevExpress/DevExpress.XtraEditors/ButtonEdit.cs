@@ -12,14 +12,11 @@ namespace DevExpress.XtraEditors
         internal override RepositoryItem CreateProperties() => new RepositoryItemButtonEdit();
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)props;
         public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
 
         // Raises ButtonClick for one of the editor's buttons, as a mouse click on it does.
         public void PerformClick(EditorButton button)
         {
-            var e = new ButtonPressedEventArgs(button);
-            ButtonPressed?.Invoke(this, e);
-            ButtonClick?.Invoke(this, e);
+            ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button));
             Properties.RaiseButtonClick(this, button);
         }
         internal override void ApplyProperties()

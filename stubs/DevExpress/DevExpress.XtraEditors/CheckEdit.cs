@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
@@ -19,7 +18,6 @@ namespace DevExpress.XtraEditors
         public RepositoryItemCheckEdit Properties => props;
         public UserLookAndFeel LookAndFeel => props.LookAndFeel;
         public event EventHandler EditValueChanged;
-        public event ChangingEventHandler EditValueChanging;
 
         public object EditValue
         {

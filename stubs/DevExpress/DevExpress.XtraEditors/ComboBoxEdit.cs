@@ -24,7 +24,6 @@ namespace DevExpress.XtraEditors
         public RepositoryItemComboBox Properties => (RepositoryItemComboBox)props;
         public UserLookAndFeel LookAndFeel => props.LookAndFeel;
         public event EventHandler EditValueChanged;
-        public event ChangingEventHandler EditValueChanging;
         public event ButtonPressedEventHandler ButtonClick;
 
         public object EditValue
@@ -33,9 +32,6 @@ namespace DevExpress.XtraEditors
             set
             {
                 if (Equals(editValue, value)) return;
-                var e = new ChangingEventArgs(editValue, value);
-                EditValueChanging?.Invoke(this, e);
-                if (e.Cancel) return;
                 setting = true;
                 try
                 {
@@ -48,15 +44,12 @@ namespace DevExpress.XtraEditors
                 OnEditValueChanged();
             }
         }
-        public bool IsModified { get; set; }
-        public void ShowPopup() { DroppedDown = true; }
         // Empties the editor: its items and its value.
         public void Clear() { Properties.Items.Clear(); EditValue = null; }
-        public void ClosePopup() { DroppedDown = false; }
 
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
-            if (!setting && SelectedIndex >= 0) { editValue = SelectedItem; IsModified = true; OnEditValueChanged(); }
+            if (!setting && SelectedIndex >= 0) { editValue = SelectedItem; OnEditValueChanged(); }
             base.OnSelectedIndexChanged(e);
         }
         protected override void OnTextChanged(EventArgs e)
@@ -64,7 +57,6 @@ namespace DevExpress.XtraEditors
             base.OnTextChanged(e);
             if (setting || SelectedIndex >= 0) return;
             editValue = Text;
-            IsModified = true;
             OnEditValueChanged();
         }
         // Text can be typed only in a standard, writable editor; the others show any value but take
@@ -88,7 +80,6 @@ namespace DevExpress.XtraEditors
             {
                 Items.Clear();
                 Items.AddRange(p.Items.ToArray());
-                Sorted = p.Sorted;
                 MaxDropDownItems = Math.Max(1, p.DropDownRows);
                 int i = keep == null ? -1 : Items.IndexOf(keep);
                 SelectedIndex = i;

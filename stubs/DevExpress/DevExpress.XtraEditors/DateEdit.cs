@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
@@ -23,7 +22,6 @@ namespace DevExpress.XtraEditors
         public RepositoryItemDateEdit Properties => props;
         public UserLookAndFeel LookAndFeel => props.LookAndFeel;
         public event EventHandler EditValueChanged;
-        public event ChangingEventHandler EditValueChanging;
 
         public object EditValue
         {
@@ -33,9 +31,6 @@ namespace DevExpress.XtraEditors
                 if (value is string s) value = DateTime.TryParse(s, out var d) ? d : (object)null;
                 if (value is DBNull) value = null;
                 if (Equals(editValue, value)) return;
-                var e = new ChangingEventArgs(editValue, value);
-                EditValueChanging?.Invoke(this, e);
-                if (e.Cancel) return;
                 editValue = value;
                 ShowValue();
                 OnEditValueChanged();

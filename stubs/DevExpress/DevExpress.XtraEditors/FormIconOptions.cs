@@ -10,6 +10,5 @@ namespace DevExpress.XtraEditors
         public Icon Icon { get; set; }
         public Image Image { get; set; }
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
-        public bool ShowIcon { get; set; } = true;
     }
 }

@@ -1,6 +1,5 @@
 // Stand-in for DevExpress LabelControl: a label on a WinForms Label (looks stored only).
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -11,12 +10,9 @@ namespace DevExpress.XtraEditors
     public class LabelControl : Label
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public LabelAutoSizeMode AutoSizeMode { get; set; }
         public bool AllowHtmlString { get; set; }
         public ImageAlignToText ImageAlignToText { get; set; }
         public LabelControlImageOptions ImageOptions { get; } = new LabelControlImageOptions();
-        public bool LineVisible { get; set; }
-        public Color LineColor { get; set; }
         public BorderStyles BorderStyle { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }

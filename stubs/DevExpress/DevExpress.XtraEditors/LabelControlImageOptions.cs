@@ -9,7 +9,6 @@ namespace DevExpress.XtraEditors
     {
         public Image Image { get; set; }
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
         public ContentAlignment Alignment { get; set; }
     }
 }

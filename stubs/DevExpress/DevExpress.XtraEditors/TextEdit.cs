@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
@@ -23,7 +22,6 @@ namespace DevExpress.XtraEditors
         public RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)props;
         public UserLookAndFeel LookAndFeel => props.LookAndFeel;
         public event EventHandler EditValueChanged;
-        public event ChangingEventHandler EditValueChanging;
 
         public object EditValue
         {
@@ -31,23 +29,18 @@ namespace DevExpress.XtraEditors
             set
             {
                 if (Equals(editValue, value)) return;
-                var e = new ChangingEventArgs(editValue, value);
-                EditValueChanging?.Invoke(this, e);
-                if (e.Cancel) return;
                 editValue = value;
                 setting = true;
                 try { base.Text = Properties.Format(value); } finally { setting = false; }
                 OnEditValueChanged();
             }
         }
-        public bool IsModified { get; set; }
 
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
             if (setting) return;
             editValue = Properties.Parse(Text);
-            IsModified = true;
             OnEditValueChanged();
         }
         protected virtual void OnEditValueChanged()
@@ -62,7 +55,6 @@ namespace DevExpress.XtraEditors
             MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
             PasswordChar = p.PasswordChar;
             UseSystemPasswordChar = p.UseSystemPasswordChar;
-            CharacterCasing = p.CharacterCasing;
         }
         public void BeginInit() { }
         public void EndInit() { }

@@ -11,7 +11,5 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public DefaultBoolean FormBorderEffect { get; set; }
-        public bool AllowFormSkin { get; set; } = true;
     }
 }

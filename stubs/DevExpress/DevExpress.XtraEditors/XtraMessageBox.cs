@@ -1,13 +1,11 @@
 // Stand-in for DevExpress XtraMessageBox: message boxes, shown with the WinForms MessageBox and the same arguments.
 using System;
 using System.Windows.Forms;
-using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
     public static class XtraMessageBox
     {
-        public static DefaultBoolean AllowHtmlText { get; set; }
         public static DialogResult Show(string text) => MessageBox.Show(text);
         public static DialogResult Show(string text, string caption) => MessageBox.Show(text, caption);
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(text, caption, buttons);

@@ -21,22 +21,15 @@ namespace DevExpress.XtraGrid.Columns
         public int VisibleIndex { get => visibleIndex; set { visibleIndex = value; visible = value >= 0; Changed(); } }
         public int Width { get => width; set { width = value; Changed(); } }
         public int MinWidth { get; set; }
-        public int MaxWidth { get; set; }
         public int AbsoluteIndex => Owner?.Columns.IndexOf(this) ?? -1;
         public ColumnView View => Owner;
         public object Tag { get; set; }
-        public string ToolTip { get; set; }
-        public int GroupIndex { get; set; } = -1;
-        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
         public FixedStyle Fixed { get; set; }
-        public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
-        public string UnboundExpression { get; set; }
         public RepositoryItem ColumnEdit { get; set; }
         public RepositoryItem RealColumnEdit => ColumnEdit ?? (defaultEdit ?? (defaultEdit = new RepositoryItemTextEdit()));
         public FormatInfo DisplayFormat => RealColumnEdit.DisplayFormat;
         public FormatInfo GroupFormat { get; } = new FormatInfo();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
-        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public GridColumnSummaryItemCollection Summary { get; }

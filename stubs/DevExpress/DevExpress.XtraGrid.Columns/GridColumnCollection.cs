@@ -10,12 +10,8 @@ namespace DevExpress.XtraGrid.Columns
     {
         readonly ColumnView view;
         public GridColumnCollection(ColumnView view) { this.view = view; }
-        public GridColumn this[string fieldName] => ColumnByFieldName(fieldName);
-        public GridColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
-        public GridColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
+        public GridColumn this[string fieldName] => this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
-        public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName }; Add(c); return c; }
-        public GridColumn AddVisible(string fieldName, string caption = null) { var c = new GridColumn { FieldName = fieldName, Caption = caption ?? fieldName }; Add(c); c.Visible = true; return c; }
         protected override void InsertItem(int index, GridColumn item) { item.Owner = view; base.InsertItem(index, item); Rebuild(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); Rebuild(); }
         protected override void ClearItems() { base.ClearItems(); Rebuild(); }

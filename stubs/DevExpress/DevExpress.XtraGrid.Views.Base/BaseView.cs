@@ -20,10 +20,6 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual void Attach() { }
         internal virtual void Bind() { }
         public virtual void RefreshData() => Bind();
-        public void BeginUpdate() { }
-        public void EndUpdate() { }
-        public void BeginDataUpdate() { }
-        public void EndDataUpdate() { }
         public void BeginInit() { IsLoading = true; }
         public void EndInit() { IsLoading = false; if (grid != null) Bind(); }
         public void Focus() => grid?.Grid.Focus();

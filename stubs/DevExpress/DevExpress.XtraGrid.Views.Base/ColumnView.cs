@@ -29,12 +29,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public ColumnViewOptionsBehavior OptionsBehavior { get; } = new ColumnViewOptionsBehavior();
         public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
         public GridFormatRuleCollection FormatRules { get; } = new GridFormatRuleCollection();
-        public string ViewCaption { get; set; }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event FocusedColumnChangedEventHandler FocusedColumnChanged;
         public event CellValueChangedEventHandler CellValueChanged;
-        public event CellValueChangedEventHandler CellValueChanging;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event CancelEventHandler ShowingEditor;
         public event EventHandler ShownEditor;
@@ -64,8 +62,6 @@ namespace DevExpress.XtraGrid.Views.Base
             d.CurrentCellDirtyStateChanged += (s, e) =>
             {
                 if (!d.IsCurrentCellDirty || d.CurrentCell == null) return;
-                var c = ColumnOf(d.CurrentCell.ColumnIndex);
-                CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(d.CurrentCell.RowIndex, c, d.CurrentCell.EditedFormattedValue));
                 if (d.CurrentCell is DataGridViewCheckBoxCell) d.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
             d.CellBeginEdit += (s, e) =>
@@ -178,7 +174,7 @@ namespace DevExpress.XtraGrid.Views.Base
             string text = c.RealColumnEdit.GetDisplayText(v);
             if (string.IsNullOrEmpty(c.DisplayFormat.FormatString) && v is IFormattable f && !(v is DateTime)) text = f.ToString();
             else if (v is DateTime dt && string.IsNullOrEmpty(c.DisplayFormat.FormatString)) text = dt.TimeOfDay == TimeSpan.Zero ? dt.ToShortDateString() : dt.ToString();
-            var args = new CustomColumnDisplayTextEventArgs(c, v, text, e.RowIndex);
+            var args = new CustomColumnDisplayTextEventArgs(c, v, text);
             CustomColumnDisplayText?.Invoke(this, args);
             e.Value = args.DisplayText;
             e.FormattingApplied = true;
@@ -190,9 +186,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public override int DataRowCount => Rows?.Count ?? 0;
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < DataRowCount;
         public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
-        public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
-        public bool IsGroupRow(int rowHandle) => false;
-        public int GetDataSourceRowIndex(int rowHandle) => IsValidRowHandle(rowHandle) && Rows.List is IList l ? l.IndexOf(Rows[rowHandle]) : -1;
         public int GetRowHandle(int dataSourceIndex)
         {
             if (!(Rows?.List is IList l) || dataSourceIndex < 0 || dataSourceIndex >= l.Count) return GridControl.InvalidRowHandle;
@@ -201,8 +194,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? Rows[rowHandle] : null;
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
-        public object GetFocusedRow() => GetRow(FocusedRowHandle);
-        public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
 
         PropertyDescriptor Prop(string field) => string.IsNullOrEmpty(field) ? null : Rows?.GetItemProperties(null).Find(field, true);
         public object GetRowCellValue(int rowHandle, string fieldName)
@@ -219,15 +210,10 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (column == null) return "";
             object v = GetRowCellValue(rowHandle, column);
-            var args = new CustomColumnDisplayTextEventArgs(column, v, column.RealColumnEdit.GetDisplayText(v), rowHandle);
+            var args = new CustomColumnDisplayTextEventArgs(column, v, column.RealColumnEdit.GetDisplayText(v));
             CustomColumnDisplayText?.Invoke(this, args);
             return args.DisplayText;
         }
-        public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(FocusedRowHandle, fieldName);
-        public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(FocusedRowHandle, column);
-        public object GetFocusedValue() => GetFocusedRowCellValue(FocusedColumn);
-        public object FocusedValue => GetFocusedValue();
-        public string GetFocusedDisplayText() => GetFocusedRowCellDisplayText(FocusedColumn);
 
         public void SetRowCellValue(int rowHandle, string fieldName, object value) => SetRowCellValue(rowHandle, Columns[fieldName] ?? new GridColumn { FieldName = fieldName }, value);
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
@@ -240,9 +226,6 @@ namespace DevExpress.XtraGrid.Views.Base
             RaiseCellValueChanged(rowHandle, column, value);
             UpdateFooter();
         }
-        public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(FocusedRowHandle, fieldName, value);
-        public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(FocusedRowHandle, column, value);
-        public void SetFocusedValue(object value) => SetRowCellValue(FocusedRowHandle, FocusedColumn, value);
         internal void RaiseCellValueChanged(int rowHandle, GridColumn column, object value)
         {
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
@@ -280,10 +263,6 @@ namespace DevExpress.XtraGrid.Views.Base
             syncing = true;
             try { d.CurrentCell = d.Rows[focusedRow].Cells[ci]; } catch (InvalidOperationException) { } finally { syncing = false; }
         }
-        public void MoveFirst() => FocusedRowHandle = 0;
-        public void MoveLast() => FocusedRowHandle = DataRowCount - 1;
-        public void MoveNext() => FocusedRowHandle = FocusedRowHandle + 1;
-        public void MovePrev() => FocusedRowHandle = FocusedRowHandle - 1;
         public int LocateByValue(string fieldName, object value)
         {
             for (int i = 0; i < DataRowCount; i++) if (Equals(GetRowCellValue(i, fieldName)?.ToString(), value?.ToString())) return i;
@@ -296,9 +275,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int[] GetSelectedRows() => Multi ? selected.Where(IsValidRowHandle).OrderBy(i => i).ToArray() : IsValidRowHandle(FocusedRowHandle) ? new[] { FocusedRowHandle } : new int[0];
         public bool IsRowSelected(int rowHandle) => GetSelectedRows().Contains(rowHandle);
         public void SelectRow(int rowHandle) { if (!Multi) { FocusedRowHandle = rowHandle; return; } selected.Add(rowHandle); SyncSelection(); }
-        public void UnselectRow(int rowHandle) { selected.Remove(rowHandle); SyncSelection(); }
         public void SelectRange(int startRowHandle, int endRowHandle) { for (int i = Math.Min(startRowHandle, endRowHandle); i <= Math.Max(startRowHandle, endRowHandle); i++) selected.Add(i); SyncSelection(); }
-        public void SelectAll() { for (int i = 0; i < DataRowCount; i++) selected.Add(i); SyncSelection(); }
         public void ClearSelection() { selected.Clear(); SyncSelection(); }
         void SyncSelection()
         {
@@ -315,10 +292,8 @@ namespace DevExpress.XtraGrid.Views.Base
         BaseEdit activeEditor;
         Control editControl;
         public BaseEdit ActiveEditor => activeEditor;
-        public bool IsEditing => Dgv?.IsCurrentCellInEditMode == true;
         public void ShowEditor() { if (Dgv?.CurrentCell != null) Dgv.BeginEdit(true); }
         public void CloseEditor() { PostEditor(); Dgv?.EndEdit(); }
-        public void HideEditor() { Dgv?.CancelEdit(); Dgv?.EndEdit(); }
         public bool PostEditor() { if (Dgv?.IsCurrentCellDirty == true) Dgv.CommitEdit(DataGridViewDataErrorContexts.Commit); return true; }
         public bool UpdateCurrentRow() { PostEditor(); Dgv?.EndEdit(); Rows?.EndEdit(); UpdateFooter(); return true; }
         public void AddNewRow()
@@ -336,17 +311,11 @@ namespace DevExpress.XtraGrid.Views.Base
             SetFocus(Math.Min(rowHandle, DataRowCount - 1), focusedColumn);
             UpdateFooter();
         }
-        public void DeleteSelectedRows() { foreach (int h in GetSelectedRows().OrderByDescending(i => i)) DeleteRow(h); }
-        public void RefreshRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Dgv?.InvalidateRow(rowHandle); }
-        public void RefreshRowCell(int rowHandle, GridColumn column) => RefreshRow(rowHandle);
-        public void LayoutChanged() => Dgv?.Invalidate();
+        public void RefreshRowCell(int rowHandle, GridColumn column) { if (IsValidRowHandle(rowHandle)) Dgv?.InvalidateRow(rowHandle); }
         public override void RefreshData() { Rows?.ResetBindings(false); Dgv?.Invalidate(); UpdateFooter(); }
 
         // ---- find panel and filter
-        public string ActiveFilterString { get => filter; set { filter = value ?? ""; ApplyFilter(); } }
-        public void ClearColumnsFilter() => ActiveFilterString = "";
         public string FindFilterText { get => findText; set { findText = value ?? ""; ApplyFilter(); } }
-        public void ApplyFindFilter(string text) => FindFilterText = text;
         public bool IsFindPanelVisible => GridControl?.FindBox.Visible == true;
         public void ShowFindPanel() { if (GridControl != null) GridControl.FindBox.Visible = true; }
         public void HideFindPanel() { if (GridControl == null) return; GridControl.FindBox.Visible = false; GridControl.FindBox.Text = ""; }

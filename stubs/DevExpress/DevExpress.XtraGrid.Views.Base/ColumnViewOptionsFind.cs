@@ -6,10 +6,6 @@ namespace DevExpress.XtraGrid.Views.Base
     public class ColumnViewOptionsFind
     {
         public bool AllowFindPanel { get; set; } = true;
-        public bool AlwaysVisible { get; set; }
         public bool ShowSearchNavButtons { get; set; } = true;
-        public bool ShowClearButton { get; set; } = true;
-        public bool ShowFindButton { get; set; } = true;
-        public string FindNullPrompt { get; set; }
     }
 }

@@ -6,11 +6,9 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class CustomColumnDisplayTextEventArgs : EventArgs
     {
-        public CustomColumnDisplayTextEventArgs(GridColumn column, object value, string displayText, int listSourceRowIndex) { Column = column; Value = value; DisplayText = displayText; ListSourceRowIndex = listSourceRowIndex; }
+        public CustomColumnDisplayTextEventArgs(GridColumn column, object value, string displayText) { Column = column; Value = value; DisplayText = displayText; }
         public GridColumn Column { get; }
         public object Value { get; }
         public string DisplayText { get; set; }
-        public int ListSourceRowIndex { get; }
-        public bool IsForGroupRow => false;
     }
 }

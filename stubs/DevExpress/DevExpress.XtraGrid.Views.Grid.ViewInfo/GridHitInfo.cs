@@ -9,9 +9,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public int RowHandle { get; set; } = GridControl.InvalidRowHandle;
         public GridColumn Column { get; set; }
         public GridHitTest HitTest { get; set; }
-        public bool InRow => RowHandle >= 0;
         public bool InRowCell => HitTest == GridHitTest.RowCell;
-        public bool InColumn => HitTest == GridHitTest.Column;
-        public bool InDataRow => InRow;
     }
 }

@@ -6,6 +6,5 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsHint
     {
         public bool ShowFooterHints { get; set; } = true;
-        public bool ShowCellHints { get; set; } = true;
     }
 }

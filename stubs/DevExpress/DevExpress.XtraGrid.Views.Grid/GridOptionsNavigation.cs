@@ -6,6 +6,5 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsNavigation
     {
         public bool EnterMoveNextColumn { get; set; }
-        public bool AutoFocusNewRow { get; set; }
     }
 }

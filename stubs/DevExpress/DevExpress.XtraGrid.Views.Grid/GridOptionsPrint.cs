@@ -7,6 +7,5 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool ExpandAllDetails { get; set; }
         public bool UsePrintStyles { get; set; } = true;
-        public bool PrintFooter { get; set; } = true;
     }
 }

@@ -7,10 +7,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsSelection : DevExpress.XtraGrid.Views.Base.ColumnViewOptionsSelection
     {
         public GridMultiSelectMode MultiSelectMode { get; set; }
-        public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool EnableAppearanceHideSelection { get; set; } = true;
         public DefaultBoolean ShowCheckBoxSelectorInGroupRow { get; set; }
-        public bool ShowCheckBoxSelectorInColumnHeader { get; set; }
     }
 }

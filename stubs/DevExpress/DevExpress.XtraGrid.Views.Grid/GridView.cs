@@ -28,31 +28,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public int DetailHeight { get; set; }
-        public int RowHeight { get; set; } = -1;
-        public int ColumnPanelRowHeight { get; set; } = -1;
         public GridColumnReadOnlyCollection VisibleColumns => new GridColumnReadOnlyCollection(Columns.Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToList());
 
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowStyleEventHandler RowStyle;
-        public event RowCellCustomDrawEventHandler CustomDrawCell;
         public event FooterCellCustomDrawEventHandler CustomDrawFooterCell;
         public event FooterCellCustomDrawEventHandler CustomDrawRowFooterCell;
-        public event RowCellClickEventHandler RowCellClick;
-        public event RowClickEventHandler RowClick;
         public event EventHandler EndSorting;
 
         internal override void Attach()
         {
             base.Attach();
             var d = GridControl.Grid;
-            d.CellMouseClick += (s, e) =>
-            {
-                if (e.RowIndex < 0) return;
-                var me = new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
-                RowClick?.Invoke(this, new RowClickEventArgs(me, e.RowIndex));
-                var c = ColumnOf(e.ColumnIndex);
-                if (c != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(me, e.RowIndex, c, GetRowCellValue(e.RowIndex, c)));
-            };
             d.Sorted += (s, e) => EndSorting?.Invoke(this, EventArgs.Empty);
         }
         internal override void OnFormatCell(DataGridViewCellFormattingEventArgs e, GridColumn c, object value)
@@ -89,9 +76,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
         public GridHitInfo CalcHitInfo(int x, int y) => CalcHitInfo(new Point(x, y));
         public void BestFitColumns() => GridControl?.Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public void ClearSorting() { Rows?.RemoveSort(); }
 
         // Plain exports of the visible columns and shown rows, as display text.
         public void ExportToCsv(string filePath) => ExportToCsv(filePath, null);
@@ -102,7 +86,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             WriteText(filePath, ExportTable(), string.IsNullOrEmpty(sep) ? System.Globalization.CultureInfo.CurrentCulture.TextInfo.ListSeparator : sep, enc ?? System.Text.Encoding.UTF8);
         }
         public void ExportToText(string filePath) => WriteText(filePath, ExportTable(), "\t", System.Text.Encoding.UTF8);
-        public void ExportToPdf(string filePath) => WritePdf(filePath, ExportTable(), ViewCaption ?? GridControl?.FindForm()?.Text ?? "");
+        public void ExportToPdf(string filePath) => WritePdf(filePath, ExportTable(), GridControl?.FindForm()?.Text ?? "");
         List<string[]> ExportTable()
         {
             var cols = VisibleColumns.ToList();

@@ -16,7 +16,6 @@ namespace DevExpress.XtraGrid
     {
         public const int InvalidRowHandle = int.MinValue;
         public const int NewItemRowHandle = int.MinValue + 1;
-        public const int AutoFilterRowHandle = int.MinValue + 2;
 
         internal readonly DataGridView Grid = new DataGridView
         {
@@ -78,19 +77,13 @@ namespace DevExpress.XtraGrid
                 value.GridControl = this;
             }
         }
-        public BaseView DefaultView => MainView;
-        public BaseView FocusedView { get => MainView; set => MainView = value; }
         public ViewCollection ViewCollection { get; } = new ViewCollection();
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
         public event KeyEventHandler EditorKeyDown;
         public void ForceInitialize() => MainView?.Bind();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public bool UseEmbeddedNavigator { get; set; }
-        public bool ShowOnlyPredefinedDetails { get; set; }
 
         public void RefreshDataSource() => MainView?.Bind();
-        public void BeginUpdate() { Grid.SuspendLayout(); }
-        public void EndUpdate() { Grid.ResumeLayout(); }
         public void BeginInit() { }
         public void EndInit() { MainView?.Bind(); }
         public void ExportToCsv(string filePath) => (MainView as GridView)?.ExportToCsv(filePath);

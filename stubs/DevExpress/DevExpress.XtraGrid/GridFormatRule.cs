@@ -9,7 +9,6 @@ namespace DevExpress.XtraGrid
         public GridColumn Column { get; set; }
         public GridColumn ColumnApplyTo { get; set; }
         public string Name { get; set; }
-        public bool ApplyToRow { get; set; }
         public object Rule { get; set; }
     }
 }

@@ -8,11 +8,9 @@ namespace DevExpress.XtraSplashScreen
     public class SplashScreenManager : Component
     {
         public SplashScreenManager() { }
-        public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut) { ParentForm = parentForm; SplashFormType = splashFormType; }
+        public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut) { }
         public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened) : this(parentForm, splashFormType, useFadeIn, useFadeOut) { }
         public SplashScreenManager(IContainer container) { container?.Add(this); }
-        public Form ParentForm { get; }
-        public Type SplashFormType { get; }
         public int ClosingDelay { get; set; }
         public bool IsSplashFormVisible { get; private set; }
         public string Caption { get; private set; }
@@ -20,10 +18,6 @@ namespace DevExpress.XtraSplashScreen
         public static SplashScreenManager Default { get; private set; }
         public void ShowWaitForm() { IsSplashFormVisible = true; Default = this; }
         public void CloseWaitForm() { IsSplashFormVisible = false; if (Default == this) Default = null; }
-        public void SetWaitFormCaption(string caption) { Caption = caption; }
         public void SetWaitFormDescription(string description) { Description = description; }
-        public static void ShowForm(Type type) { (Default = new SplashScreenManager()).IsSplashFormVisible = true; }
-        public static void CloseForm() { CloseForm(false); }
-        public static void CloseForm(bool throwExceptionIfAlreadyClosed) { Default?.CloseWaitForm(); }
     }
 }

@@ -11,8 +11,6 @@ namespace DevExpress.XtraWaitForm
         public string Description { get; set; } = "";
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject AppearanceCaption { get; } = new DevExpress.Utils.AppearanceObject();
-        public DevExpress.Utils.AppearanceObject AppearanceDescription { get; } = new DevExpress.Utils.AppearanceObject();
-        public bool ShowDescription { get; set; } = true;
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -5,8 +5,5 @@ namespace DevExpress.XtraWaitForm
 {
     public class WaitForm : DevExpress.XtraEditors.XtraForm
     {
-        public virtual void SetCaption(string caption) { }
-        public virtual void SetDescription(string description) { }
-        public virtual void ProcessCommand(Enum cmd, object arg) { }
     }
 }

@@ -3,5 +3,5 @@ using System;
 
 namespace DevExpress.Data
 {
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+    public enum SummaryItemType { None, Sum, Max, Count }
 }

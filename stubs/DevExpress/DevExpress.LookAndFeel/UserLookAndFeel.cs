@@ -6,6 +6,5 @@ namespace DevExpress.LookAndFeel
     public class UserLookAndFeel
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
-        public LookAndFeelStyle Style { get; set; }
     }
 }

@@ -9,6 +9,5 @@ namespace DevExpress.Utils.Svg
         public SvgImage() { }
         public SvgImage(System.IO.Stream stream) { var ms = new System.IO.MemoryStream(); stream.CopyTo(ms); Data = ms.ToArray(); }
         public byte[] Data { get; }
-        public static SvgImage FromFile(string path) { using (var s = System.IO.File.OpenRead(path)) return new SvgImage(s); }
     }
 }

@@ -8,7 +8,6 @@ namespace DevExpress.Utils
     {
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = "";
-        public IFormatProvider Format { get; set; }
 
         public string GetDisplayText(object value)
         {

@@ -1,8 +1,7 @@
 // Stand-in for DevExpress ToolTipAnchor: tooltip placement (stored only).
 using System;
-using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public enum ToolTipAnchor { Default, Cursor, Object }
+    public enum ToolTipAnchor { Default }
 }

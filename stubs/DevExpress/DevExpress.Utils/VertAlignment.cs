@@ -3,5 +3,5 @@ using System;
 
 namespace DevExpress.Utils
 {
-    public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum VertAlignment { Default, Center }
 }

@@ -11,7 +11,6 @@ namespace DevExpress.XtraBars.Navigation
         internal AccordionControl OwnerControl;
         internal TreeNode Node;
         public AccordionControlElement() { Elements = new AccordionControlElementCollection(this); }
-        public AccordionControlElement(ElementStyle style) : this() { Style = style; }
         public AccordionControlElementCollection Elements { get; }
         public string Name { get; set; }
         public string Text { get => text; set { text = value ?? ""; if (Node != null) Node.Text = text; } }
@@ -19,7 +18,6 @@ namespace DevExpress.XtraBars.Navigation
         public bool Expanded { get; set; }
         public bool Visible { get => visible; set { visible = value; OwnerControl?.Rebuild(); } }
         public bool Enabled { get; set; } = true;
-        public ElementStyle Style { get; set; }
         public AccordionElementImageOptions ImageOptions { get; } = new AccordionElementImageOptions();
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public event EventHandler Click;

@@ -3,5 +3,5 @@ using System;
 
 namespace DevExpress.XtraBars.Navigation
 {
-    public enum AccordionControlState { Normal, Minimized }
+    public enum AccordionControlState { Normal }
 }

@@ -3,5 +3,5 @@ using System;
 
 namespace DevExpress.XtraBars.Navigation
 {
-    public enum AccordionControlViewType { Standard, HamburgerMenu }
+    public enum AccordionControlViewType { HamburgerMenu }
 }

@@ -1,8 +1,7 @@
 // Stand-in for DevExpress ItemShowMode: what a navigation item shows (stored only).
 using System;
-using System.Drawing;
 
 namespace DevExpress.XtraBars.Navigation
 {
-    public enum ItemShowMode { Default, Image, Text, ImageAndText, ImageOrText }
+    public enum ItemShowMode { ImageAndText }
 }

@@ -3,5 +3,5 @@ using System;
 
 namespace DevExpress.XtraBars.Navigation
 {
-    public enum ScrollBarMode { Default, Fluent, Touch, Hidden, Auto }
+    public enum ScrollBarMode { Touch }
 }

@@ -7,14 +7,13 @@ namespace DevExpress.XtraBars
     public class Bar
     {
         public Bar() { LinksPersistInfo = new LinksInfo(ItemLinks); }
-        public Bar(BarManager manager, string name) : this() { Manager = manager; BarName = name; manager?.Bars.Add(this); }
         public BarManager Manager { get; set; }
         public string BarName { get; set; }
         public string Text { get; set; }
         public int DockCol { get; set; }
         public int DockRow { get; set; }
         public BarDockStyle DockStyle { get; set; } = BarDockStyle.Top;
-        public BarCanDockStyle CanDockStyle { get; set; } = BarCanDockStyle.All;
+        public BarCanDockStyle CanDockStyle { get; set; }
         public bool Visible { get; set; } = true;
         public BarOptions OptionsBar { get; } = new BarOptions();
         public LinksInfo LinksPersistInfo { get; }

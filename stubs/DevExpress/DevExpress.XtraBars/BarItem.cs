@@ -12,7 +12,6 @@ namespace DevExpress.XtraBars
         string caption = ""; bool enabled = true; BarItemVisibility visibility;
         internal readonly List<ToolStripItem> StripItems = new List<ToolStripItem>();
         public BarItem() { }
-        public BarItem(BarManager manager, string caption) { Manager = manager; Caption = caption; manager?.Items.Add(this); }
         public BarManager Manager { get; set; }
         public string Name { get; set; }
         public int Id { get; set; }
@@ -23,7 +22,6 @@ namespace DevExpress.XtraBars
         public BarItemVisibility Visibility { get => visibility; set { visibility = value; foreach (var t in StripItems) t.Visible = IsShown; } }
         public bool VisibleInSearchMenu { get; set; } = true;
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
-        public BarItemPaintStyle PaintStyle { get; set; }
         public Size Size { get; set; }
         public event ItemClickEventHandler ItemClick;
         internal bool IsShown => visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime;

@@ -7,7 +7,6 @@ namespace DevExpress.XtraBars
     public class BarLinkContainerItem : BarItem
     {
         public BarLinkContainerItem() { LinksPersistInfo = new LinksInfo(ItemLinks); }
-        public BarLinkContainerItem(BarManager manager, string caption) : base(manager, caption) { LinksPersistInfo = new LinksInfo(ItemLinks); }
         public LinksInfo LinksPersistInfo { get; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);

@@ -3,5 +3,5 @@ using System;
 
 namespace DevExpress.XtraBars
 {
-    [Flags] public enum BarLinkUserDefines { None = 0, Caption = 1, PaintStyle = 2, Width = 4, KeyTip = 8 }
+    public enum BarLinkUserDefines { None }
 }

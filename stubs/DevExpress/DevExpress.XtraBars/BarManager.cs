@@ -38,7 +38,7 @@ namespace DevExpress.XtraBars
             foreach (var d in DockControls) { d.Manager = this; foreach (var s in d.Controls.OfType<ToolStrip>().ToList()) { d.Controls.Remove(s); s.Dispose(); } }
             foreach (var bar in Bars.Where(b => b.Visible).OrderByDescending(b => b.DockRow))
             {
-                var dock = bar.DockStyle == BarDockStyle.Bottom ? DockStyle.Bottom : bar.DockStyle == BarDockStyle.Left ? DockStyle.Left : bar.DockStyle == BarDockStyle.Right ? DockStyle.Right : DockStyle.Top;
+                var dock = bar.DockStyle == BarDockStyle.Bottom ? DockStyle.Bottom : DockStyle.Top;
                 ToolStrip strip = bar == MainMenu ? new MenuStrip() : new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
                 strip.Text = bar.Text;
                 strip.Dock = dock;
@@ -52,7 +52,6 @@ namespace DevExpress.XtraBars
             {
                 var strips = d.Controls.OfType<ToolStrip>().ToList();
                 if (d.Dock == DockStyle.Top || d.Dock == DockStyle.Bottom) d.Height = strips.Sum(s => s.PreferredSize.Height);
-                else d.Width = strips.Sum(s => s.PreferredSize.Width);
             }
         }
     }

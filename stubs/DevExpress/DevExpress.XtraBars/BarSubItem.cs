@@ -7,7 +7,6 @@ namespace DevExpress.XtraBars
     public class BarSubItem : BarLinkContainerItem
     {
         public BarSubItem() { }
-        public BarSubItem(BarManager manager, string caption) : base(manager, caption) { }
         public AppearanceObject MenuAppearance { get; } = new AppearanceObject();
     }
 }

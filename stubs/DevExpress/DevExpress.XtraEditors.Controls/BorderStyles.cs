@@ -3,5 +3,5 @@ using System;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003, Style1 }
+    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, Style1 }
 }

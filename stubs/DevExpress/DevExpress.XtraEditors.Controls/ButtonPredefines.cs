@@ -3,5 +3,5 @@ using System;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph = -1, Close, Right, Left, Up, Down, Ok, Plus, Minus, Undo, Redo, Delete, Search, Clear, Separator, Ellipsis, Combo, SpinUp, SpinDown, SpinRight, SpinLeft, DropDown }
+    public enum ButtonPredefines { Glyph = -1, Close, Delete, Ellipsis, Combo }
 }

@@ -3,5 +3,5 @@ using System;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum CameraMenuItemVisibility { Auto, Always, Never }
+    public enum CameraMenuItemVisibility { Auto, Never }
 }

@@ -3,5 +3,5 @@ using System;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum EditValueChangedFiringMode { Default, Buffered }
+    public enum EditValueChangedFiringMode { Default }
 }

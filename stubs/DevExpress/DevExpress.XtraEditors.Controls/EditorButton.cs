@@ -5,7 +5,6 @@ namespace DevExpress.XtraEditors.Controls
 {
     public class EditorButton
     {
-        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool focusable,
             EditorButtonImageOptions imageOptions, DevExpress.Utils.KeyShortcut shortcut, DevExpress.Utils.AppearanceObject appearance,
@@ -27,7 +26,6 @@ namespace DevExpress.XtraEditors.Controls
         public int Index { get; internal set; }
 
         internal string Text => !string.IsNullOrEmpty(Caption) ? Caption
-            : Kind == ButtonPredefines.Delete || Kind == ButtonPredefines.Close || Kind == ButtonPredefines.Clear ? "x"
-            : Kind == ButtonPredefines.Combo || Kind == ButtonPredefines.DropDown ? "v" : "...";
+            : Kind == ButtonPredefines.Delete || Kind == ButtonPredefines.Close ? "x" : Kind == ButtonPredefines.Combo ? "v" : "...";
     }
 }

@@ -3,5 +3,5 @@ using System;
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom, TimeSpan }
+    public enum MaskType { None, Numeric }
 }

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress FormIconOptions: icon settings of a form; Icon is passed to the form.
+// Stand-in for DevExpress FormIconOptions: icon settings of a form (stored only).
 using System;
 using System.Drawing;
 using DevExpress.Utils.Svg;

@@ -3,5 +3,5 @@ using System;
 
 namespace DevExpress.XtraEditors
 {
-    public enum FormatConditionComparisonType { Greater, GreaterOrEqual, Less, LessOrEqual }
+    public enum FormatConditionComparisonType { GreaterOrEqual, Less }
 }

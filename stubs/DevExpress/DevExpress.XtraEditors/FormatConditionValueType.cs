@@ -3,5 +3,5 @@ using System;
 
 namespace DevExpress.XtraEditors
 {
-    public enum FormatConditionValueType { Automatic, Number, Percent }
+    public enum FormatConditionValueType { Number, Percent }
 }

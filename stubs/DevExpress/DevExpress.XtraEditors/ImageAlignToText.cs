@@ -3,5 +3,5 @@ using System;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
+    public enum ImageAlignToText { LeftCenter, RightCenter, TopCenter, BottomCenter }
 }

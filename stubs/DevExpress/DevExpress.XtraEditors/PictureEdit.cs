@@ -15,8 +15,7 @@ namespace DevExpress.XtraEditors
 
         public PictureEdit()
         {
-            props.Changed = () => SizeMode = props.SizeMode == PictureSizeMode.Zoom || props.SizeMode == PictureSizeMode.Squeeze ? PictureBoxSizeMode.Zoom
-                : props.SizeMode == PictureSizeMode.Clip ? PictureBoxSizeMode.Normal : PictureBoxSizeMode.StretchImage;
+            props.Changed = () => SizeMode = props.SizeMode == PictureSizeMode.Zoom ? PictureBoxSizeMode.Zoom : PictureBoxSizeMode.Normal;
         }
         public RepositoryItemPictureEdit Properties => props;
         public event EventHandler EditValueChanged;

@@ -10,6 +10,5 @@ namespace DevExpress.XtraEditors
         public Image Image { get; set; }
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
         public ImageAlignToText ImageToTextAlignment { get; set; }
-        public ImageLocation Location { get; set; }
     }
 }

@@ -11,5 +11,6 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public bool ShowMdiChildCaptionInParentTitle { get; set; }
     }
 }

@@ -24,7 +24,6 @@ namespace DevExpress.XtraGrid.Columns
         public int AbsoluteIndex => Owner?.Columns.IndexOf(this) ?? -1;
         public ColumnView View => Owner;
         public object Tag { get; set; }
-        public FixedStyle Fixed { get; set; }
         public RepositoryItem ColumnEdit { get; set; }
         public RepositoryItem RealColumnEdit => ColumnEdit ?? (defaultEdit ?? (defaultEdit = new RepositoryItemTextEdit()));
         public FormatInfo DisplayFormat => RealColumnEdit.DisplayFormat;

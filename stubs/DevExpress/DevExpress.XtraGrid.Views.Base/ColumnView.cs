@@ -1,6 +1,5 @@
 // Stand-in for DevExpress ColumnView: a view with columns: it binds the grid's data source, shows it in the grid's DataGridView and gives its rows by handle (the row's position in the view, after sorting and filtering).
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -123,7 +122,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public void PopulateColumns()
+        void PopulateColumns()
         {
             if (Rows == null) return;
             int i = 0;
@@ -184,16 +183,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ---- rows and cells
         public override int DataRowCount => Rows?.Count ?? 0;
-        public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < DataRowCount;
+        internal bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < DataRowCount;
         public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
-        public int GetRowHandle(int dataSourceIndex)
-        {
-            if (!(Rows?.List is IList l) || dataSourceIndex < 0 || dataSourceIndex >= l.Count) return GridControl.InvalidRowHandle;
-            int i = Rows.IndexOf(l[dataSourceIndex]);
-            return i < 0 ? GridControl.InvalidRowHandle : i;
-        }
         public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? Rows[rowHandle] : null;
-        public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
 
         PropertyDescriptor Prop(string field) => string.IsNullOrEmpty(field) ? null : Rows?.GetItemProperties(null).Find(field, true);
         public object GetRowCellValue(int rowHandle, string fieldName)
@@ -204,9 +196,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
-        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
-        public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns[fieldName]);
-        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
+        internal string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
             if (column == null) return "";
             object v = GetRowCellValue(rowHandle, column);
@@ -261,12 +251,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (ci < 0 || ci >= d.Columns.Count || !d.Columns[ci].Visible) ci = d.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.Index).DefaultIfEmpty(-1).First();
             if (ci < 0) return;
             syncing = true;
-            try { d.CurrentCell = d.Rows[focusedRow].Cells[ci]; } catch (InvalidOperationException) { } finally { syncing = false; }
-        }
-        public int LocateByValue(string fieldName, object value)
-        {
-            for (int i = 0; i < DataRowCount; i++) if (Equals(GetRowCellValue(i, fieldName)?.ToString(), value?.ToString())) return i;
-            return GridControl.InvalidRowHandle;
+            // The grid may still point at a row just removed; showing the focus then waits for its next move.
+            try { d.CurrentCell = d.Rows[focusedRow].Cells[ci]; } catch (Exception e) when (e is InvalidOperationException || e is ArgumentOutOfRangeException) { } finally { syncing = false; }
         }
 
         // ---- selection
@@ -294,16 +280,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public BaseEdit ActiveEditor => activeEditor;
         public void ShowEditor() { if (Dgv?.CurrentCell != null) Dgv.BeginEdit(true); }
         public void CloseEditor() { PostEditor(); Dgv?.EndEdit(); }
-        public bool PostEditor() { if (Dgv?.IsCurrentCellDirty == true) Dgv.CommitEdit(DataGridViewDataErrorContexts.Commit); return true; }
+        bool PostEditor() { if (Dgv?.IsCurrentCellDirty == true) Dgv.CommitEdit(DataGridViewDataErrorContexts.Commit); return true; }
         public bool UpdateCurrentRow() { PostEditor(); Dgv?.EndEdit(); Rows?.EndEdit(); UpdateFooter(); return true; }
-        public void AddNewRow()
-        {
-            if (Rows == null) return;
-            Rows.AddNew();
-            Rows.EndEdit();
-            FocusedRowHandle = Rows.Count - 1;
-            UpdateFooter();
-        }
         public void DeleteRow(int rowHandle)
         {
             if (!IsValidRowHandle(rowHandle)) return;

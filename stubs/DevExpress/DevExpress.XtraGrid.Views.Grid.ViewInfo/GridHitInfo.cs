@@ -6,9 +6,8 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
     public class GridHitInfo
     {
-        public int RowHandle { get; set; } = GridControl.InvalidRowHandle;
-        public GridColumn Column { get; set; }
-        public GridHitTest HitTest { get; set; }
-        public bool InRowCell => HitTest == GridHitTest.RowCell;
+        public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
+        public GridColumn Column { get; internal set; }
+        public bool InRowCell { get; internal set; }
     }
 }

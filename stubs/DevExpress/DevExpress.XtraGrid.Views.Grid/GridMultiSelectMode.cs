@@ -3,5 +3,5 @@ using System;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+    public enum GridMultiSelectMode { CheckBoxRowSelect }
 }

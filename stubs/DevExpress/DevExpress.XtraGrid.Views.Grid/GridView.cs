@@ -14,7 +14,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridView : ColumnView
     {
         public GridView() { }
-        public GridView(GridControl grid) { GridControl = grid; }
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
@@ -70,15 +69,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             var h = d.HitTest(p.X, p.Y);
             info.RowHandle = h.RowIndex >= 0 ? h.RowIndex : GridControl.InvalidRowHandle;
             info.Column = ColumnOf(h.ColumnIndex);
-            info.HitTest = h.Type == DataGridViewHitTestType.Cell ? GridHitTest.RowCell : h.Type == DataGridViewHitTestType.ColumnHeader ? GridHitTest.Column
-                : h.Type == DataGridViewHitTestType.RowHeader ? GridHitTest.RowIndicator : GridHitTest.EmptyRow;
+            info.InRowCell = h.Type == DataGridViewHitTestType.Cell;
             return info;
         }
-        public GridHitInfo CalcHitInfo(int x, int y) => CalcHitInfo(new Point(x, y));
         public void BestFitColumns() => GridControl?.Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
 
         // Plain exports of the visible columns and shown rows, as display text.
-        public void ExportToCsv(string filePath) => ExportToCsv(filePath, null);
         public void ExportToCsv(string filePath, object options)
         {
             string sep = options?.GetType().GetProperty("Separator")?.GetValue(options) as string;

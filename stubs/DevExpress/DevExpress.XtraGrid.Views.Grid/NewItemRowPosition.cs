@@ -3,5 +3,5 @@ using System;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum NewItemRowPosition { None, Top, Bottom }
+    public enum NewItemRowPosition { None, Bottom }
 }

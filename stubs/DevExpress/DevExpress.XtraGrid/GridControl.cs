@@ -86,8 +86,6 @@ namespace DevExpress.XtraGrid
         public void RefreshDataSource() => MainView?.Bind();
         public void BeginInit() { }
         public void EndInit() { MainView?.Bind(); }
-        public void ExportToCsv(string filePath) => (MainView as GridView)?.ExportToCsv(filePath);
-        public void ExportToPdf(string filePath) => (MainView as GridView)?.ExportToPdf(filePath);
         public void ExportToText(string filePath) => (MainView as GridView)?.ExportToText(filePath);
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress GridSummaryItem: a summary over a view's rows (sum, count, min, max, average of a field), with its computed SummaryValue.
+// Stand-in for DevExpress GridSummaryItem: a summary over a view's rows (sum, count or max of a field), with its computed SummaryValue.
 using System;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Base;
@@ -23,8 +23,6 @@ namespace DevExpress.XtraGrid
             {
                 case DevExpress.Data.SummaryItemType.Count: SummaryValue = view.DataRowCount; break;
                 case DevExpress.Data.SummaryItemType.Sum: SummaryValue = values.Sum(Num); break;
-                case DevExpress.Data.SummaryItemType.Average: SummaryValue = values.Count == 0 ? 0m : values.Average(Num); break;
-                case DevExpress.Data.SummaryItemType.Min: SummaryValue = values.Count == 0 ? null : values.Min(v => v as IComparable); break;
                 case DevExpress.Data.SummaryItemType.Max: SummaryValue = values.Count == 0 ? null : values.Max(v => v as IComparable); break;
                 default: SummaryValue = null; break;
             }

@@ -9,8 +9,6 @@ namespace DevExpress.XtraSplashScreen
     {
         public SplashScreenManager() { }
         public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut) { }
-        public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened) : this(parentForm, splashFormType, useFadeIn, useFadeOut) { }
-        public SplashScreenManager(IContainer container) { container?.Add(this); }
         public int ClosingDelay { get; set; }
         public bool IsSplashFormVisible { get; private set; }
         public string Caption { get; private set; }

@@ -153,7 +153,6 @@ namespace ValdaTia.Initialisation
             // The program's shared values follow the saved settings at once.
             MyParam.Coordonnee();
             MyParam.Preference();
-            MyPub.vPass = txMp1.Text;
             Close();
         }
 

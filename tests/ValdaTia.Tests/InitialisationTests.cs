@@ -1,0 +1,236 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace ValdaTia.Tests
+{
+    /// <summary>The set-up screens (Initialisation): users, rates, units, payment modes, points of sale, counters, company data.</summary>
+    [Collection("SqlServer")]
+    public class InitialisationTests
+    {
+        const BindingFlags Prive = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        static T C<T>(object ecran, string nom) => (T)ecran.GetType().GetField(nom, Prive).GetValue(ecran);
+
+        static void Texte(Form ecran, string nom, string texte) => C<Control>(ecran, nom).Text = texte;
+
+        static List<string> Clic(Form ecran, string bouton, DialogResult reponse = DialogResult.OK) => Ui.Run(() => C<Button>(ecran, bouton).PerformClick(), reponse);
+
+        /// <summary>Raises a handler of the screen as its control does.</summary>
+        static List<string> Lancer(Form ecran, string handler, EventArgs e = null, DialogResult reponse = DialogResult.OK)
+            => Ui.Run(() => ecran.GetType().GetMethod(handler, Prive).Invoke(ecran, new object[] { ecran, e ?? EventArgs.Empty }), reponse);
+
+        /// <summary>Double-clicks (or presses a key on) the grid row whose Code is the given one.</summary>
+        static List<string> Ligne(Form ecran, string code, string handler = "gridControl1_DoubleClick", EventArgs e = null)
+        {
+            C<Control>(ecran, "gridControl1").Focus();
+            var vue = C<GridView>(ecran, "gridView1");
+            vue.FocusedRowHandle = vue.LocateByValue("Code", code);
+            return Lancer(ecran, handler, e, DialogResult.Yes);
+        }
+
+        static object Valeur(string qry) => ParametrageBase.ExecuteScalar(qry);
+
+        static Form Ecran(string nom) => Ui.Ouvrir((Form)Activator.CreateInstance(typeof(MyPub).Assembly.GetType("ValdaTia.Initialisation." + nom), true));
+
+        [Fact]
+        public void Utilisateur_ajout_modification_suppression()
+        {
+            var ecran = Ecran("Utilisateur");
+            Texte(ecran, "txCode", "U1");
+            Texte(ecran, "txNom", "Caissier");
+            Texte(ecran, "txMp1", "p1");
+            Texte(ecran, "txMp2", "p1");
+            Texte(ecran, "cbType", "Caissier");
+            C<ComboBoxEdit>(ecran, "cbPvente").SelectedIndex = 0;
+            C<ComboBoxEdit>(ecran, "cbProfil").SelectedIndex = 0;
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal("Point de Vente Principal", Valeur("SELECT NomPvente FROM Utilisateur WHERE Code = 'U1'"));
+
+            Ligne(ecran, "U1");
+            Assert.Equal("p1", C<Control>(ecran, "txMp2").Text);
+            Texte(ecran, "txNom", "Caissier 2");
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal("Caissier 2", Valeur("SELECT Libelle FROM Utilisateur WHERE Code = 'U1'"));
+
+            Assert.Single(Ligne(ecran, "U1", "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete)));
+            Assert.Equal(0, Valeur("SELECT COUNT(*) FROM Utilisateur WHERE Code = 'U1'"));
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void Utilisateur_mot_de_passe_non_confirme_refuse()
+        {
+            var ecran = Ecran("Utilisateur");
+            Texte(ecran, "txCode", "U2");
+            Texte(ecran, "txNom", "Vendeur");
+            Texte(ecran, "txMp1", "p1");
+            Texte(ecran, "txMp2", "p2");
+            Assert.Equal(new[] { "Vérifier Mot de Passe" }, Clic(ecran, "BtnValider"));
+            Assert.Equal("", C<Control>(ecran, "txMp1").Text);
+            Assert.Equal(0, Valeur("SELECT COUNT(*) FROM Utilisateur WHERE Code = 'U2'"));
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void TVA_ajout_modification_suppression_et_code_existant()
+        {
+            var ecran = Ecran("TVA");
+            Texte(ecran, "txCode", "T7");
+            Texte(ecran, "txTva", "7,5");
+            Texte(ecran, "txMajtva", "0");
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal("7.5", Valeur("SELECT Libelle FROM TauxTVA WHERE Code = 'T7'").ToString());
+
+            Texte(ecran, "txCode", "T7");
+            Assert.Equal(new[] { "Enregistrement déja saisie ? " }, Lancer(ecran, "txCode_Leave"));
+            Assert.Equal("", C<Control>(ecran, "txCode").Text);
+
+            Ligne(ecran, "T7");
+            Texte(ecran, "txTva", "13");
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal("13", Valeur("SELECT Libelle FROM TauxTVA WHERE Code = 'T7'").ToString());
+
+            Ligne(ecran, "T7", "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete));
+            Assert.Equal(0, Valeur("SELECT COUNT(*) FROM TauxTVA WHERE Code = 'T7'"));
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void UniteMesure_ajout_modification_suppression()
+        {
+            var ecran = Ecran("UniteMesure");
+            Assert.Equal(new[] { "Code ou Libelle Vide, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Texte(ecran, "txCode", "CT");
+            Texte(ecran, "txLibelle", "Carton");
+            Clic(ecran, "BtnValider");
+            Ligne(ecran, "CT");
+            Texte(ecran, "txLibelle", "Carton de 12");
+            Clic(ecran, "BtnValider");
+            Assert.Equal("Carton de 12", Valeur("SELECT Libelle FROM UniteMesure WHERE Code = 'CT'"));
+            Ligne(ecran, "CT", "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete));
+            Assert.Equal(0, Valeur("SELECT COUNT(*) FROM UniteMesure WHERE Code = 'CT'"));
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void ModeReg_ajout_modification_suppression_sauf_codes_reserves()
+        {
+            var ecran = Ecran("ModeReg");
+            Texte(ecran, "txCode", "20");
+            Texte(ecran, "txLibelle", "Virement");
+            C<CheckEdit>(ecran, "chTiroir").Checked = true;
+            Clic(ecran, "BtnValider");
+            Assert.Equal(true, Valeur("SELECT Tiroir FROM ModeReg WHERE Code = '20'"));
+            Ligne(ecran, "20");
+            Assert.True(C<CheckEdit>(ecran, "chTiroir").Checked);
+            Texte(ecran, "txLibelle", "Virement bancaire");
+            Clic(ecran, "BtnValider");
+            Assert.Equal("Virement bancaire", Valeur("SELECT Libelle FROM ModeReg WHERE Code = '20'"));
+            Ligne(ecran, "20", "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete));
+            Assert.Equal(0, Valeur("SELECT COUNT(*) FROM ModeReg WHERE Code = '20'"));
+
+            ParametrageBase.ExecuteNonQuery("INSERT INTO ModeReg VALUES ('99', 'Crédit', 'CREDIT', 0)");
+            Clic(ecran, "btnAnnuler");
+            Lancer(ecran, "ModeReg_Load");
+            Assert.Equal(new[] { "Modification Impossible, Opération Annulée" }, Ligne(ecran, "99"));
+            Assert.Equal(new[] { "Suppression Impossible, Opération Annulée" }, Ligne(ecran, "99", "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete)));
+            Assert.Equal(1, Valeur("SELECT COUNT(*) FROM ModeReg WHERE Code = '99'"));
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void Pointvente_ajout_modification_suppression()
+        {
+            var ecran = Ecran("Pointvente");
+            Texte(ecran, "txCode", "02");
+            Texte(ecran, "txLibelle", "Camion 1");
+            C<ComboBoxEdit>(ecran, "CboFamillePdv").SelectedIndex = 1;
+            Clic(ecran, "BtnValider");
+            Assert.Equal("Moyen de Transport", Valeur("SELECT NomFamillePdv FROM PointVente WHERE Code = '02'"));
+            Ligne(ecran, "02");
+            Assert.Equal(1, C<ComboBoxEdit>(ecran, "CboFamillePdv").SelectedIndex);
+            Texte(ecran, "txVille", "Sfax");
+            Clic(ecran, "BtnValider");
+            Assert.Equal("Sfax", Valeur("SELECT Ville FROM PointVente WHERE Code = '02'"));
+            Ligne(ecran, "02", "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete));
+            Assert.Equal(0, Valeur("SELECT COUNT(*) FROM PointVente WHERE Code = '02'"));
+            ecran.Dispose();
+        }
+
+        static int Compteur(string table) => Convert.ToInt32(MyPub.DeterminerCompteur(table));
+
+        [Fact]
+        public void Compteurs_affiche_et_releve_les_compteurs()
+        {
+            int courant = Compteur("CpServiceFrs");
+            var ecran = Ecran("Compteurs");
+            Assert.Equal(courant.ToString(), C<Control>(ecran, "TbxoCpServf").Text);
+            Texte(ecran, "TbxCpServf", (courant + 10).ToString());
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.True(ecran.IsDisposed);
+            Assert.Equal(courant + 10, Compteur("CpServiceFrs"));
+
+            ecran = Ecran("Compteurs");
+            Texte(ecran, "TbxCpServf", (courant + 5).ToString());
+            Clic(ecran, "BtnValider");
+            Assert.Equal(courant + 10, Compteur("CpServiceFrs"));
+        }
+
+        [Fact]
+        public void Compteurs_Entree_recopie_la_saisie_Inser_les_derniers_compteurs()
+        {
+            var ecran = Ecran("Compteurs");
+            Texte(ecran, "TbxAchat", "500");
+            Lancer(ecran, "TbxAchat_KeyDown", new KeyEventArgs(Keys.Return));
+            Assert.Equal("500", C<Control>(ecran, "TbxCpRegF").Text);
+            Assert.Equal("0", C<Control>(ecran, "TbxCpDevis").Text);
+            Lancer(ecran, "TbxAchat_KeyDown", new KeyEventArgs(Keys.Insert));
+            Assert.Equal(C<Control>(ecran, "TbxoCpRegF").Text, C<Control>(ecran, "TbxCpRegF").Text);
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void Coordonnee_affiche_et_enregistre_societe_et_parametres()
+        {
+            MyPub.vtitleForm = "Renseignements société et paramétrages";
+            var ecran = Ecran("Coordonnee");
+            Assert.Equal(Valeur("SELECT Nom FROM Coordonnee"), C<Control>(ecran, "TbxNom").Text);
+            Assert.Equal("Bon de Chargement", C<Control>(ecran, "TbxLibChargement").Text);
+            Assert.True(C<CheckEdit>(ecran, "ChkHT").Checked);
+            Texte(ecran, "TbxNom", "Valda SARL");
+            Texte(ecran, "TbxEmail", "contact@valda.tn");
+            Texte(ecran, "TbxLibDevis", "Devis client");
+            C<CheckEdit>(ecran, "ChkHtC").Checked = true;
+            Assert.False(C<CheckEdit>(ecran, "ChkHT").Checked);
+            C<CheckedListBoxControl>(ecran, "checkedListBoxControl").SetItemChecked(0, true);
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal("contact@valda.tn", Valeur("SELECT Email FROM Coordonnee"));
+            Assert.Equal("Devis client", Valeur("SELECT LibDevis FROM Preference"));
+            Assert.Equal(true, Valeur("SELECT BlqArtStkNeg FROM Preference"));
+            Assert.Equal("Valda SARL", MyParam.pSociete);
+            Assert.Equal("HTC", MyPub.vTypeVente);
+            Assert.True(MyParam.pBlocStock);
+            ParametrageBase.ExecuteNonQuery("UPDATE Preference SET TypeVente = 'HT', BlqArtStkNeg = 0");
+            MyParam.Preference();
+        }
+
+        [Fact]
+        public void Coordonnee_refuse_email_invalide_et_mot_de_passe_non_verifie()
+        {
+            var ecran = Ecran("Coordonnee");
+            Texte(ecran, "TbxEmail", "contact.valda.tn");
+            Assert.Equal(new[] { "Vérifier l'adresse Email ..." }, Clic(ecran, "BtnValider"));
+            Texte(ecran, "TbxEmail", "");
+            Texte(ecran, "txMp1", "secret");
+            Assert.Equal(new[] { "Vérifier mot de passe, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Assert.Equal(DBNull.Value, Valeur("SELECT Mpass FROM Preference"));
+            ecran.Dispose();
+        }
+    }
+}

@@ -421,7 +421,7 @@ public sealed class Rewriter
             if (op.Is("BETWEEN"))
             {
                 if (min > 4) break; p += not ? 2 : 1; var lo = Expr(5); if (!At("AND")) throw Syntax(); p++; var hi = Expr(5);
-                l = new E($"{l.S} {(not ? "NOT " : "")}BETWEEN {DateSide(l, lo)} AND {DateSide(l, hi)}", TType.Bit); continue;
+                l = new E($"{DateSide(lo.T?.IsDate == true ? lo : hi, l)} {(not ? "NOT " : "")}BETWEEN {DateSide(l, lo)} AND {DateSide(l, hi)}", TType.Bit); continue;
             }
             if (x.Is("AND") || x.Is("OR"))
             {

@@ -232,5 +232,79 @@ namespace ValdaTia.Tests
             Assert.Equal(DBNull.Value, Valeur("SELECT Mpass FROM Preference"));
             ecran.Dispose();
         }
+
+        [Fact]
+        public void Commission_applique_un_taux_et_enregistre_le_bareme()
+        {
+            ParametrageBase.ExecuteNonQuery("INSERT INTO zCommissionDetail VALUES ('', '', 'CA1', 'Article 1', 10, 0), ('', '', 'CA2', 'Article 2', 20, 0)");
+            MyPub.typeAction = 1;
+            var ecran = Ecran("Commission");
+            var vue = C<GridView>(ecran, "gridView1");
+            Texte(ecran, "TbxCode", "CM1");
+            Texte(ecran, "TbxNom", "Commerciaux terrain");
+            Texte(ecran, "CboBase", "C.A Réalisé");
+            Texte(ecran, "CboCalcul", "Factures");
+            Texte(ecran, "CboFam", "Familles d'Articles");
+            Texte(ecran, "TbxTaux", "5");
+            vue.SelectRow(vue.LocateByValue("Code", "CA2"));
+            Assert.Empty(Clic(ecran, "BtnCalculer"));
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal("Factures", Valeur("SELECT ModeCalcul FROM Commission WHERE Code = 'CM1'"));
+            Assert.Equal("CA2", Valeur("SELECT CodeArticle FROM CommissionDetail WHERE Code = 'CM1' AND Taux = 5"));
+            Assert.Equal(1, Valeur("SELECT COUNT(*) FROM CommissionDetail WHERE Code = 'CM1'"));
+            Assert.Equal(0, Valeur("SELECT COUNT(*) FROM zCommissionDetail"));
+            ecran.Dispose();
+        }
+
+        static Form Remise(string libelle, int du, int au, string remise, params string[] articles)
+        {
+            var ecran = Ecran("RemiseListe");
+            Clic(ecran, "BtnNouveau");
+            Texte(ecran, "TbxLibelle", libelle);
+            C<DateTimePicker>(ecran, "TbxDu").Value = DateTime.Today.AddDays(du);
+            C<DateTimePicker>(ecran, "TbxAu").Value = DateTime.Today.AddDays(au);
+            Texte(ecran, "TbxRem", remise);
+            C<ComboBoxEdit>(ecran, "CboPdv").SelectedIndex = 1;
+            var vue = C<GridView>(ecran, "gridView2");
+            foreach (string article in articles) vue.SelectRow(vue.LocateByValue("Code", article));
+            return ecran;
+        }
+
+        [Fact]
+        public void RemiseListe_calcule_enregistre_et_supprime_une_campagne()
+        {
+            ParametrageBase.ExecuteNonQuery("INSERT INTO Article (Code, Libelle, PvTtc, CodeTva, TauxTva) VALUES ('RM1', 'Chemise', 120, 'T19', 20), ('RM2', 'Pantalon', 50, 'T19', 20)");
+            var ecran = Remise("Soldes été", 0, 10, "25", "RM1");
+            string numero = C<Control>(ecran, "TbxNumero").Text;
+            Assert.Empty(Clic(ecran, "BtnCalculer"));
+            var vue = C<GridView>(ecran, "gridView2");
+            Assert.Equal(90m, vue.GetRowCellValue(vue.LocateByValue("Code", "RM1"), "Nv Prix TTC"));
+            Assert.Equal(75m, vue.GetRowCellValue(vue.LocateByValue("Code", "RM1"), "Nv Prix HT"));
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal(90m, Valeur("SELECT PvTtcRemise FROM Solde WHERE Numero = " + numero + " AND CodeArticle = 'RM1'"));
+            Assert.Equal("Point de Vente Principal", Valeur("SELECT LibellePvente FROM Solde WHERE Numero = " + numero));
+            Assert.Equal(0, Valeur("SELECT COUNT(*) FROM Solde WHERE CodeArticle = 'RM2'"));
+
+            var autre = Remise("Soldes bis", 5, 20, "10", "RM1");
+            Assert.Equal(new[] { "Il y a un Chevauchement entre les dates (Article : RM1), Opération Annulée" }, Clic(autre, "BtnCalculer"));
+            autre.Dispose();
+
+            var liste = C<GridView>(ecran, "gridView1");
+            liste.FocusedRowHandle = liste.LocateByValue("Numero", Convert.ToInt32(numero));
+            Assert.Single(Lancer(ecran, "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete), DialogResult.Yes));
+            Assert.Equal(0, Valeur("SELECT COUNT(*) FROM Solde WHERE Numero = " + numero));
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void RemiseListe_refuse_date_passee_et_taux_hors_limites()
+        {
+            var ecran = Remise("Ancienne", -2, 3, "25");
+            Assert.Equal(new[] { "Vérifier les Dates, Opération Annulée" }, Clic(ecran, "BtnCalculer"));
+            C<DateTimePicker>(ecran, "TbxDu").Value = DateTime.Today;
+            Texte(ecran, "TbxRem", "120");
+            Assert.Equal(new[] { "Vérifier Taux de Remise (%), Opération Annulée" }, Clic(ecran, "BtnCalculer"));
+            ecran.Dispose();
+        }
     }
 }

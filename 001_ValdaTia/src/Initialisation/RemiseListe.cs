@@ -475,7 +475,7 @@ namespace ValdaTia.Initialisation
 
             // Existing lines for this Numero are removed before the rows are reinserted. Without
             // this, saving a reopened set would add a second copy of each line.
-            MyPub.DeleteRow("Solde", TbxNumero.Text.Trim(), "NoMessageConfirm");
+            MyPub.DeleteRowNumero("Solde", TbxNumero.Text.Trim(), "NoMessageConfirm");
 
             for (int i = 0; i < gridView2.DataRowCount; i++)
             {

@@ -306,5 +306,59 @@ namespace ValdaTia.Tests
             Assert.Equal(new[] { "Vérifier Taux de Remise (%), Opération Annulée" }, Clic(ecran, "BtnCalculer"));
             ecran.Dispose();
         }
+
+        [Fact]
+        public void TEJ_cree_ses_tables_et_enregistre_le_declarant()
+        {
+            var ecran = Ecran("TEJ");
+            Assert.Equal(36, Valeur("SELECT COUNT(*) FROM TEJ_CodesOperationRS"));
+            Assert.Equal(0, Valeur("SELECT COUNT(*) FROM vw_TEJ_SourceRS"));
+            Texte(ecran, "TbxMatFisc", "1234567a");
+            Texte(ecran, "TbxRaisonSoc", "Valda SARL");
+            Texte(ecran, "TbxTel", "71000000");
+            C<ComboBoxEdit>(ecran, "CbCategorie").SelectedIndex = 0;
+            C<ComboBoxEdit>(ecran, "CbTypeId").SelectedIndex = 0;
+            C<CheckEdit>(ecran, "ChkActif").Checked = true;
+            Assert.Equal(new[] { "Paramètres déclarant enregistrés avec succès." }, Clic(ecran, "BtnValider"));
+            Assert.Equal("PM", Valeur("SELECT CategorieContribuable FROM TEJParam WHERE IdentifiantFiscal = '1234567A'"));
+
+            ecran = Ecran("TEJ");
+            Assert.Equal("Valda SARL", C<Control>(ecran, "TbxRaisonSoc").Text);
+            Texte(ecran, "TbxMatFisc", "123456A");
+            Assert.Equal(new[] { "Matricule fiscal invalide.\nFormat attendu : 7 chiffres + 1 lettre." }, Clic(ecran, "BtnValider"));
+            Texte(ecran, "TbxMatFisc", "1234567A");
+            Texte(ecran, "TbxTel", "71 000 000");
+            Assert.Equal(new[] { "Numéro de téléphone invalide." }, Clic(ecran, "BtnValider"));
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void TEJXmlGenerator_declaration_mensuelle_des_retenues()
+        {
+            Ecran("TEJ").Dispose();
+            ParametrageBase.ExecuteNonQuery("INSERT INTO TEJParam (IdentifiantFiscal, CategorieContribuable, RaisonSociale) VALUES ('7654321Z', 'PM', 'Declarant XML')");
+            ParametrageBase.ExecuteNonQuery(@"INSERT INTO TEJ_RecapitulatifRS (NumeroCertificat, AnneeDeclaration, MoisDeclaration, DatePayement, CodeTier, NomBeneficiaire,
+                MatFiscalBenef, CategorieBenef, CodeTypeOperation, TotalMontantHT, TotalMontantTVA, TotalMontantTTC, TauxRS, TotalMontantRS, TotalMontantNetServi)
+                VALUES ('RS-X1', '2031', '03', '2031-03-15', 'F1', 'Fournisseur 1', '1111111B', 'PM', 'RS7_000001', 1000000, 190000, 1190000, 1, 10000, 1180000)");
+            object id = Valeur("SELECT IdRecapRS FROM TEJ_RecapitulatifRS WHERE NumeroCertificat = 'RS-X1'");
+            ParametrageBase.ExecuteNonQuery(@"INSERT INTO TEJ_CertifRS (IdRecapRS, IdFactureFrs, NumeroFacture, DateFacture, CodeTier, NomBeneficiaire, MontantHT, MontantTVA, MontantTTC)
+                VALUES (" + id + ", NEWID(), 'FF-X1', '2031-03-10', 'F1', 'Fournisseur 1', 1000000, 190000, 1190000)");
+            string dossier = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "tej-" + Guid.NewGuid().ToString("N"));
+
+            string fichier = Initialisation.TEJXmlGenerator.GenererDeclarationRSMensuelle("2031", "03", dossier);
+            Assert.Equal("7654321Z-2031-03-0.xml", System.IO.Path.GetFileName(fichier));
+            var xml = System.Xml.Linq.XDocument.Load(fichier).Root;
+            Assert.Equal("7654321Z", xml.Element("Declarant").Element("Identifiant").Value);
+            var operation = xml.Descendants("Operation").Single();
+            Assert.Equal("RS7_000001", operation.Attribute("IdTypeOperation").Value);
+            Assert.Equal("10000", operation.Element("MontantRS").Value);
+            Assert.Equal("1180000", operation.Element("MontantNetServi").Value);
+            Assert.Equal("1111111B", xml.Descendants("Identifiant").Last().Value);
+            Assert.Equal(1, Convert.ToInt32(Valeur("SELECT StatutTEJ FROM TEJ_RecapitulatifRS WHERE NumeroCertificat = 'RS-X1'")));
+
+            var ex = Assert.Throws<Exception>(() => Initialisation.TEJXmlGenerator.GenererDeclarationRSMensuelle("2031", "04", dossier));
+            Assert.Equal("Erreur lors de la génération du XML mensuel : Aucun certificat trouvé pour la période 04/2031.", ex.Message);
+            System.IO.Directory.Delete(dossier, true);
+        }
     }
 }

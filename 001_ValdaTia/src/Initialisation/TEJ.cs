@@ -656,72 +656,6 @@ namespace ValdaTia.Initialisation
                 );
             }
 
-            // Vue source TEJ
-
-            sql = @"
-                CREATE OR ALTER VIEW dbo.vw_TEJ_SourceRS
-                AS
-                SELECT
-                    f.IdFacture,
-                    f.NumeroFacture,
-                    f.DateFacture,
-
-                    f.CodeTier,
-                    f.MatFiscal,
-                    f.RNE,
-                    f.NomTier,
-                    f.Adresse,
-                    f.Ville,
-
-                    -- Facture TTC
-                    f.MontantTTC_Millimes
-                        - ISNULL(SUM(a.MontantTTC_Millimes), 0)
-                        AS MontantTTC_Millimes,
-
-                    f.AnneeFacturation,
-                    f.MoisDeclaration
-
-                FROM vw_TEJ_FacturesRS f
-                LEFT JOIN vw_TEJ_AvoirsRS a
-                    ON a.NumeroFacture = f.NumeroFacture
-
-                GROUP BY
-                    f.IdFacture,
-                    f.NumeroFacture,
-                    f.DateFacture,
-                    f.CodeTier,
-                    f.MatFiscal,
-                    f.RNE,
-                    f.NomTier,
-                    f.Adresse,
-                    f.Ville,
-                    f.MontantTTC_Millimes,
-                    f.AnneeFacturation,
-                    f.MoisDeclaration
-
-                HAVING
-                    (f.MontantTTC_Millimes - ISNULL(SUM(a.MontantTTC_Millimes), 0)) > 0;
-            ";
-
-            try
-            {
-                // Nets each invoice against the sum of the credit notes whose NumDocAnnexe equals
-                // its number; matching is on the number alone. Example: an invoice of 500 000
-                // millimes with credit notes of 200 000 and 300 000 nets to 0 and is dropped by
-                // the HAVING clause. With no credit note, the LEFT JOIN sum is NULL, ISNULL turns
-                // it into 0, and the invoice keeps its full amount.
-                MyPub.ExecQuery(sql);
-            }
-            catch (Exception ex)
-            {
-                DevExpress.XtraEditors.XtraMessageBox.Show(
-                    "Erreur lors de la création de la vue Source.\n" + ex.Message,
-                    "TEJ",
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Error
-                );
-            }
-
             // Vue factures TEJ
 
             sql = @"
@@ -810,6 +744,72 @@ namespace ValdaTia.Initialisation
                     MessageBoxIcon.Error
                 );
             }
+            // Vue source TEJ
+
+            sql = @"
+                CREATE OR ALTER VIEW dbo.vw_TEJ_SourceRS
+                AS
+                SELECT
+                    f.IdFacture,
+                    f.NumeroFacture,
+                    f.DateFacture,
+
+                    f.CodeTier,
+                    f.MatFiscal,
+                    f.RNE,
+                    f.NomTier,
+                    f.Adresse,
+                    f.Ville,
+
+                    -- Facture TTC
+                    f.MontantTTC_Millimes
+                        - ISNULL(SUM(a.MontantTTC_Millimes), 0)
+                        AS MontantTTC_Millimes,
+
+                    f.AnneeFacturation,
+                    f.MoisDeclaration
+
+                FROM vw_TEJ_FacturesRS f
+                LEFT JOIN vw_TEJ_AvoirsRS a
+                    ON a.NumeroFacture = f.NumeroFacture
+
+                GROUP BY
+                    f.IdFacture,
+                    f.NumeroFacture,
+                    f.DateFacture,
+                    f.CodeTier,
+                    f.MatFiscal,
+                    f.RNE,
+                    f.NomTier,
+                    f.Adresse,
+                    f.Ville,
+                    f.MontantTTC_Millimes,
+                    f.AnneeFacturation,
+                    f.MoisDeclaration
+
+                HAVING
+                    (f.MontantTTC_Millimes - ISNULL(SUM(a.MontantTTC_Millimes), 0)) > 0;
+            ";
+
+            try
+            {
+                // Nets each invoice against the sum of the credit notes whose NumDocAnnexe equals
+                // its number; matching is on the number alone. Example: an invoice of 500 000
+                // millimes with credit notes of 200 000 and 300 000 nets to 0 and is dropped by
+                // the HAVING clause. With no credit note, the LEFT JOIN sum is NULL, ISNULL turns
+                // it into 0, and the invoice keeps its full amount.
+                MyPub.ExecQuery(sql);
+            }
+            catch (Exception ex)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(
+                    "Erreur lors de la création de la vue Source.\n" + ex.Message,
+                    "TEJ",
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Error
+                );
+            }
+
         }
 
 

@@ -5,5 +5,7 @@ namespace DevExpress.XtraWaitForm
 {
     public class WaitForm : DevExpress.XtraEditors.XtraForm
     {
+        public virtual void SetCaption(string caption) { }
+        public virtual void SetDescription(string description) { }
     }
 }

@@ -196,4 +196,31 @@ namespace ValdaTia.Tests
             Assert.Equal(Version.Parse(attendue), VersionReader.Read(build).Version);
         }
     }
+
+    [Collection("SqlServer")]
+    public class VersionLogTests
+    {
+        [Fact]
+        public void VersionLogger_EnregistreEtListeLesVersionsInstallees()
+        {
+            string cs = ParametrageBase.GetConnectionString();
+            Assert.True(VersionLogger.LogVersionInstalled(cs, "2.0.1.0", null, "C0042", "Station Nord"));
+            Assert.True(VersionLogger.LogVersionInstalled(cs, "2.0.2.0", "Correctif caisse"));
+
+            var historique = VersionLogger.GetVersionHistory(cs);
+            Assert.Equal(new object[] { "2.0.2.0", "Correctif caisse", DBNull.Value, Environment.MachineName },
+                new[] { "Version", "Libelle", "CodeClient", "MachineName" }.Select(c => historique.Rows[0][c]));
+            Assert.Equal(new object[] { "2.0.1.0", "Mise à jour automatique", "C0042", "Station Nord", DateTime.Today },
+                new[] { "Version", "Libelle", "CodeClient", "NomClient", "DateInstallation" }.Select(c => historique.Rows[1][c]));
+            Assert.Single(VersionLogger.GetVersionHistory(cs, 1).Rows);
+        }
+
+        [Fact]
+        public void VersionLogger_ServeurInjoignable_RendFauxEtTableVide()
+        {
+            string cs = "Data Source=127.0.0.1,1;Initial Catalog=Aucune;Integrated Security=True;Connect Timeout=2";
+            Assert.False(VersionLogger.LogVersionInstalled(cs, "2.0.3.0"));
+            Assert.Equal(0, VersionLogger.GetVersionHistory(cs).Rows.Count);
+        }
+    }
 }

@@ -3,13 +3,8 @@ namespace ValdaTia
     using ValdaTia.Acceuil;
     using ValdaTia.Codification;
     using ValdaTia.Comptabilite;
-    using ValdaTia.Decaissements;
     using ValdaTia.Distribution;
-    using ValdaTia.Echeancier;
-    using ValdaTia.Encaissements;
     using ValdaTia.Financier;
-    using ValdaTia.Services;
-    using ValdaTia.Statistiques;
     using ValdaTia.Stock;
     using ValdaTia.Vente;
     using System;
@@ -265,6 +260,65 @@ namespace ValdaTia
             DevExpress.XtraEditors.XtraMessageBox.Show("Traitement Terminé", Application.CompanyName, MessageBoxButtons.OK);
         }
 
+        /// <summary>
+        /// Writes the catalogue from the bar links: at the top (parent empty) each menu is a Menu row
+        /// numbered by its place; below, every item, nested sub-menus included, is a MenuSous row
+        /// numbered in its top menu, whose caption goes in NomSmn for the CodeMenu update.
+        /// </summary>
+        private void MenuEasy(DevExpress.XtraBars.BarItemLinkCollection links, string parent)
+        {
+            foreach (DevExpress.XtraBars.BarItemLink link in links)
+            {
+                DevExpress.XtraBars.BarSubItem sub = link.Item as DevExpress.XtraBars.BarSubItem;
+                if (parent == string.Empty)
+                {
+                    qry = "INSERT INTO Menu (Code, Libelle) VALUES (@Code, @Libelle)";
+                    MyPub.ExecQuery(qry, new SqlParameter("@Code", (links.IndexOf(link) + 1).ToString("00")), new SqlParameter("@Libelle", link.Item.Caption));
+                    vNumSmn = 0;
+                    if (sub != null)
+                        MenuEasy(sub.ItemLinks, link.Item.Caption);
+                    continue;
+                }
+                vNumSmn++;
+                qry = "INSERT INTO MenuSous (Code, CodeMenu, Libelle, NomSmn) VALUES (@Code, '', @Libelle, @NomSmn)";
+                MyPub.ExecQuery(qry, new SqlParameter("@Code", vNumSmn.ToString("00")), new SqlParameter("@Libelle", link.Item.Caption), new SqlParameter("@NomSmn", parent));
+                if (sub != null)
+                    MenuEasy(sub.ItemLinks, parent);
+            }
+        }
+
+        private int vNumSmn;
+        private Timer timerSync;
+
+        /// <summary>
+        /// Starts (or restarts) the till synchronisation every MyPub.vTimer minutes (DureeTimer of the
+        /// preferences); each pass is written to the history.
+        /// </summary>
+        private void StartTimer()
+        {
+            if (timerSync == null)
+            {
+                timerSync = new Timer(components);
+                timerSync.Tick += (s, e) => MyPub.Hist("Synchronisation des Caisses");
+            }
+            timerSync.Interval = Math.Max(MyPub.vTimer, 1) * 60000;
+            timerSync.Start();
+            MyPub.Hist("Démarrage Synchronisation des Caisses (" + MyPub.vTimer + " mn)");
+        }
+
+        /// <summary>
+        /// The home page fills the panel over the database label; it opens the agenda itself.
+        /// </summary>
+        private void EasyMenu_Load(object sender, EventArgs e)
+        {
+            LbDataBase.Text = "DB : " + ParametrageBase.DataBaseName;
+            AcceuilEpv2026 sd = new AcceuilEpv2026();
+            sd.TopLevel = false;
+            sd.Dock = DockStyle.Fill;
+            panelControl1.Controls.Add(sd);
+            sd.Show(); sd.BringToFront();
+        }
+
         private void sMnArticlePlusVenduC_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ArticlePlusVendu sd = new ArticlePlusVendu();
@@ -327,9 +381,9 @@ namespace ValdaTia
 
         private void MenuMaj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            using (MpassEasy sff = new MpassEasy())
+            using (Mpass sff = new Mpass())
             {
-                // Only DialogResult.Yes from MpassEasy counts as acceptance. Any other result
+                // Only DialogResult.Yes from Mpass counts as acceptance. Any other result
                 // shows the refusal message.
                 if (sff.ShowDialog() == DialogResult.Yes)
                 {
@@ -396,7 +450,7 @@ namespace ValdaTia
         {
             MyPub.TableTier = "Fournisseur";
             MyPub.vtitleForm = "Notes de Ristourne sur CA Fournisseur";
-            NoteRistourneListe sd = new NoteRistourneListe();
+            NoteRistourne sd = new NoteRistourne();
             sd.TopLevel = false;
             panelControl1.Controls.Add(sd);
             sd.Location = new Point(1, 1);
@@ -407,7 +461,7 @@ namespace ValdaTia
         {
             MyPub.TableTier = "Client";
             MyPub.vtitleForm = "Notes de Ristourne sur CA Client";
-            NoteRistourneListe sd = new NoteRistourneListe();
+            NoteRistourne sd = new NoteRistourne();
             sd.TopLevel = false;
             panelControl1.Controls.Add(sd);
             sd.Location = new Point(1, 1);

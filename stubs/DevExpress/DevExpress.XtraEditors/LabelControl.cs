@@ -14,6 +14,7 @@ namespace DevExpress.XtraEditors
         public ImageAlignToText ImageAlignToText { get; set; }
         public LabelControlImageOptions ImageOptions { get; } = new LabelControlImageOptions();
         public BorderStyles BorderStyle { get; set; }
+        public LabelAutoSizeMode AutoSizeMode { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 }

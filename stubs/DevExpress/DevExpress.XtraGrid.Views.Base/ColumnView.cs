@@ -229,6 +229,7 @@ namespace DevExpress.XtraGrid.Views.Base
             get => focusedRow >= DataRowCount ? (DataRowCount > 0 ? DataRowCount - 1 : GridControl.InvalidRowHandle) : focusedRow;
             set => SetFocus(value, focusedColumn);
         }
+        public void MoveNext() => FocusedRowHandle = FocusedRowHandle + 1;
         public GridColumn FocusedColumn
         {
             get => focusedColumn;

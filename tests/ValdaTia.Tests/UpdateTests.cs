@@ -12,6 +12,7 @@ using Xunit;
 
 namespace ValdaTia.Tests
 {
+    [Collection("SqlServer")]
     public class UpdateTests : IClassFixture<SftpServerFixture>
     {
         readonly SftpServerFixture _sftp;
@@ -195,11 +196,7 @@ namespace ValdaTia.Tests
 
             Assert.Equal(Version.Parse(attendue), VersionReader.Read(build).Version);
         }
-    }
 
-    [Collection("SqlServer")]
-    public class VersionLogTests
-    {
         [Fact]
         public void VersionLogger_EnregistreEtListeLesVersionsInstallees()
         {

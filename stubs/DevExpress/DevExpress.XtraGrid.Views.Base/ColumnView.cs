@@ -230,6 +230,11 @@ namespace DevExpress.XtraGrid.Views.Base
             set => SetFocus(value, focusedColumn);
         }
         public void MoveNext() => FocusedRowHandle = FocusedRowHandle + 1;
+        public int LocateByValue(string fieldName, object value)
+        {
+            for (int i = 0; i < DataRowCount; i++) if (Equals(GetRowCellValue(i, fieldName)?.ToString(), value?.ToString())) return i;
+            return GridControl.InvalidRowHandle;
+        }
         public GridColumn FocusedColumn
         {
             get => focusedColumn;

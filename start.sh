@@ -14,6 +14,6 @@ out=001_ValdaTia/bin/Debug/net48
 sed -i "s/\"SqlInstanceName\": *\"[^\"]*\"/\"SqlInstanceName\": \"127.0.0.1,$port\"/" $out/appsettings.json
 dotnet stubs/SqlServer/bin/Release/net10.0/SqlServer.dll --port "$port" --data "$data" \
     --schema "$root/001_ValdaTia/Database" --parent $$ &
-export NTLM_USER_FILE="$root/stubs/SqlServer/ntlm_user" MONO_IOMAP=all
+export NTLM_USER_FILE="$root/stubs/SqlServer/ntlm_user"
 cd $out
 exec mono ValdaTia.exe

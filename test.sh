@@ -2,5 +2,5 @@
 # Builds everything and runs all tests under Mono and Xvfb; the tests start the SQL Server stand-in.
 set -e
 cd "$(dirname "$0")"
-export NTLM_USER_FILE="$PWD/stubs/SqlServer/ntlm_user" MONO_IOMAP=all
+export NTLM_USER_FILE="$PWD/stubs/SqlServer/ntlm_user"
 xvfb-run -a dotnet test tests/ValdaTia.Tests "$@"

@@ -126,6 +126,8 @@ namespace ValdaTia.Tests
         {
             var menu = Menu();
             System.IO.Directory.CreateDirectory(ParametrageBase.CheminBackup);
+            foreach (string f in System.IO.Directory.GetFiles(ParametrageBase.CheminBackup, "*.bak")) System.IO.File.Delete(f);
+            MyPub.ExecQuery("DELETE FROM Historique WHERE Tache = 'Sauvegarde Programmée de la BD '");
             MyPub.vTypeMachine = "SERVER";
             // The backup ends after the click returns: messages are pumped until it has shown its message.
             var messages = Ui.Run(() =>

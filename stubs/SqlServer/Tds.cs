@@ -256,6 +256,8 @@ public sealed class TdsReader
                     var d = BitConverter.ToDouble(b, Pos); Pos += 8; return (TType.Float, d); }
             case 0x6E: { Byte(); int n = Byte(); return (new TType("money"), n == 0 ? null : Money(n)); }
             case 0x6F: { Byte(); int n = Byte(); return (TType.DateTime, n == 0 ? null : DateTimeVal(n)); }
+            case 0x29: { int sc = Byte(), n = Byte(); ulong u = 0; for (int i = 0; i < n; i++) u |= (ulong)Byte() << (8 * i);
+                    return (new TType("time"), n == 0 ? null : TimeSpan.FromTicks((long)u * (long)Math.Pow(10, 7 - sc)).ToString(@"hh\:mm\:ss\.fffffff")); }
             case 0x24: { Byte(); int n = Byte(); return (TType.Guid, n == 0 ? null : new Guid(Bytes(16))); }
             case 0x6A: case 0x6C:
                 {

@@ -47,7 +47,7 @@ namespace DevExpress.XtraEditors
             get => editValue is DateTime d ? d.ToString(DisplayFormat) : "";
             set => EditValue = string.IsNullOrEmpty(value) ? null : (object)value;
         }
-        string DisplayFormat => string.IsNullOrEmpty(props.DisplayFormat.FormatString) ? "dd/MM/yyyy" : props.DisplayFormat.FormatString;
+        string DisplayFormat => string.IsNullOrEmpty(props.DisplayFormat.FormatString) ? System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern : props.DisplayFormat.FormatString;
 
         void ShowValue()
         {

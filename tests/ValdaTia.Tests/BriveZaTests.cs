@@ -1,0 +1,218 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraReports.UI;
+using ValdaTia.BriveZa;
+using Xunit;
+
+namespace ValdaTia.Tests
+{
+    /// <summary>The fuel-station screens: tanks, fuels, nozzle indexes, dips, lab draws, returns, statements and the shift entry.</summary>
+    [Collection("SqlServer")]
+    public class BriveZaTests
+    {
+        const BindingFlags Prive = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        static T Champ<T>(object o, string nom) => (T)o.GetType().GetField(nom, Prive).GetValue(o);
+
+        static void Appel(object o, string nom, params object[] args) => o.GetType().GetMethod(nom, Prive).Invoke(o, args);
+
+        static void Sql(string qry) => ParametrageBase.ExecuteNonQuery(qry);
+
+        static object Val(string qry) => ParametrageBase.ExecuteScalar(qry);
+
+        static decimal Dec(string qry) => Convert.ToDecimal(Val(qry));
+
+        static void Texte(Form f, string nom, string texte) => Champ<Control>(f, nom).Text = texte;
+
+        static void Choisir(Form f, string nom, string code)
+        {
+            var cbo = Champ<ComboBoxEdit>(f, nom);
+            cbo.SelectedIndex = MyPub.CbFindString(cbo, code);
+        }
+
+        /// <summary>Focuses the grid row holding the value, as a click on it does.</summary>
+        static void Ligne(Form f, string vue, string champ, object valeur)
+        {
+            var v = Champ<GridView>(f, vue);
+            v.FocusedRowHandle = Rang(v, champ, valeur);
+        }
+
+        static int Rang(GridView v, string champ, object valeur)
+        {
+            for (int i = 0; i < v.DataRowCount; i++)
+            {
+                if (Equals(v.GetRowCellValue(i, champ)?.ToString(), valeur.ToString())) return i;
+            }
+            return -1;
+        }
+
+        static void Entree(Form f, string handler, string controle) => Appel(f, handler, Champ<Control>(f, controle), new KeyPressEventArgs('\r'));
+
+        static void Touche(Form f, string handler, Keys touche) => Appel(f, handler, null, new KeyEventArgs(touche));
+
+        static T Ouvrir<T>(T f) where T : Form
+        {
+            Ui.Run(() => Ui.Ouvrir(f));
+            return f;
+        }
+
+        static void Fermer(Form f) => Ui.Run(f.Dispose);
+
+        static void Cliquer(Form f, string bouton) => Champ<SimpleButton>(f, bouton).PerformClick();
+
+        /// <summary>A diesel, its tank and a nozzle on it, with its index.</summary>
+        static void Station()
+        {
+            Sql("DELETE FROM Carburant WHERE Code LIKE 'BZ%'; DELETE FROM Citerne WHERE Code LIKE 'BZ%'; DELETE FROM Pistolet WHERE Code BETWEEN 950 AND 959;"
+                + " DELETE FROM SessionIndex WHERE Pistolet BETWEEN 950 AND 959; DELETE FROM StockCarb WHERE CodeCiterne LIKE 'BZ%'; DELETE FROM Personnel WHERE Code LIKE 'BZ%'");
+            Sql("INSERT INTO Carburant (Code, Libelle, PAHT, PVHT, CodeTva, TauxTva, PATTC, PVTTC) VALUES ('BZG', 'Gasoil', 1.6, 2.1, 'BZ19', 19, 2, 2.5);"
+                + " INSERT INTO Citerne VALUES ('BZT', 'Citerne Gasoil', 'BZG', 'Gasoil', 20000, 500);"
+                + " INSERT INTO Pistolet VALUES (951, 'P1 Gasoil', 'Pompe 1', 'BZG', 'Gasoil', 'BZT', 'Citerne Gasoil', '', '', 100, 0);"
+                + " INSERT INTO SessionIndex VALUES (951, 'P1 Gasoil', 1000, 1000);"
+                + " INSERT INTO Personnel (Code, Libelle, TypePersonnel) VALUES ('BZP', 'Ali', 'Pompiste')");
+        }
+
+        [Fact]
+        public void ListeCiterne_ajoute_modifie_et_supprime_une_citerne()
+        {
+            Station();
+            var f = Ouvrir(new ListeCiterne());
+            Ui.Run(() =>
+            {
+                Texte(f, "TbxCode", "BZT2");
+                Texte(f, "TbxLibelle", "Citerne 2");
+                Choisir(f, "CboCarburant", "BZG");
+                Texte(f, "TbxCapacite", "15000");
+                Texte(f, "TbxSeuil", "300");
+                Cliquer(f, "BtnValider");
+            });
+            Assert.Equal(15000m, Dec("SELECT Capacite FROM Citerne WHERE Code = 'BZT2' AND NomCarburant = 'Gasoil'"));
+
+            Ui.Run(() =>
+            {
+                Champ<Control>(f, "gridControl1").Focus();
+                Ligne(f, "gridView1", "Code", "BZT2");
+                Appel(f, "gridControl1_DoubleClick", null, EventArgs.Empty);
+                Texte(f, "TbxLibelle", "Citerne Sud");
+                Cliquer(f, "BtnValider");
+            });
+            Assert.Equal("Citerne Sud", Val("SELECT Libelle FROM Citerne WHERE Code = 'BZT2'"));
+
+            Ui.Run(() =>
+            {
+                Ligne(f, "gridView1", "Code", "BZT2");
+                Touche(f, "gridControl1_KeyDown", Keys.Delete);
+            }, DialogResult.Yes);
+            Assert.Equal(0, (int)Val("SELECT COUNT(*) FROM Citerne WHERE Code = 'BZT2'"));
+            Fermer(f);
+        }
+
+        [Fact]
+        public void ListeCiterne_refuse_un_code_vide()
+        {
+            var f = Ouvrir(new ListeCiterne());
+            Ui.Run(() => Texte(f, "TbxLibelle", "Sans code"));
+            Assert.Contains("Code ou Libelle Vide, Opération Annulée", Ui.Run(() => Cliquer(f, "BtnValider")));
+            Fermer(f);
+        }
+
+        [Fact]
+        public void ListeProduit_calcule_les_prix_TTC_et_la_marge_puis_enregistre_et_supprime()
+        {
+            Sql("DELETE FROM Carburant WHERE Code = 'BZS'; DELETE FROM TauxTva WHERE Code = 'BZ19'; INSERT INTO TauxTva VALUES ('BZ19', '19', 0)");
+            var f = Ouvrir(new ListeProduit());
+            Ui.Run(() =>
+            {
+                Texte(f, "TbxCode", "BZS");
+                Texte(f, "TbxLibelle", "Sans Plomb");
+                Choisir(f, "CboTva", "BZ19");
+                Texte(f, "TbxSeuil", "1000");
+                Texte(f, "TbxPaHT", "2");
+                Entree(f, "TbxPaHT_KeyPress", "TbxPaHT");
+                Texte(f, "TbxPvHt", "2.5");
+                Entree(f, "TbxPvHt_KeyPress", "TbxPvHt");
+            });
+            Assert.Equal(2.975m, decimal.Parse(Champ<Control>(f, "TbxPvTTC").Text, System.Globalization.CultureInfo.InvariantCulture));
+            Ui.Run(() => Cliquer(f, "BtnValider"));
+            Assert.Equal(2.38m, Dec("SELECT PATTC FROM Carburant WHERE Code = 'BZS'"));
+            Assert.Equal(0.595m, Dec("SELECT MontantMarge FROM Carburant WHERE Code = 'BZS'"));
+            Assert.Equal(19m, Dec("SELECT TauxTva FROM Carburant WHERE Code = 'BZS'"));
+
+            Ui.Run(() =>
+            {
+                Ligne(f, "gridView1", "Code", "BZS");
+                Touche(f, "gridControl1_KeyDown", Keys.Delete);
+            }, DialogResult.Yes);
+            Assert.Equal(0, (int)Val("SELECT COUNT(*) FROM Carburant WHERE Code = 'BZS'"));
+            Fermer(f);
+        }
+
+        [Fact]
+        public void MiseAJourIndex_synchronise_les_pistolets_et_met_a_jour_un_index()
+        {
+            Station();
+            Sql("INSERT INTO SessionIndex VALUES (959, 'Pistolet retiré', 0, 5)");
+            var f = Ouvrir(new MiseàjourDesIndexPistolets());
+            Assert.Equal(0, (int)Val("SELECT COUNT(*) FROM SessionIndex WHERE Pistolet = 959"));
+            Ui.Run(() =>
+            {
+                Ligne(f, "gridView1", "Pistolet", 951);
+                Appel(f, "gridControl1_DoubleClick", null, EventArgs.Empty);
+                Texte(f, "TbxIndex", "1500");
+                Cliquer(f, "BtnValider");
+            });
+            Assert.Equal(1500L, Convert.ToInt64(Val("SELECT IndexActuel FROM SessionIndex WHERE Pistolet = 951")));
+            Fermer(f);
+        }
+
+        [Fact]
+        public void Jaugeage_calcule_l_ecart_et_remet_le_stock_de_la_citerne_a_la_mesure()
+        {
+            Station();
+            Sql("DELETE FROM HistJauge WHERE CodeCiterne = 'BZT'; DELETE FROM StockCarbH WHERE CodeCiterne = 'BZT';"
+                + " INSERT INTO HistJauge VALUES (9500, '2024-01-01', 'BZT', 'Citerne Gasoil', 'BZG', 'Gasoil', 0, 1000, 0, 0, 2);"
+                + " INSERT INTO StockCarb VALUES (9500, 1, 'SESSIO', 'Vente', '2024-01-02', '', '', 'BZT', 'Citerne Gasoil', 'BZG', 'Gasoil', 'S', 40)");
+            var f = Ouvrir(new Jaugeage());
+            Ui.Run(() =>
+            {
+                Ligne(f, "gridView1", "Code", "BZT");
+                Appel(f, "gridControl1_DoubleClick", null, EventArgs.Empty);
+            });
+            Assert.Equal(1000m, decimal.Parse(Champ<Control>(f, "TbxNbLiTh").Text, System.Globalization.CultureInfo.InvariantCulture));
+            Ui.Run(() =>
+            {
+                Texte(f, "TbxNbreLitreJ", "950");
+                Entree(f, "TbxNbreLitreJ_KeyPress", "TbxNbreLitreJ");
+            });
+            Assert.Equal(-50m, decimal.Parse(Champ<Control>(f, "TbxEcart").Text, System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal(-100m, decimal.Parse(Champ<Control>(f, "TbxValEcart").Text, System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Contains("Opération de jaugeage enregistrée avec succès !", Ui.Run(() => Cliquer(f, "BtnValider")));
+            Assert.Equal(-100m, Dec("SELECT ValEcart FROM HistJauge WHERE CodeCiterne = 'BZT' AND QteJauge = 950 AND QteTh = 1000"));
+            Assert.Equal("E950", Val("SELECT SensMouvement + CAST(CAST(Qte AS INT) AS NVARCHAR(10)) FROM StockCarb WHERE CodeCiterne = 'BZT'"));
+            Assert.Equal(950m, Dec("SELECT Qte FROM StockCarbH WHERE CodeCiterne = 'BZT' AND TypeDocument = 'JAUGEA'"));
+            Fermer(f);
+        }
+
+        [Fact]
+        public void Jaugeage_refuse_une_mesure_vide()
+        {
+            var f = Ouvrir(new Jaugeage());
+            Assert.Contains("Veuillez vérifier les données saisies. Opération annulée.", Ui.Run(() => Cliquer(f, "BtnValider")));
+            Fermer(f);
+        }
+
+        [Fact]
+        public void HistoriqueDeJaugeage_liste_et_imprime_les_jaugeages()
+        {
+            Sql("DELETE FROM HistJauge WHERE CodeCiterne = 'BZH'; INSERT INTO HistJauge VALUES (9600, '2024-02-01', 'BZH', 'Citerne Nord', 'BZH', 'Essence', 800, 790, -10, -20, 2)");
+            var f = Ouvrir(new HistoriqueDeJaugeage());
+            Assert.True(Rang(Champ<GridView>(f, "gridView1"), "LibCiterne", "Citerne Nord") >= 0);
+            Ui.Run(() => Appel(f, "BtnPrint_Click", null, EventArgs.Empty));
+            Assert.Contains("Citerne Nord", XtraReport.LastCreated.PrintingSystem.Text);
+            Fermer(f);
+        }
+    }
+}

@@ -214,5 +214,138 @@ namespace ValdaTia.Tests
             Assert.Contains("Citerne Nord", XtraReport.LastCreated.PrintingSystem.Text);
             Fermer(f);
         }
+
+        [Fact]
+        public void PrelevementProduit_ajoute_modifie_et_supprime_un_prelevement_avec_sa_sortie_de_stock()
+        {
+            Station();
+            Sql("DELETE FROM PrelevementProduit WHERE CodePist = 951");
+            var f = Ouvrir(new PrelevementProduit());
+            Ui.Run(() =>
+            {
+                Choisir(f, "CboPistolet", "951");
+                Choisir(f, "CboPompiste", "BZP");
+                Choisir(f, "CbPoste", "1");
+                Texte(f, "TbxIndexDebut", "1000");
+                Texte(f, "TbxIndexFin", "1020");
+                Cliquer(f, "BtnValider");
+            });
+            Assert.Equal(20m, Dec("SELECT Litrage FROM PrelevementProduit WHERE CodePist = 951"));
+            Assert.Equal("S20", Val("SELECT SensMouvement + CAST(CAST(Qte AS INT) AS NVARCHAR(10)) FROM StockCarb WHERE CodeCiterne = 'BZT' AND TypeDocument = 'PREPRO'"));
+
+            Ui.Run(() =>
+            {
+                Ligne(f, "gridView1", "CodePist", 951);
+                Appel(f, "gridControl1_DoubleClick", null, EventArgs.Empty);
+                Texte(f, "TbxIndexFin", "1030");
+                Cliquer(f, "BtnValider");
+            });
+            Assert.Equal(30m, Dec("SELECT Litrage FROM PrelevementProduit WHERE CodePist = 951"));
+            Assert.Equal(30m, Dec("SELECT SUM(Qte) FROM StockCarb WHERE CodeCiterne = 'BZT' AND TypeDocument = 'PREPRO'"));
+
+            Ui.Run(() =>
+            {
+                Ligne(f, "gridView1", "CodePist", 951);
+                Touche(f, "gridControl1_KeyDown", Keys.Delete);
+            }, DialogResult.Yes);
+            Assert.Equal(0, (int)Val("SELECT COUNT(*) FROM PrelevementProduit WHERE CodePist = 951"));
+            Assert.Equal(0, (int)Val("SELECT COUNT(*) FROM StockCarb WHERE CodeCiterne = 'BZT' AND TypeDocument = 'PREPRO'"));
+            Fermer(f);
+        }
+
+        [Fact]
+        public void VersementCiterne_ajoute_deux_retours_en_modifie_un_et_le_supprime_avec_son_entree_en_stock()
+        {
+            Station();
+            Sql("DELETE FROM VersementCiterne WHERE CodeCiterne = 'BZT'");
+            var f = Ouvrir(new VersementCiterne());
+            Assert.Contains("Vérifier les données saisie, Opération Annulée", Ui.Run(() => Cliquer(f, "BtnValider")));
+            foreach (string litres in new[] { "50", "70" })
+            {
+                Ui.Run(() =>
+                {
+                    Choisir(f, "CboCiterne", "BZT");
+                    Choisir(f, "CboPompiste", "BZP");
+                    Choisir(f, "CbPoste", "2");
+                    Texte(f, "TbxLitrage", litres);
+                    Cliquer(f, "BtnValider");
+                });
+            }
+            Assert.Equal(120m, Dec("SELECT SUM(Litrage) FROM VersementCiterne WHERE CodeCiterne = 'BZT'"));
+            Assert.Equal(120m, Dec("SELECT SUM(Qte) FROM StockCarb WHERE CodeCiterne = 'BZT' AND TypeDocument = 'RETCIT' AND SensMouvement = 'E'"));
+
+            Ui.Run(() =>
+            {
+                Ligne(f, "gridView1", "Litrage", 50m);
+                Appel(f, "gridControl1_DoubleClick", null, EventArgs.Empty);
+                Texte(f, "TbxLitrage", "60");
+                Cliquer(f, "BtnValider");
+            });
+            Assert.Equal(130m, Dec("SELECT SUM(Qte) FROM StockCarb WHERE CodeCiterne = 'BZT' AND TypeDocument = 'RETCIT'"));
+
+            Ui.Run(() =>
+            {
+                Ligne(f, "gridView1", "Litrage", 60m);
+                Touche(f, "gridControl1_KeyDown", Keys.Delete);
+            }, DialogResult.Yes);
+            Assert.Equal(70m, Dec("SELECT SUM(Litrage) FROM VersementCiterne WHERE CodeCiterne = 'BZT'"));
+            Assert.Equal(70m, Dec("SELECT SUM(Qte) FROM StockCarb WHERE CodeCiterne = 'BZT' AND TypeDocument = 'RETCIT'"));
+            Fermer(f);
+        }
+
+        static readonly string Jour = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 10).ToString("yyyy-MM-dd");
+
+        /// <summary>A saved shift of this month with a nozzle's sales, as the statements read them.</summary>
+        static void SessionDuMois(int numero, int pistolet, string carburant)
+        {
+            Sql($"DELETE FROM Session WHERE Numero = {numero}; DELETE FROM SessionLig WHERE Numero = {numero};"
+                + $" INSERT INTO Session (Numero, DateSession, Groupe) VALUES ({numero}, '{Jour}', '1');"
+                + $" INSERT INTO SessionLig (Numero, CodePistolet, NomPistolet, CodeCarburant, NomCarburant, LitrageNet, ValVteTTC) VALUES ({numero}, {pistolet}, 'Pistolet {pistolet}', 'BZ{pistolet}', '{carburant}', 100, 250)");
+        }
+
+        [Fact]
+        public void EtatBonVal_calcule_les_bons_de_la_periode_et_les_imprime()
+        {
+            Sql("DELETE FROM RegSession WHERE NumeroSession = 9701; DELETE FROM ModereglCarb WHERE Code = 'BZB'; DELETE FROM Poste WHERE Code = '1';"
+                + " INSERT INTO ModereglCarb VALUES ('BZB', 'Bon Agil'); INSERT INTO Poste VALUES ('1', 'Groupe 1');"
+                + $" INSERT INTO RegSession VALUES ('{Jour}', 9701, 'Bon Agil', 10, 3, 30, 10, 'B', '')");
+            SessionDuMois(9701, 957, "Gasoil");
+            var f = Ouvrir(new EtatBonVal());
+            Ui.Run(() =>
+            {
+                Choisir(f, "CboBon", "BZB");
+                Choisir(f, "CboGroupe", "1");
+            });
+            Assert.Equal(81m, Dec("SELECT Net FROM BonVal WHERE NumeroSession = 9701"));
+            Ui.Run(() => Appel(f, "BtnPrint_Click", null, EventArgs.Empty));
+            Assert.Contains("Bon Agil", XtraReport.LastCreated.PrintingSystem.Text);
+            Fermer(f);
+        }
+
+        [Fact]
+        public void EtatDeVenteParPistolet_calcule_les_ventes_de_la_periode_choisie_et_les_imprime()
+        {
+            SessionDuMois(9702, 958, "Gasoil 958");
+            var f = Ouvrir(new EtatDeVenteParPISTOLET());
+            Assert.Equal(100m, Dec("SELECT QteVendue FROM TmpEtatVentPist WHERE Pistolet = 958"));
+            Ui.Run(() => Appel(f, "BtnPrint_Click", null, EventArgs.Empty));
+            Assert.Contains("Gasoil 958", XtraReport.LastCreated.PrintingSystem.Text);
+            Ui.Run(() => Champ<DateEdit>(f, "TbxDateD").DateTime = DateTime.Today.AddMonths(1));
+            Assert.Equal(0, (int)Val("SELECT COUNT(*) FROM TmpEtatVentPist WHERE Pistolet = 958"));
+            Fermer(f);
+        }
+
+        [Fact]
+        public void EtatJournRecLitr_calcule_les_litres_et_recettes_du_mois_et_les_imprime()
+        {
+            SessionDuMois(9703, 959, "Gasoil 959");
+            Sql($"DELETE FROM RegSession WHERE NumeroSession = 9703; INSERT INTO RegSession VALUES ('{Jour}', 9703, 'Credit', 0, 0, 40, 0, 'C', 'Client 9703')");
+            var f = Ouvrir(new EtatJournRecLitr());
+            Assert.Equal(100m, Dec("SELECT QteVendue FROM EtatPro1 WHERE NomCarburant = 'Gasoil 959'"));
+            Assert.True(Rang(Champ<GridView>(f, "gridView3"), "NomClient", "Client 9703") >= 0);
+            Ui.Run(() => Appel(f, "BtnPrint_Click", null, EventArgs.Empty));
+            Assert.Contains("Gasoil 959", XtraReport.LastCreated.PrintingSystem.Text);
+            Fermer(f);
+        }
     }
 }

@@ -61,7 +61,7 @@ namespace ValdaTia.BriveZa
                 // selected group.
                 if (CboGroupe.SelectedIndex != 0)
                 {
-                    qry = qry + "AND NumeroSession IN (SELECT Numero FROM Session WHERE Groupe = @Groupe)";
+                    qry = qry + " AND NumeroSession IN (SELECT Numero FROM Session WHERE Groupe = @Groupe)";
                     filtres.Add("@Groupe", MyPub.JibCode(this.CboGroupe));
                 }
                 SqlDataReader dr = MyPub.ExecuteReaderSelect(qry, filtres);

@@ -288,12 +288,10 @@ namespace ValdaTia.BriveZa
         {
             try
             {
-                if (System.IO.File.Exists(filePath))
-                {
-                    // Using File.WriteAllText with an empty string to clear the content
-                    System.IO.File.WriteAllText(filePath, string.Empty);
-                    Console.WriteLine("File " + filePath + " has been cleared.");
-                }
+                // Using File.WriteAllText with an empty string to clear the content; a missing
+                // file is made empty too, as the report reads it.
+                System.IO.File.WriteAllText(filePath, string.Empty);
+                Console.WriteLine("File " + filePath + " has been cleared.");
             }
             catch (Exception ex)
             {

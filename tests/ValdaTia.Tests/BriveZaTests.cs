@@ -347,5 +347,160 @@ namespace ValdaTia.Tests
             Assert.Contains("Gasoil 959", XtraReport.LastCreated.PrintingSystem.Text);
             Fermer(f);
         }
+
+        /// <summary>
+        /// The data of a shift: the station, an oil can sold in the shop, a credit client who owes
+        /// an earlier delivery note, a payment mode, an expense type and an island.
+        /// </summary>
+        static void Boutique()
+        {
+            Station();
+            Sql("DELETE FROM Article WHERE Code = 'BZA'; DELETE FROM Client WHERE Code = 'BZCL'; DELETE FROM ServiceClient WHERE CodeTier = 'BZCL';"
+                + " DELETE FROM ModeReg WHERE Code = 'BZE'; DELETE FROM DepenseTypeMvt WHERE Code = 'BZD'; DELETE FROM Ilot WHERE Code = 'BZI';"
+                + " INSERT INTO Article (Code, Libelle, PaHt, PaTtc, CodeTva, TauxTva, PvHt, PvTtc, Stock) VALUES ('BZA', 'Huile 1L', 2.521, 3, 'BZ19', 19, 4.202, 5, 1);"
+                + " INSERT INTO Client (Code, Libelle, Adresse, Ville) VALUES ('BZCL', 'Transports Ben', 'Route 1', 'Sfax');"
+                + " INSERT INTO ServiceClient VALUES (9801, 9801, 'BLVCLI', '2024-11-01', 'BZCL', 'Transports Ben', 100, 0, '01', 'PDV', '', '');"
+                + " INSERT INTO ModeReg (Code, Libelle) VALUES ('BZE', 'Especes'); INSERT INTO DepenseTypeMvt VALUES ('BZD', 'Divers'); INSERT INTO Ilot VALUES ('BZI', 'Ilot 1')");
+        }
+
+        const string Poste = "BZPOSTE";
+
+        /// <summary>Opens the shift screen as its menu item does, on this workstation's scratch tables (made as the login makes them).</summary>
+        static Sessions Session(int typeAction, int numero = 0)
+        {
+            foreach (string t in new[] { "SessionLig", "SessionCartePrepaye", "ReglementClient", "ReglementClientLig", "Depenses", "Stock", "SessionProduit",
+                "SessionAchatProduit", "ServiceClient", "SessionRecette", "BlivClient", "BlivClientLig", "BlivClientTaxe" })
+            {
+                if (Val($"SELECT OBJECT_ID('{Poste}{t}')") == DBNull.Value) Sql($"SELECT * INTO [{Poste}{t}] FROM [{t}] WHERE 1 = 0");
+            }
+            string ancien = MyPub.IdPoste;
+            MyPub.IdPoste = Poste;
+            MyPub.typeAction = typeAction;
+            MyPub.NumeroDocument = numero;
+            MyPub.vCodePdv = "01";
+            var f = new Sessions();
+            MyPub.IdPoste = ancien;
+            return Ouvrir(f);
+        }
+
+        static void Bouton(Form f, string bouton) => Appel(f, bouton + "_Click", null, EventArgs.Empty);
+
+        static void Index(Form f, string index)
+        {
+            var v = Champ<GridView>(f, "gridView1");
+            v.SetRowCellValue(Rang(v, "Pistolet", 951), "IndexFin", index);
+        }
+
+        /// <summary>Types a code in a search box and presses Enter.</summary>
+        static void Code(Form f, string boite, string code)
+        {
+            Texte(f, boite, code);
+            Touche(f, boite + "_KeyDown", Keys.Enter);
+        }
+
+        static void VenteProduit(Form f, string qte, string client = "")
+        {
+            Code(f, "BtnArt", "BZA");
+            if (client != "") Code(f, "BtnTier", client);
+            Texte(f, "TbxQte", qte);
+            Entree(f, "TbxQte_KeyPress", "TbxQte");
+        }
+
+        [Fact]
+        public void Sessions_saisie_d_une_session_complete_enregistree_imprimee_puis_reouverte()
+        {
+            Boutique();
+            var f = Session(1);
+            string num = Champ<Control>(f, "TbxNumSession").Text;
+            var messages = Ui.Run(() =>
+            {
+                Choisir(f, "CbPoste", "1");
+                Choisir(f, "CboPompiste", "BZP");
+                Choisir(f, "CbiLot", "BZI");
+                Index(f, "1100");
+                VenteProduit(f, "2");
+                VenteProduit(f, "1", "BZCL");
+                Code(f, "BtnBen", "BZP");
+                Choisir(f, "CbTypeMvt", "BZD");
+                Texte(f, "TbxMntDepense", "20");
+                Bouton(f, "BtnSuivant");
+                Choisir(f, "CbRegl", "BZE");
+                Texte(f, "TbxMntReg", "200");
+                Bouton(f, "BtnSuivantReg");
+                Code(f, "BtnTierReg", "BZCL");
+                Choisir(f, "CboModeRegCred", "BZE");
+                Texte(f, "TbxMontantReg", "60");
+                Entree(f, "TbxMontantReg_KeyPress", "TbxMontantReg");
+                Bouton(f, "BtnValiderReg");
+                Code(f, "BtnGaz", "BZA");
+                Texte(f, "TbxQteGaz", "3");
+                Entree(f, "TbxQteGaz_KeyPress", "TbxQteGaz");
+            });
+            Assert.Empty(messages);
+            // 100 L at 2.5 and 3 cans at 5 sold, 5 of them on credit, 60 paid back on credit, 20 spent, 9 of purchases.
+            Assert.Equal(291m, Champ<decimal>(f, "vMntRecette"));
+            Assert.Equal(-91m, Champ<decimal>(f, "vEcart"));
+            Assert.Equal(5m, Dec($"SELECT NetTtc FROM {Poste}BlivClient WHERE CodeTier = 'BZCL'"));
+
+            Assert.Empty(Ui.Run(() => Bouton(f, "BtnEnregistrer")));
+            Assert.Equal(250m, Dec($"SELECT Carburant FROM Session WHERE Numero = {num} AND Recette = 291 AND TotalReglements = 200 AND Ecart = -91 AND NomPompiste1 = 'Ali'"));
+            Assert.Equal(1100L, Convert.ToInt64(Val("SELECT IndexActuel FROM SessionIndex WHERE Pistolet = 951")));
+            Assert.Equal(100m, Dec($"SELECT Qte FROM StockCarb WHERE TypeDocument = 'SESSIO' AND NumeroDocument = {num} AND CodeCiterne = 'BZT' AND SensMouvement = 'S'"));
+            Assert.Equal(20m, Dec($"SELECT Montant FROM Depenses WHERE TypeDocument = 'SESSIO' AND NumeroDocument = {num}"));
+            Assert.Equal(60m, Dec($"SELECT Montant FROM ReglementClientLig WHERE NumeroDocument = 9801 AND Numero IN (SELECT Numero FROM ReglementClient WHERE Reference = 'Session : {num}')"));
+            Assert.Equal(5m, Dec($"SELECT Montant FROM ServiceClient WHERE TypeDocument = 'BLVCLI' AND NumeroDocument IN (SELECT Numero FROM BlivClient WHERE NumDocAnnexe = {num})"));
+            Assert.Equal(0m, Dec($"SELECT SUM(CASE SensMouvement WHEN 'E' THEN QteUv ELSE -QteUv END) FROM Stock WHERE TypeDocument = 'SESSIO' AND NumeroDocument = {num}"));
+
+            Ui.Run(() => Bouton(f, "btnImprimer"));
+            Assert.Contains($"Rapport de session N° {num}", XtraReport.LastCreated.PrintingSystem.Text);
+            Assert.Contains("Ali", XtraReport.LastCreated.PrintingSystem.Text);
+            Fermer(f);
+
+            var g = Session(2, Convert.ToInt32(num));
+            Assert.Equal(2, Champ<GridView>(g, "gridView2").DataRowCount);
+            Assert.Equal(291m, Champ<decimal>(g, "vMntRecette"));
+            Assert.Empty(Ui.Run(() => Bouton(g, "BtnEnregistrer")));
+            Assert.Equal(1, (int)Val($"SELECT COUNT(*) FROM BlivClient WHERE NumDocAnnexe = {num}"));
+            Assert.Equal(3, (int)Val($"SELECT COUNT(*) FROM Stock WHERE TypeDocument = 'SESSIO' AND NumeroDocument = {num}"));
+            Fermer(g);
+        }
+
+        [Fact]
+        public void Sessions_supprime_les_lignes_saisies()
+        {
+            Boutique();
+            var f = Session(1);
+            Ui.Run(() =>
+            {
+                VenteProduit(f, "2", "BZCL");
+                Choisir(f, "CbRegl", "BZE");
+                Texte(f, "TbxMntReg", "50");
+                Bouton(f, "BtnSuivantReg");
+                Code(f, "BtnGaz", "BZA");
+                Entree(f, "TbxQteGaz_KeyPress", "TbxQteGaz");
+                Code(f, "BtnTierReg", "BZCL");
+                Texte(f, "TbxMontantReg", "30");
+                Entree(f, "TbxMontantReg_KeyPress", "TbxMontantReg");
+                Bouton(f, "BtnValiderReg");
+                foreach (string grille in new[] { "gridControl2", "gridControl5", "gridControl9", "gridControl8" })
+                    Touche(f, grille + "_KeyDown", Keys.Delete);
+            });
+            foreach (string t in new[] { "SessionProduit", "BlivClient", "ServiceClient", "SessionRecette", "SessionAchatProduit", "ReglementClient", "ReglementClientLig" })
+                Assert.Equal(0, (int)Val($"SELECT COUNT(*) FROM {Poste}{t}"));
+            Fermer(f);
+        }
+
+        [Fact]
+        public void Sessions_refuse_un_index_inferieur_une_ligne_sans_produit_et_une_session_sans_groupe()
+        {
+            Boutique();
+            var f = Session(1);
+            Assert.Equal(new[] { "Nouvel index inférieur au dernier index, Opération Annulée" }, Ui.Run(() => Index(f, "900")));
+            Assert.Equal(DBNull.Value, Champ<GridView>(f, "gridView1").GetRowCellValue(Rang(Champ<GridView>(f, "gridView1"), "Pistolet", 951), "IndexFin"));
+            Assert.Equal(new[] { "Vérifier le produit et la quantité, Opération Annulée" }, Ui.Run(() => Entree(f, "TbxQte_KeyPress", "TbxQte")));
+            Assert.Equal(new[] { "Vérifier groupe (1, 2, 3) et pompiste, Opération Annulée" }, Ui.Run(() => Bouton(f, "BtnEnregistrer")));
+            Assert.Equal(0, (int)Val($"SELECT COUNT(*) FROM Session WHERE Numero = {Champ<Control>(f, "TbxNumSession").Text}"));
+            Fermer(f);
+        }
     }
 }

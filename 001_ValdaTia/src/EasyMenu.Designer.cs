@@ -780,7 +780,11 @@ public partial class EasyMenu : XtraForm
 		OuvrirEcran(new Comptabilite.EtatTaxe());
 	}
 
-	private void sMnSession_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new BriveZa.Sessions());
+	private void sMnSession_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+	{
+		MyPub.typeAction = 1;
+		OuvrirEcran(new BriveZa.Sessions());
+	}
 
 	private void sMnFactureCarburant_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 	{
@@ -817,7 +821,7 @@ public partial class EasyMenu : XtraForm
 
 	private void sMnSessDetailRecette_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirStatSession("Performance par groupe de travail (3x8)");
 
-	private void sMnSessDepense_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirStatSession("Statistiques de paiement");
+	private void sMnSessDepense_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new BriveZa.EtatBonVal());
 
 	private void sMnSessStock_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirStatSession("Analyse des crédits clients");
 

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress FormIconOptions: icon settings of a form; Icon is passed to the form.
+// Stand-in for DevExpress FormIconOptions: icon settings of a form (stored only).
 using System;
 using System.Drawing;
 using DevExpress.Utils.Svg;
@@ -10,6 +10,5 @@ namespace DevExpress.XtraEditors
         public Icon Icon { get; set; }
         public Image Image { get; set; }
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
-        public bool ShowIcon { get; set; } = true;
     }
 }

@@ -312,7 +312,7 @@ namespace ValdaTia.Tests
             var vue = Champ<GridView>(ecran, "gridView1");
             Assert.True(vue.IsRowSelected(Ligne(vue, "FT-VE1")));
             Assert.False(vue.IsRowSelected(Ligne(vue, "FT-VE2")));
-            vue.UnselectRow(Ligne(vue, "FT-VE1"));
+            vue.ClearSelection();
             vue.SelectRow(Ligne(vue, "FT-VE2"));
             Assert.Equal(new[] { "Mise à Jour Articles en Veille Effectué ... " }, Cliquer(ecran, "BtnValid", dialogue: MotDePasse("admin")));
             Assert.Equal(false, Sql("SELECT Veille FROM Article WHERE Code = 'FT-VE1'"));

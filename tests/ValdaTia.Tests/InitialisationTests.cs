@@ -360,5 +360,61 @@ namespace ValdaTia.Tests
             Assert.Equal("Erreur lors de la génération du XML mensuel : Aucun certificat trouvé pour la période 04/2031.", ex.Message);
             System.IO.Directory.Delete(dossier, true);
         }
+
+        /// <summary>Opens a commercial operation in the given mode (1 new, 2 edit, 4 copy), as its list does.</summary>
+        static Form Operation(int mode, string code = "")
+        {
+            MyPub.typeAction = mode;
+            MyPub.vCode = code;
+            return Ecran("OperationCommerciale");
+        }
+
+        [Fact]
+        public void OperationCommerciale_cree_modifie_copie_une_operation()
+        {
+            var ecran = Operation(1);
+            Texte(ecran, "TbxCode", "OP1");
+            Texte(ecran, "TbxNom", "Promo eau");
+            Texte(ecran, "BtnArt", "OA1 : Eau 1.5L");
+            C<ComboBoxEdit>(ecran, "CboRemise").SelectedIndex = 1;
+            var paliers = (System.Data.DataTable)C<BindingSource>(ecran, "customerInfoBindingSource").DataSource;
+            paliers.Rows.Add(6, 5);
+            paliers.Rows.Add(12, 10);
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal("OA1", Valeur("SELECT CodeArt FROM OperationComm WHERE Code = 'OP1'"));
+            Assert.Equal(10, Valeur("SELECT RemiseQte FROM OperationCommDet WHERE Code = 'OP1' AND QteAchat = 12"));
+            ecran.Dispose();
+
+            ecran = Operation(2, "OP1");
+            Assert.Equal("Promo eau", C<Control>(ecran, "TbxNom").Text);
+            Assert.Equal(2, C<GridView>(ecran, "gridView").DataRowCount);
+            Texte(ecran, "TbxNom", "Promo eau minérale");
+            Clic(ecran, "BtnValider");
+            Assert.True(ecran.IsDisposed);
+            Assert.Equal("Promo eau minérale", Valeur("SELECT Libelle FROM OperationComm WHERE Code = 'OP1'"));
+
+            ecran = Operation(4, "OP1");
+            Assert.Equal("", C<Control>(ecran, "TbxCode").Text);
+            Texte(ecran, "TbxCode", "OP2");
+            Assert.Equal(new[] { "Liste de paramétrage des remises est Vide, opération annulée" }, Clic(ecran, "BtnValider"));
+            ((System.Data.DataTable)C<BindingSource>(ecran, "customerInfoBindingSource").DataSource).Rows.Add(24, 15);
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal("OA1", Valeur("SELECT CodeArt FROM OperationComm WHERE Code = 'OP2'"));
+            Assert.Equal(15, Valeur("SELECT RemiseQte FROM OperationCommDet WHERE Code = 'OP2'"));
+        }
+
+        [Fact]
+        public void OperationCommerciale_refuse_remise_unitaire_nulle_et_code_existant()
+        {
+            ParametrageBase.ExecuteNonQuery("INSERT INTO OperationComm (Code, Libelle) VALUES ('OP9', 'Existante')");
+            var ecran = Operation(1);
+            Texte(ecran, "TbxCode", "OP9");
+            Assert.Equal(new[] { "Enregistrement déja saisie ? " }, Lancer(ecran, "TbxCode_Leave"));
+            Texte(ecran, "TbxCode", "OP8");
+            Texte(ecran, "TbxNom", "Sans remise");
+            Assert.Equal(new[] { "% remises Vide, opération annulée" }, Clic(ecran, "BtnValider"));
+            Assert.Equal(0, Valeur("SELECT COUNT(*) FROM OperationComm WHERE Code = 'OP8'"));
+            ecran.Dispose();
+        }
     }
 }

@@ -97,6 +97,8 @@ namespace DevExpress.XtraGrid.Views.Base
             var g = GridControl;
             if (g == null || IsLoading) return;
             object src = g.DataSource;
+            // A binding source of the form is followed through its data: the grid rebinds when the form gives it another.
+            if (src is BindingSource bs) { bs.DataSourceChanged -= Rebind; bs.DataSourceChanged += Rebind; src = bs.DataSource; }
             if (src is DataSet ds) src = string.IsNullOrEmpty(g.DataMember) ? (ds.Tables.Count > 0 ? ds.Tables[0] : null) : ds.Tables[g.DataMember];
             if (src is DataTable t) src = t.DefaultView;
             int old = focusedRow;
@@ -121,6 +123,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 try { FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(old, focusedRow)); } finally { raisingBind = false; }
             }
         }
+
+        void Rebind(object sender, EventArgs e) => Bind();
 
         void PopulateColumns()
         {

@@ -467,7 +467,7 @@ namespace ValdaTia
 
                 // Ctrl+F puts focus in the find panel, which already holds the search text from
                 // vCherche.
-                SendKeys.Send("^{F}");
+                SendKeys.Send("^f");
             }
         }
 
@@ -483,6 +483,10 @@ namespace ValdaTia
                 {
                     qry = "SELECT Code,Libelle FROM Beneficiaire ORDER BY Code";
                 }
+                else if (MyPub.varTable == "DoubleTab")
+                {
+                    qry = "SELECT Code,Libelle FROM DoubleTab WHERE CodeType = @type ORDER BY Code";
+                }
                 else if (MyPub.TypeDoubleTab == "" && MyPub.varSousTable == "")
                 {
                     qry = "SELECT Code,Libelle FROM " + MyPub.varTable + " ORDER BY Code";
@@ -496,6 +500,7 @@ namespace ValdaTia
                 }
 
                 SqlCommand cmd = new SqlCommand(qry, conn);
+                cmd.Parameters.AddWithValue("@type", MyPub.TypeDoubleTab ?? "");
                 if (useCodeParameter)
                 {
                     // A null code is sent as DBNull, and "= NULL" never matches, so no row is

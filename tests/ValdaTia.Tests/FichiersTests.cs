@@ -170,19 +170,11 @@ namespace ValdaTia.Tests
                 vue.FocusedRowHandle = vue.DataRowCount - 1;
                 Lever(grille, "OnDoubleClick", EventArgs.Empty);
             };
-            // As in the program, an error on the UI thread goes to the history: under Mono the picker's
-            // Ctrl+F keystroke ("^{F}") is refused by SendKeys once its rows are listed.
-            System.Threading.ThreadExceptionEventHandler journal = (s, e) => MyPub.Hist("Erreur : " + e.Exception.Message);
-            Application.ThreadException += journal;
-            try
+            foreach (var bouton in new[] { "BtnFamille", "BtnSousFam", "BtnFour" })
             {
-                foreach (var bouton in new[] { "BtnFamille", "BtnSousFam", "BtnFour" })
-                {
-                    var btn = Champ<ButtonEdit>(art, bouton);
-                    Ui.Run(() => btn.PerformClick(btn.Properties.Buttons[0]), dialogue: choisir);
-                }
+                var btn = Champ<ButtonEdit>(art, bouton);
+                Ui.Run(() => btn.PerformClick(btn.Properties.Buttons[0]), dialogue: choisir);
             }
-            finally { Application.ThreadException -= journal; }
             Assert.Equal("FB : Bureau", Champ<ButtonEdit>(art, "BtnFamille").Text);
             Assert.Equal("SB : Chaises", Champ<ButtonEdit>(art, "BtnSousFam").Text);
             Assert.Equal("F1 : Fournitures SA", Champ<ButtonEdit>(art, "BtnFour").Text);

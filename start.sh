@@ -24,4 +24,4 @@ printf 'Port 14322\nListenAddress 127.0.0.1\nHostKey %s/hostkey\nPidFile none\nU
 /usr/sbin/sshd -D -f $s/sshd_config -E $s/sshd.log & sftp=$!
 export NTLM_USER_FILE="$root/stubs/SqlServer/ntlm_user"
 cd $out
-mono ValdaTia.exe; kill $sftp
+mono ValdaTia.exe </dev/null; kill $sftp

@@ -330,6 +330,9 @@ namespace ValdaTia
         private static void SetCulture()
         {
             var culture = CultureInfo.CreateSpecificCulture("fr-FR");
+            // The separator CheckRegionalSettings writes into the regional settings, read here
+            // directly since Mono does not take the culture from them.
+            culture.NumberFormat.NumberDecimalSeparator = ".";
             Thread.CurrentThread.CurrentCulture = culture;
             Thread.CurrentThread.CurrentUICulture = culture;
             // The default cultures also apply fr-FR to threads started later, such as the

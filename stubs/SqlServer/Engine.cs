@@ -824,7 +824,7 @@ public sealed class Session : ICatalog, IDisposable
             Sql($"DROP TRIGGER {(temp ? "temp." : "")}{Rewriter.Q((string)tr[0])}");
         var ident = Identity(table);
         var norm = cols.Where(c => c.T != null && !c.N.Equals(ident, StringComparison.OrdinalIgnoreCase) && (c.T.IsDate && c.T.Name != "time" || c.T.Name == "bit" || c.T.IsNumeric))
-            .Select(c => $"{Rewriter.Q(c.N)} = {(c.T.IsDate ? "ts_date" : c.T.Name == "bit" ? "ts_bit" : "ts_num")}({Rewriter.Q(c.N)})").ToList();
+            .Select(c => $"{Rewriter.Q(c.N)} = {(c.T.Name == "date" ? "ts_day" : c.T.IsDate ? "ts_date" : c.T.Name == "bit" ? "ts_bit" : "ts_num")}({Rewriter.Q(c.N)})").ToList();
         string q = Rewriter.Q(table), tmp = temp ? "TEMP " : "", name = table.Replace("`", "").Replace("#", "_t_");
         var sets = new List<string>(norm); string pre = "";
         if (ident != null)

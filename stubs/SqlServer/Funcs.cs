@@ -202,6 +202,7 @@ public static class Funcs
         string S(object o) => Text(o);
         long L(object o) => o is long l ? l : TryNum(o, out var d) ? (long)d : 0;
         F("ts_date", a => a[0] == null ? null : Canon(ToDate(a[0])));
+        F("ts_day", a => a[0] == null ? null : Canon(ToDate(a[0]).Date));
         F("ts_bit", a => Bit(a[0]));
         F("ts_num", a => a[0] is string x && TryNum(x, out var d) ? (d == Math.Floor(d) && Math.Abs(d) < 1e15 ? (object)(long)d : d) : a[0]);
         F("ts_now", a => Canon(DateTime.Now), false);

@@ -57,7 +57,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
         internal override void OnFormatCell(DataGridViewCellFormattingEventArgs e, GridColumn c, object value)
         {
-            var a = new AppearanceObject();
+            var a = new AppearanceObject { Font = e.CellStyle.Font };
             RowStyle?.Invoke(this, new RowStyleEventArgs(e.RowIndex, a));
             RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(e.RowIndex, c, value, a));
             if (a.BackColor != Color.Empty) e.CellStyle.BackColor = a.BackColor;

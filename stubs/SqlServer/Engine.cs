@@ -953,7 +953,10 @@ public sealed class Session : ICatalog, IDisposable
                     {
                         var old = Funcs.ObjName(from);
                         if (Columns(old) == null) throw new SqlError(15248, "Either the parameter @objname is ambiguous or the claimed @objtype (OBJECT) is wrong.", 11);
-                        Sql($"ALTER TABLE {Rewriter.Q(old)} RENAME TO {Rewriter.Q(to)}");
+                        // As in SQL Server, the views that name either table are neither checked nor rewritten.
+                        Sql("PRAGMA legacy_alter_table = ON");
+                        try { Sql($"ALTER TABLE {Rewriter.Q(old)} RENAME TO {Rewriter.Q(to)}"); }
+                        finally { Sql("PRAGMA legacy_alter_table = OFF"); }
                         Sql($"UPDATE __identity SET tbl = '{to.Replace("'", "''")}' WHERE tbl = '{old.Replace("'", "''")}'");
                         Dirty(); Triggers(to);
                     }

@@ -38,7 +38,7 @@ namespace ValdaTia.Tests
         /// <summary>Opens the screen as the menu does; its loading shows no message.</summary>
         static T Ouvrir<T>(T ecran) where T : Form
         {
-            var m = Ui.Run(() => Ui.Ouvrir(ecran)); if (m.Count > 0) throw new Exception(m[0]);
+            Assert.Empty(Ui.Run(() => Ui.Ouvrir(ecran)));
             return ecran;
         }
 
@@ -169,7 +169,7 @@ namespace ValdaTia.Tests
         public void MajCaisse_remet_la_journee_a_zero_sauf_si_elle_est_cloturee()
         {
             var jour = new DateTime(2031, 1, 11);
-            int importee = Mouvement("F3", jour, "E", 25, typeDoc: "REGCLI", statut: "En Attente");
+            Mouvement("F3", jour, "E", 25, typeDoc: "REGCLI", statut: "En Attente");
             int saisie = Mouvement("F3", jour, "D", 12);
             var f = Ouvrir(new MajCaisse());
             Champ<MetroFramework.Controls.MetroDateTime>(f, "TbxDate").Value = jour;
@@ -177,7 +177,7 @@ namespace ValdaTia.Tests
             Assert.StartsWith("Les dépenses du 11/01/2031 ont été réinitialisées", messages.Last());
             Assert.Equal(new[] { saisie }, Table("SELECT Numero FROM Depenses WHERE DateMouvement = @D", ("@D", jour)).Rows.Cast<DataRow>().Select(r => (int)r["Numero"]));
 
-            int close = Mouvement("F3", jour, "E", 25, typeDoc: "REGCLI", cloture: "O");
+            Mouvement("F3", jour, "E", 25, typeDoc: "REGCLI", cloture: "O");
             messages = Cliquer(f, "btnResetJr", DialogResult.Yes);
             Assert.Equal(new[] { "La journée du 11/01/2031 contient des opérations clôturées.\nLe reset est interdit pour préserver l’intégrité comptable." }, messages);
             Assert.Equal(2, (int)Scalaire("SELECT COUNT(*) FROM Depenses WHERE DateMouvement = @D", ("@D", jour)));
@@ -306,6 +306,89 @@ namespace ValdaTia.Tests
             Assert.Equal(new[] { 120m, 150m }, Enumerable.Range(0, vue.DataRowCount).Select(i => (decimal)vue.GetRowCellValue(i, "Solde")));
             Assert.Equal(200m, (decimal)vue.GetRowCellValue(0, "ReportAnterieur"));
             f.Dispose();
+        }
+
+        [Fact]
+        public void ClotureCaisse_calcule_cloture_et_imprime_la_journee()
+        {
+            PointVente("F10");
+            var jour = new DateTime(2031, 6, 1);
+            Exec("INSERT INTO ReglementClient (Numero, DateReglement, CodeTier, NomTier, Montant, CodePayement, NomPayement, Reference, NomBanque, CodePvente, NomPvente) VALUES (7201, @D, 'C1', 'Client Un', 100, '01', 'Espèces', '', '', 'F10', 'PDV F10')", ("@D", jour.AddHours(9)));
+            foreach (var (mode, nom, montant) in new[] { ("01", "Espèces", 25m), ("01", "Espèces", 15m), ("03", "Carte", 20m) })
+                Exec("INSERT INTO CaisseReglement (Numero, DateVente, CodeClient, NomClient, CodeModeReg, NomModeReg, Montant, CodePvente, NomPvente) VALUES (7201, @D, '', '', @M, @N, @Mt, 'F10', 'PDV F10')", ("@D", jour.AddHours(11)), ("@M", mode), ("@N", nom), ("@Mt", montant));
+            Mouvement("F10", jour, "D", 15, type: "Loyer");
+            var f = Ouvrir(new ClotureCaisse());
+            Champ<MetroFramework.Controls.MetroDateTime>(f, "TbxDate").Value = jour;
+            Choisir(Champ<ComboBoxEdit>(f, "cbPvente"), "F10");
+            Assert.Equal(new[] { "Importation des caisses terminée." }, Cliquer(f, "BtnCalc"));
+            Assert.Equal(4, Champ<GridView>(f, "gridView1").DataRowCount);
+            var nature = Champ<GridView>(f, "gridView3");
+            Assert.Equal(new[] { "Carte 20 0", "Espèces 140 15" }, Enumerable.Range(0, nature.DataRowCount).Select(i => $"{nature.GetRowCellValue(i, "TotNature")} {nature.GetRowCellValue(i, "TotEntree"):0} {nature.GetRowCellValue(i, "TotSortie"):0}"));
+            Assert.Equal(4, Champ<GridView>(f, "gridView2").DataRowCount);
+            Cliquer(f, "BtnPrintNature");
+            Assert.Contains("Mode de règlement : Carte", Imprime());
+            Cliquer(f, "BtnPrintType");
+            Assert.Contains("Type d'opération : Règlement Client", Imprime());
+
+            Assert.Equal(new[] { "Confirmer la Clôture de la Journée ? ", "ATTENTION : la Clôture d'une Journée est une opération Irrévocable, CONTINUER ? ", "Clôture journée validée avec succès." },
+                Cliquer(f, "BtnValider", DialogResult.Yes));
+            var lignes = Table("SELECT TypeDocument, Montant, Statut, Cloture FROM Depenses WHERE DateMouvement = @D ORDER BY Numero", ("@D", jour)).Rows.Cast<DataRow>().ToList();
+            Assert.Equal(new[] { "CAIREG 20", "DEPCAI 15", "CAIREG 40", "REGCLI 100" }.OrderBy(x => x), lignes.Select(r => $"{r["TypeDocument"]} {r["Montant"]:0}").OrderBy(x => x));
+            Assert.All(lignes, r => Assert.Equal("Validé O", $"{r["Statut"]} {r["Cloture"]}"));
+
+            Assert.Contains("La journée sélectionnée a déjà été clôturée auparavant.", Cliquer(f, "BtnCalc"));
+            Assert.False(Champ<SimpleButton>(f, "BtnValider").Enabled);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void ClotureCaisse_ne_cloture_rien_si_l_utilisateur_ne_confirme_pas()
+        {
+            PointVente("F11");
+            var jour = new DateTime(2031, 6, 2);
+            Mouvement("F11", jour, "D", 15);
+            var f = Ouvrir(new ClotureCaisse());
+            Champ<MetroFramework.Controls.MetroDateTime>(f, "TbxDate").Value = jour;
+            Choisir(Champ<ComboBoxEdit>(f, "cbPvente"), "F11");
+            Cliquer(f, "BtnCalc");
+            Assert.Equal(new[] { "Confirmer la Clôture de la Journée ? " }, Cliquer(f, "BtnValider", DialogResult.No));
+            Assert.Equal("N", Scalaire("SELECT Cloture FROM Depenses WHERE DateMouvement = @D", ("@D", jour)));
+            f.Dispose();
+        }
+
+        static string Console(Action action)
+        {
+            var ancien = System.Console.Out;
+            var sortie = new System.IO.StringWriter();
+            System.Console.SetOut(sortie);
+            try { action(); } finally { System.Console.SetOut(ancien); }
+            return sortie.ToString();
+        }
+
+        static int Colonnes(string table) => (int)Scalaire("SELECT COUNT(*) FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = @T", ("@T", table));
+
+        [Fact]
+        public void EnsureTablesExist_garde_Depenses_et_sa_colonne_TypeBeneficiaire()
+        {
+            int numero = Mouvement("F12", new DateTime(2031, 7, 1), "D", 5);
+            Exec("UPDATE Depenses SET TypeBeneficiaire = 'Pompiste' WHERE Numero = @N", ("@N", numero));
+            string sortie = Console(() => new DatabaseSchemaManager(ParametrageBase.GetConnectionString()).EnsureTablesExist());
+            Assert.Contains("Table Depenses a la structure correcte.", sortie);
+            Assert.Equal("Pompiste", Scalaire("SELECT TypeBeneficiaire FROM Depenses WHERE Numero = @N", ("@N", numero)));
+        }
+
+        [Fact]
+        public void EnsureTablesExist_cree_les_types_et_met_Depenses_a_jour()
+        {
+            int numero = Mouvement("F12", new DateTime(2031, 7, 2), "E", 8);
+            Exec("DROP TABLE RevenusType");
+            Exec("ALTER TABLE Depenses DROP COLUMN TypeBeneficiaire");
+            string sortie = Console(() => new DatabaseSchemaManager(ParametrageBase.GetConnectionString()).EnsureTablesExist());
+            Assert.Contains("Table RevenusType créée avec succès.", sortie);
+            Assert.Contains("Structure de la table Depenses mise à jour avec succès.", sortie);
+            Assert.Equal(2, Colonnes("RevenusType"));
+            Assert.Equal(21, Colonnes("Depenses"));
+            Assert.Equal(8m, (decimal)Scalaire("SELECT Montant FROM Depenses WHERE Numero = @N", ("@N", numero)));
         }
     }
 }

@@ -148,19 +148,17 @@ namespace ValdaTia.Tests
         {
             var jour = new DateTime(2031, 1, 10);
             Exec("INSERT INTO ReglementClient (Numero, DateReglement, CodeTier, NomTier, Montant, CodePayement, NomPayement, Reference, CodeBanque, NomBanque, CodePvente, NomPvente) VALUES (7001, @D, 'C1', 'Client Un', 100, '02', 'Chèque', '555', 'B1', 'Banque Un', 'F3', 'PDV F3')", ("@D", jour.AddHours(9)));
+            Exec("INSERT INTO ReglementClient (Numero, DateReglement, CodeTier, NomTier, Montant, CodePayement, NomPayement, CodePvente, NomPvente) VALUES (7002, @D, 'C2', 'Client Deux', 60, '01', 'Espèces', 'F3', 'PDV F3')", ("@D", jour.AddHours(12)));
             Exec("INSERT INTO CaisseReglement (Numero, DateVente, CodeClient, NomClient, CodeModeReg, NomModeReg, Montant, CodePvente, NomPvente) VALUES (7001, @D, '', '', '01', 'Espèces', 40, 'F3', 'PDV F3')", ("@D", jour.AddHours(10)));
             Exec("INSERT INTO AvanceFrs (Numero, CodeTier, NomTier, DateAvance, Montant, CodeModeReg, NomModeReg, NumeroPiece, CodeBanque, NomBanque, CodePvente, NomPvente) VALUES (7001, 'F1', 'Fournisseur Un', @D, 30, '01', 'Espèces', '', '', '', 'F3', 'PDV F3')", ("@D", jour));
             var f = Ouvrir(new MajCaisse());
             Champ<MetroFramework.Controls.MetroDateTime>(f, "TbxDate").Value = jour;
             Assert.Equal(new[] { "Importation des caisses terminée." }, Cliquer(f, "BtnCalc"));
-            Assert.Equal(3, Champ<GridView>(f, "gridView1").DataRowCount);
+            Assert.Equal(4, Champ<GridView>(f, "gridView1").DataRowCount);
             Assert.Equal(new[] { "Mise à jour des dépenses validée avec succès." }, Cliquer(f, "BtnValider"));
-            var lignes = Table("SELECT TypeDocument, CodeTypeMouvement, SensMouvement, Montant, Libelle, NomBeneficiaire, Statut FROM Depenses WHERE DateMouvement = @D ORDER BY Numero", ("@D", jour)).Rows.Cast<DataRow>().ToList();
-            Assert.Equal(new[] { "REGCLI", "AVAFOU", "CAIREG" }, lignes.Select(r => (string)r["TypeDocument"]));
-            Assert.Equal(new[] { "E", "D", "E" }, lignes.Select(r => (string)r["SensMouvement"]));
-            Assert.Equal(new[] { 100m, 30m, 40m }, lignes.Select(r => (decimal)r["Montant"]));
-            Assert.Equal("Banque Un N° : 555", lignes[0]["Libelle"]);
-            Assert.Equal("Client Comptant", lignes[2]["NomBeneficiaire"]);
+            var lignes = Table("SELECT TypeDocument, SensMouvement, Montant, Libelle, NomBeneficiaire, Statut FROM Depenses WHERE DateMouvement = @D ORDER BY Montant DESC", ("@D", jour)).Rows.Cast<DataRow>().ToList();
+            Assert.Equal(new[] { "REGCLI E 100 Banque Un N° : 555 Client Un", "REGCLI E 60  Client Deux", "CAIREG E 40  Client Comptant", "AVAFOU D 30  Fournisseur Un" },
+                lignes.Select(r => $"{r["TypeDocument"]} {r["SensMouvement"]} {r["Montant"]:0} {r["Libelle"]} {r["NomBeneficiaire"]}"));
             Assert.All(lignes, r => Assert.Equal("En Attente", r["Statut"]));
             f.Dispose();
         }
@@ -261,6 +259,7 @@ namespace ValdaTia.Tests
             Cliquer(f, "BtnRefresh");
             Assert.Equal(new[] { "Solde antérieur au 2031-03-10 0 0 0", "Vente 0 20 -20", "TOTAUX PÉRIODE 0 20 -20" }, Enumerable.Range(0, vue.DataRowCount).Select(Ligne));
             Cliquer(f, "BtnPrint");
+            Assert.Contains("Liste des Dépenses : PDV F7", Imprime());
             Assert.Contains("TOTAUX PÉRIODE", Imprime());
             f.Dispose();
         }

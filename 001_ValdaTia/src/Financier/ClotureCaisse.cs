@@ -420,7 +420,7 @@ namespace ValdaTia.Financier
                 }
 
                 // Nettoyer les champs Libelle vides
-                MyPub.ExecQuery("UPDATE TmpDepenses SET Libelle = '' WHERE Libelle = 'N° : '");
+                MyPub.ExecQuery("UPDATE TmpDepenses SET Libelle = '' WHERE Libelle = ' N° : '");
 
                 // Afficher le résultat
                 qry = @"SELECT NomTypeMouvement, NomBeneficiaire, NomModeReg, DateMouvement,
@@ -571,7 +571,7 @@ namespace ValdaTia.Financier
                 MyPub.ExecQuery(qry);
 
                 // Nettoyer les champs Libelle vides
-                qry = "UPDATE Depenses SET Libelle = '' WHERE Libelle = 'N° : '";
+                qry = "UPDATE Depenses SET Libelle = '' WHERE Libelle = ' N° : '";
                 // This update covers every row of Depenses, not only the closed day.
                 MyPub.ExecQuery(qry);
 

@@ -227,7 +227,7 @@ namespace ValdaTia.Financier
                 // Impression du rapport
                 XtraReport report = XtraReport.FromFile(ParametrageBase.CheminReports + "DepenseListe.repx", true);
                 report.Parameters["Sociéte"].Value = MyParam.pSociete;
-                report.Parameters["Titre"].Value = "Liste des Dépenses : " + gridView2.GetFocusedRowCellValue("NomPvente");
+                report.Parameters["Titre"].Value = "Liste des Dépenses : " + MyPub.JibLib(CboPvente);
                 ReportPrintTool printTool = new ReportPrintTool(report, false);
                 printTool.ShowRibbonPreviewDialog();
             }

@@ -52,10 +52,8 @@ namespace ValdaTia.Financier
                 // next import.
                 MyPub.ExecQuery(qry);
 
-                // The starting number is read once from Depenses, and each import line then takes
-                // the next one. So all rows inserted by one line share a single Numero. For
-                // example, a start of 120 gives ReglementClient rows 120, ReglementFrs rows 121,
-                // and so on up to 127 for the eighth line.
+                // The starting number is read once from Depenses, and each copied row then takes
+                // the next one, since Numero is the key of Depenses.
                 vNumeroInt = Convert.ToInt32(MyPub.DeterminerNum("Depenses", null, null));
 
                 // Définition des lignes d'import sous forme de table de paramètres
@@ -78,9 +76,8 @@ namespace ValdaTia.Financier
 
                 foreach (var p in parametresImport)
                 {
-                    // The number is fixed per import line, not per row, because one INSERT…SELECT
-                    // may copy many source rows.
-                    string numeroStr = vNumeroInt.ToString();
+                    // One INSERT…SELECT may copy many source rows, each numbered in turn.
+                    string numeroStr = vNumeroInt + " + ROW_NUMBER() OVER (ORDER BY (SELECT NULL)) - 1";
 
                     // Générer la requête d'import selon la table source
                     switch (p.Source)
@@ -140,16 +137,15 @@ namespace ValdaTia.Financier
 
                     // Only a generated query advances the counter, so a source with no matching
                     // case consumes no number. Every line in the table matches a case, so the
-                    // counter always advances eight times, even when a SELECT finds no rows.
+                    // counter advances by the rows copied, and by one when a SELECT finds no rows.
                     if (!string.IsNullOrWhiteSpace(qry))
                     {
-                        MyPub.ExecQuery(qry);
-                        vNumeroInt++;
+                        vNumeroInt += Math.Max(1, ParametrageBase.ExecuteNonQuery(qry));
                     }
                 }
 
                 // Nettoyer les descriptions vides
-                qry = "UPDATE TmpDepenses SET Libelle = '' WHERE Libelle = 'N° : '";
+                qry = "UPDATE TmpDepenses SET Libelle = '' WHERE Libelle = ' N° : '";
                 MyPub.ExecQuery(qry);
 
                 // Chargement dans la grille

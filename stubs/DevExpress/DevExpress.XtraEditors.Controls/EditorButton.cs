@@ -5,7 +5,6 @@ namespace DevExpress.XtraEditors.Controls
 {
     public class EditorButton
     {
-        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool focusable,
             EditorButtonImageOptions imageOptions, DevExpress.Utils.KeyShortcut shortcut, DevExpress.Utils.AppearanceObject appearance,
@@ -14,7 +13,7 @@ namespace DevExpress.XtraEditors.Controls
             DevExpress.Utils.ToolTipAnchor toolTipAnchor)
         {
             Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible;
-            ImageOptions = imageOptions ?? new EditorButtonImageOptions(); ToolTip = toolTip; Tag = tag;
+            ImageOptions = imageOptions ?? new EditorButtonImageOptions(); Tag = tag;
         }
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; } = "";
@@ -22,13 +21,11 @@ namespace DevExpress.XtraEditors.Controls
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
         public bool IsLeft { get; set; }
-        public string ToolTip { get; set; }
         public object Tag { get; set; }
         public EditorButtonImageOptions ImageOptions { get; set; } = new EditorButtonImageOptions();
         public int Index { get; internal set; }
 
         internal string Text => !string.IsNullOrEmpty(Caption) ? Caption
-            : Kind == ButtonPredefines.Delete || Kind == ButtonPredefines.Close || Kind == ButtonPredefines.Clear ? "x"
-            : Kind == ButtonPredefines.Combo || Kind == ButtonPredefines.DropDown ? "v" : "...";
+            : Kind == ButtonPredefines.Delete || Kind == ButtonPredefines.Close ? "x" : Kind == ButtonPredefines.Combo ? "v" : "...";
     }
 }

@@ -7,6 +7,5 @@ namespace DevExpress.XtraWaitForm
     {
         public virtual void SetCaption(string caption) { }
         public virtual void SetDescription(string description) { }
-        public virtual void ProcessCommand(Enum cmd, object arg) { }
     }
 }

@@ -215,7 +215,14 @@ namespace DevExpress.XtraGrid.Views.Base
             var item = GetRow(rowHandle);
             var p = Prop(column?.FieldName);
             if (item == null || p == null) return;
-            if (item is DataRowView drv) drv.Row[p.Name] = value ?? DBNull.Value;
+            if (item is DataRowView drv)
+            {
+                // An empty text in a column of another type empties the cell; a value the column
+                // refuses (read-only, or not of its type) leaves the cell as it was.
+                if (value is string texte && texte.Length == 0 && drv.Row.Table.Columns[p.Name].DataType != typeof(string)) value = DBNull.Value;
+                try { drv.Row[p.Name] = value ?? DBNull.Value; }
+                catch (Exception e) when (e is ReadOnlyException || e is ArgumentException) { return; }
+            }
             else { p.SetValue(item, value); Rows.ResetItem(rowHandle); }
             RaiseCellValueChanged(rowHandle, column, value);
             UpdateFooter();

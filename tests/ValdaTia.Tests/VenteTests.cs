@@ -1,0 +1,350 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using ValdaTia.Vente;
+using Xunit;
+
+namespace ValdaTia.Tests
+{
+    /// <summary>
+    /// Sales, payments, withholding tax and serial numbers (Vente, Comptabilite, Sav), run through
+    /// the screens against the SQL Server stand-in.
+    /// </summary>
+    [Collection("SqlServer")]
+    public class VenteTests : IDisposable
+    {
+        // Errors raised while a screen handles a gesture or loads: Mono hands them to the
+        // application's handler instead of the caller.
+        readonly System.Collections.Generic.List<Exception> erreurs = new System.Collections.Generic.List<Exception>();
+
+        public VenteTests()
+        {
+            Application.ThreadException += Erreur;
+            // The program runs in French with a point as decimal mark (Program.CheckRegionalSettings).
+            var culture = (CultureInfo)CultureInfo.CreateSpecificCulture("fr-FR").Clone();
+            culture.NumberFormat.NumberDecimalSeparator = ".";
+            Thread.CurrentThread.CurrentCulture = culture;
+            MyPub.vCodeUser = "01";
+            MyPub.vNomUser = "Admin";
+        }
+
+        void Erreur(object sender, ThreadExceptionEventArgs e) => erreurs.Add(e.Exception);
+
+        public void Dispose()
+        {
+            Application.ThreadException -= Erreur;
+            if (erreurs.Count > 0) throw new AggregateException(erreurs);
+        }
+
+        static void Sql(string qry) => MyPub.ExecQuery(qry);
+        static object Scalar(string qry) => ParametrageBase.ExecuteScalar(qry);
+
+        /// <summary>This workstation's copies of the tables, as the login creates them.</summary>
+        static void Poste(params string[] tables)
+        {
+            foreach (string t in tables)
+                Sql("IF OBJECT_ID('" + MyPub.IdPoste + t + "') IS NULL SELECT * INTO [" + MyPub.IdPoste + t + "] FROM [" + t + "] WHERE 1 = 0");
+        }
+
+        static T Champ<T>(object form, string nom) => (T)form.GetType().GetField(nom, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        static void Clic(object form, string bouton) => Champ<SimpleButton>(form, bouton).PerformClick();
+        static void Appel(object o, string methode, params object[] args) => o.GetType().GetMethod(methode, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
+        /// <summary>Raises a control's event as the user's key or mouse does (OnKeyDown, OnKeyPress, OnDoubleClick, ...).</summary>
+        static void Evenement(Control c, string on, EventArgs e) => typeof(Control).GetMethod(on, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
+        static int Ligne(GridView vue, string champ, object valeur)
+        {
+            for (int i = 0; i < vue.DataRowCount; i++)
+                if (Equals(vue.GetRowCellValue(i, champ)?.ToString(), valeur?.ToString())) return i;
+            return -1;
+        }
+        static void Entree(Control c) => Evenement(c, "OnKeyPress", new KeyPressEventArgs((char)13));
+
+        /// <summary>Picks a code in the SelectForm the screen opens, once it is shown; other dialogs are closed.</summary>
+        static Action<Form> Choisir(string code)
+        {
+            var vus = new System.Collections.Generic.HashSet<Form>();
+            return f =>
+            {
+                if (!(f is SelectForm)) { f.DialogResult = DialogResult.Cancel; return; }
+                if (vus.Add(f)) return;
+                var vue = Champ<GridView>(f, "gridView1");
+                vue.FocusedRowHandle = Ligne(vue, "Code", code);
+                Evenement(Champ<DevExpress.XtraGrid.GridControl>(f, "gridControl1"), "OnDoubleClick", EventArgs.Empty);
+            };
+        }
+
+        [Fact]
+        public void SoldeTier_calcule_les_soldes_des_clients_et_imprime()
+        {
+            Sql("DELETE FROM ServiceClient WHERE CodeTier = 'S1'; DELETE FROM ReglementClient WHERE CodeTier = 'S1'; DELETE FROM AvanceClient WHERE CodeTier = 'S1'");
+            Sql("INSERT INTO Client (Code, Libelle) VALUES ('S1', 'Solde Un')");
+            Sql("INSERT INTO ServiceClient (Numero, NumeroDocument, TypeDocument, DateService, CodeTier, NomTier, Montant, Reglement) VALUES (1, 1, 'FACCLI', GETDATE(), 'S1', 'Ancien nom', 1000, 0)");
+            Sql("INSERT INTO ReglementClient (Numero, CodeTier, NomTier, Montant) VALUES (1, 'S1', 'Solde Un', 600)");
+            Sql("INSERT INTO AvanceClient (Numero, CodeTier, NomTier, Montant, Affecte, Solde) VALUES (1, 'S1', 'Solde Un', 150, 0, 150)");
+            MyPub.TypeTier = "C";
+            MyPub.vtitleForm = "Solde Clients";
+            var f = Ui.Ouvrir(new SoldeTier());
+            var vue = Champ<GridView>(f, "gridView1");
+            int i = Ligne(vue, "CodeTier", "S1");
+            Assert.Equal("Solde Un", vue.GetRowCellValue(i, "NomTier"));
+            Assert.Equal(250m, Convert.ToDecimal(vue.GetRowCellValue(i, "Solde")));
+            Ui.Run(() => Clic(f, "BtnImprimer"));
+            Assert.Contains("Solde Un", DevExpress.XtraReports.UI.XtraReport.LastCreated.PrintingSystem.Text);
+            f.Close();
+        }
+
+        [Fact]
+        public void AvanceListe_ouvre_la_saisie_qui_enregistre_et_imprime_le_recu()
+        {
+            Sql("INSERT INTO Client (Code, Libelle) VALUES ('AV1', 'Avance Un')");
+            Sql("IF NOT EXISTS (SELECT 1 FROM ModeReg WHERE Code = 'ES') INSERT INTO ModeReg (Code, Libelle) VALUES ('ES', 'Especes')");
+            MyPub.TypeTier = "C";
+            MyPub.vtitleForm = "Liste des Avances Clients";
+            MyPub.vCodePdv = "01";
+            var liste = Ui.Ouvrir(new AvanceListe());
+            int numero = Convert.ToInt32(Scalar("SELECT ISNULL(MAX(Numero), 0) + 1 FROM AvanceClient"));
+            bool fait = false;
+            var messages = Ui.Run(() => Clic(liste, "BtnAjouter"), dialogue: f =>
+            {
+                if (!(f is AvanceSaisie s)) { f.DialogResult = DialogResult.Cancel; return; }
+                if (fait) return;
+                fait = true;
+                // The entry is typed once the dialog's own loop runs, so that the receipt preview
+                // it opens is closed in turn.
+                s.BeginInvoke((Action)(() =>
+                {
+                Assert.Equal("Avance Client", s.Text);
+                Assert.Equal(numero.ToString(), Champ<TextEdit>(s, "TbxNumero").Text);
+                var tier = Champ<ButtonEdit>(s, "BtnTier");
+                tier.Text = "AV1";
+                Evenement(tier, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                Champ<ComboBoxEdit>(s, "CboModeReg").SelectedIndex = MyPub.CbFindString(Champ<ComboBoxEdit>(s, "CboModeReg"), "ES");
+                Champ<TextEdit>(s, "TbxMontant").Text = "150.000";
+                Clic(s, "BtnValider");
+                Clic(s, "BtnPrint");
+                s.Close();
+                }));
+            });
+            Assert.True(fait);
+            Assert.Empty(messages);
+            Assert.Equal(150m, Convert.ToDecimal(Scalar("SELECT Solde FROM AvanceClient WHERE CodeTier = 'AV1' AND Numero = " + numero)));
+            Assert.Equal("Avance Un", Scalar("SELECT NomTier FROM AvanceClient WHERE Numero = " + numero));
+            Assert.Contains("Avance Un", DevExpress.XtraReports.UI.XtraReport.LastCreated.PrintingSystem.Text);
+            Assert.Equal(numero, Champ<GridView>(liste, "gridView1").GetRowCellValue(0, "Numero"));
+            liste.Close();
+        }
+
+        [Fact]
+        public void AvanceSaisie_refuse_une_avance_sans_montant()
+        {
+            MyPub.TypeTier = "C";
+            MyPub.TableTier = "Client";
+            var s = Ui.Ouvrir(new AvanceSaisie());
+            Champ<ButtonEdit>(s, "BtnTier").Text = "AV1 : Avance Un";
+            int avant = Convert.ToInt32(Scalar("SELECT COUNT(*) FROM AvanceClient"));
+            var messages = Ui.Run(() => Clic(s, "BtnValider"));
+            Assert.Contains("Veuillez vérifiez la fiabilité des données saisies, Opération Annulée", messages);
+            Assert.Equal(avant, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM AvanceClient")));
+            s.Close();
+        }
+
+        [Fact]
+        public void NoteRistourne_ajoute_une_note_avec_son_montant_en_lettres_et_la_reprend()
+        {
+            Sql("INSERT INTO Client (Code, Libelle, Adresse, CodePostal, Ville, MatFiscal) VALUES ('NR1', 'Ristourne Un', 'Rue 1', '1000', 'Tunis', '1234567A')");
+            MyPub.TableTier = "Client";
+            MyPub.vtitleForm = "Notes de Ristourne sur CA Client";
+            var f = Ui.Ouvrir(new NoteRistourne());
+            string numero = Champ<TextEdit>(f, "TbxNumero").Text;
+            Ui.Run(() => Champ<ButtonEdit>(f, "BtnTier").PerformClick(null), dialogue: Choisir("NR1"));
+            Assert.Equal("NR1 : Ristourne Un", Champ<ButtonEdit>(f, "BtnTier").Text);
+            Assert.Equal("1000-Tunis", Champ<LabelControl>(f, "LbVille").Text);
+            Champ<TextEdit>(f, "TbxReference").Text = "RIST-1";
+            Champ<TextEdit>(f, "TbxMontant").Text = "1250.500";
+            string lettres = Champ<LabelControl>(f, "LbLetter").Text;
+            Assert.NotEqual("", lettres);
+            Assert.Empty(Ui.Run(() => Clic(f, "BtnValider")));
+            Assert.Equal(lettres, Scalar("SELECT MontantLettre FROM RistourneClient WHERE Numero = " + numero));
+            Assert.Equal("Ristourne Un", Scalar("SELECT NomTier FROM RistourneClient WHERE Numero = " + numero));
+            var vue = Champ<GridView>(f, "gridView1");
+            vue.FocusedRowHandle = Ligne(vue, "Numero", numero);
+            Evenement(Champ<DevExpress.XtraGrid.GridControl>(f, "gridControl1"), "OnDoubleClick", EventArgs.Empty);
+            Assert.Equal(numero, Champ<TextEdit>(f, "TbxNumero").Text);
+            Assert.Equal(lettres, Champ<LabelControl>(f, "LbLetter").Text);
+            f.Close();
+        }
+
+        [Fact]
+        public void NoteRistourne_refuse_une_note_sans_beneficiaire()
+        {
+            MyPub.TableTier = "Fournisseur";
+            var f = Ui.Ouvrir(new NoteRistourne());
+            Champ<TextEdit>(f, "TbxMontant").Text = "10.000";
+            var messages = Ui.Run(() => Clic(f, "BtnValider"));
+            Assert.Contains("Merci de vérifier les données fournis, Opération Annulée", messages);
+            f.Close();
+        }
+
+        /// <summary>A client with an invoice of 1 000.000 (400.000 paid), a delivery note of 700.000 and an advance of 300.000.</summary>
+        static void ClientDu(string code)
+        {
+            Poste("ReglementClient", "ReglementClientLig", "AvanceClientLig", "CertifRs");
+            Sql("INSERT INTO Client (Code, Libelle) VALUES ('" + code + "', 'Client " + code + "')");
+            Sql("IF NOT EXISTS (SELECT 1 FROM ModeReg WHERE Code = 'ES') INSERT INTO ModeReg (Code, Libelle) VALUES ('ES', 'Especes')");
+            int n = Convert.ToInt32(Scalar("SELECT ISNULL(MAX(NumeroDocument), 0) FROM ServiceClient")) + 1;
+            Sql("INSERT INTO ServiceClient (Numero, NumeroDocument, TypeDocument, DateService, CodeTier, NomTier, Montant, Reglement, CodePvente, NomPvente)"
+                + " VALUES (" + n + ", " + n + ", 'FACCLI', '2024/01/10', '" + code + "', 'Client " + code + "', 1000, 400, '01', 'Principal'),"
+                + " (" + (n + 1) + ", " + (n + 1) + ", 'BLVCLI', '2024/02/10', '" + code + "', 'Client " + code + "', 700, 0, '01', 'Principal')");
+            Sql("INSERT INTO AvanceClient (Numero, CodeTier, NomTier, DateAvance, Montant, Affecte, Solde, CodeModeReg, NomModeReg, NumeroPiece)"
+                + " SELECT ISNULL(MAX(Numero), 0) + 1, '" + code + "', 'Client " + code + "', '2024/03/01', 300, 0, 300, 'ES', 'Especes', 'CH-1' FROM AvanceClient");
+            MyPub.TypeTier = "C";
+            MyPub.vCodeComm = "";
+        }
+
+        static ReglementSaisie SaisieReglement(string code, int typeAction)
+        {
+            MyPub.typeAction = typeAction;
+            MyPub.vCode = code;
+            MyPub.vLibelle = "Client " + code;
+            var f = Ui.Ouvrir(new ReglementSaisie());
+            var mode = Champ<ComboBoxEdit>(f, "CboModeReg");
+            mode.SelectedIndex = MyPub.CbFindString(mode, "ES");
+            return f;
+        }
+
+        static decimal Regle(string code, string type) => Convert.ToDecimal(Scalar("SELECT Reglement FROM ServiceClient WHERE CodeTier = '" + code + "' AND TypeDocument = '" + type + "'"));
+
+        [Fact]
+        public void ReglementListe_choisit_le_client_et_la_saisie_reparti_le_reglement_sur_ses_documents()
+        {
+            ClientDu("RG1");
+            MyPub.vtitleForm = "Etat des Règlements Clients";
+            var liste = Ui.Ouvrir(new ReglementListe());
+            bool fait = false;
+            var choisir = Choisir("RG1");
+            var messages = Ui.Run(() => Clic(liste, "BtnAjouter"), dialogue: f =>
+            {
+                if (f is SelectForm) { choisir(f); return; }
+                if (!(f is ReglementSaisie s)) { f.DialogResult = DialogResult.Cancel; return; }
+                if (fait) return;
+                fait = true;
+                s.BeginInvoke((Action)(() =>
+                {
+                    Assert.Equal(2, Champ<GridView>(s, "gridView1").DataRowCount);
+                    Assert.Equal(1, Champ<GridView>(s, "gridView2").DataRowCount);
+                    var mode = Champ<ComboBoxEdit>(s, "CboModeReg");
+                    mode.SelectedIndex = MyPub.CbFindString(mode, "ES");
+                    var montant = Champ<TextEdit>(s, "TbxMontantReg");
+                    montant.Text = "1000";
+                    Entree(montant);
+                    Clic(s, "BtnValider");
+                    s.Close();
+                }));
+            });
+            Assert.True(fait);
+            Assert.Empty(messages);
+            Assert.Equal(1000m, Regle("RG1", "FACCLI"));
+            Assert.Equal(400m, Regle("RG1", "BLVCLI"));
+            Assert.Equal(1000m, Convert.ToDecimal(Scalar("SELECT Montant FROM ReglementClient WHERE CodeTier = 'RG1'")));
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ReglementClientLig WHERE Numero = (SELECT Numero FROM ReglementClient WHERE CodeTier = 'RG1')")));
+            // Documents 1 700.000 - payments 1 000.000 - open advance 300.000
+            Assert.Equal(400m, Convert.ToDecimal(Scalar("SELECT Solde FROM Client WHERE Code = 'RG1'")));
+            Assert.Equal("RG1", Champ<GridView>(liste, "gridView1").GetRowCellValue(0, "CodeTier"));
+            liste.Close();
+        }
+
+        [Fact]
+        public void ReglementSaisie_affecte_une_avance_aux_documents()
+        {
+            ClientDu("RG2");
+            var f = SaisieReglement("RG2", 1);
+            Evenement(Champ<DevExpress.XtraGrid.GridControl>(f, "gridControl2"), "OnDoubleClick", EventArgs.Empty);
+            Assert.Empty(Ui.Run(() => Clic(f, "BtnValider")));
+            Assert.Equal(700m, Regle("RG2", "FACCLI"));
+            Assert.Equal(0m, Convert.ToDecimal(Scalar("SELECT Solde FROM AvanceClient WHERE CodeTier = 'RG2'")));
+            Assert.Equal(300m, Convert.ToDecimal(Scalar("SELECT Affecte FROM AvanceClient WHERE CodeTier = 'RG2'")));
+            Assert.Equal(0, Champ<GridView>(f, "gridView2").DataRowCount);
+            f.Close();
+        }
+
+        [Fact]
+        public void ReglementSaisie_retenue_a_la_source_deduit_les_avoirs_de_la_facture()
+        {
+            ClientDu("RG3");
+            int facture = Convert.ToInt32(Scalar("SELECT NumeroDocument FROM ServiceClient WHERE CodeTier = 'RG3' AND TypeDocument = 'FACCLI'"));
+            Sql("INSERT INTO AvoirClient (Numero, NumDocAnnexe, CodeTier, NetTtc) VALUES (" + facture + ", " + facture + ", 'RG3', 200)");
+            var f = SaisieReglement("RG3", 1);
+            Champ<CheckEdit>(f, "ChRsAv").Checked = true;
+            Champ<TextEdit>(f, "TbxRs").Text = "1.5";
+            var vue = Champ<GridView>(f, "gridView1");
+            vue.FocusedRowHandle = Ligne(vue, "TypeDocument", "FACCLI");
+            vue.FocusedColumn = vue.Columns["Nouveau"];
+            vue.ShowEditor();
+            Application.DoEvents();
+            var dgv = Champ<DevExpress.XtraGrid.GridControl>(f, "gridControl1").Controls.OfType<DataGridView>().First();
+            Evenement(dgv.EditingControl, "OnDoubleClick", EventArgs.Empty);
+            // (1 000.000 - 200.000) x 1.5 %
+            Assert.Equal(12m, Convert.ToDecimal(vue.GetRowCellValue(vue.FocusedRowHandle, "Nouveau")));
+            f.Close();
+        }
+
+        [Fact]
+        public void ReglementSaisie_refuse_un_reglement_sans_montant()
+        {
+            ClientDu("RG4");
+            var f = SaisieReglement("RG4", 1);
+            var messages = Ui.Run(() => Clic(f, "BtnValider"));
+            Assert.Contains("Vérifier le montant saisie, Opération Annulée", messages);
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ReglementClient WHERE CodeTier = 'RG4'")));
+            f.Close();
+        }
+
+        [Fact]
+        public void ReglementListe_modifie_un_reglement_qui_garde_son_numero()
+        {
+            ClientDu("RG5");
+            var f = SaisieReglement("RG5", 1);
+            var montant = Champ<TextEdit>(f, "TbxMontantReg");
+            montant.Text = "600";
+            Entree(montant);
+            Ui.Run(() => Clic(f, "BtnValider"));
+            f.Close();
+            int numero = Convert.ToInt32(Scalar("SELECT Numero FROM ReglementClient WHERE CodeTier = 'RG5'"));
+            Assert.Equal(1000m, Regle("RG5", "FACCLI"));
+
+            MyPub.vtitleForm = "Etat des Règlements Clients";
+            var liste = Ui.Ouvrir(new ReglementListe());
+            var vue = Champ<GridView>(liste, "gridView1");
+            vue.FocusedRowHandle = Ligne(vue, "Numero", numero);
+            bool fait = false;
+            Ui.Run(() => Clic(liste, "BtnModifier"), dialogue: d =>
+            {
+                if (!(d is ReglementSaisie s)) { d.DialogResult = DialogResult.Cancel; return; }
+                if (fait) return;
+                fait = true;
+                s.BeginInvoke((Action)(() =>
+                {
+                    Assert.Equal(numero.ToString(), Champ<TextEdit>(s, "TbxNumero").Text);
+                    var m = Champ<TextEdit>(s, "TbxMontantReg");
+                    m.Text = "250";
+                    Entree(m);
+                    Clic(s, "BtnValider");
+                    s.Close();
+                }));
+            });
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ReglementClient WHERE CodeTier = 'RG5'")));
+            Assert.Equal(numero, Convert.ToInt32(Scalar("SELECT Numero FROM ReglementClient WHERE CodeTier = 'RG5'")));
+            Assert.Equal(250m, Convert.ToDecimal(Scalar("SELECT Montant FROM ReglementClient WHERE CodeTier = 'RG5'")));
+            Assert.Equal(400m, Regle("RG5", "FACCLI"));
+            Assert.Equal(250m, Regle("RG5", "BLVCLI"));
+            liste.Close();
+        }
+    }
+}

@@ -346,5 +346,87 @@ namespace ValdaTia.Tests
             Assert.Equal(250m, Regle("RG5", "BLVCLI"));
             liste.Close();
         }
+
+        [Fact]
+        public void CertifRsListe_ouvre_la_saisie_qui_calcule_enregistre_et_imprime_le_certificat()
+        {
+            int n = Convert.ToInt32(Scalar("SELECT ISNULL(MAX(Numero), 0) FROM FactureClient")) + 1;
+            Sql("INSERT INTO FactureClient (Numero, Reference, DateDocument, CodeTier, NomTier, Adresse, Ville, MatFiscal, MontantBrutTTC, NetTtc) VALUES"
+                + " (" + n + ", 'FR-" + n + "', '2024/05/02', 'CR1', 'Client Rs', 'Rue 2', 'Sfax', '7654321B', 1000, 1000),"
+                + " (" + (n + 1) + ", 'FR-" + (n + 1) + "', '2024/05/03', 'CR1', 'Client Rs', 'Rue 2', 'Sfax', '7654321B', 400, 400)");
+            int avoir = Convert.ToInt32(Scalar("SELECT ISNULL(MAX(Numero), 0) FROM AvoirClient")) + 1;
+            Sql("INSERT INTO AvoirClient (Numero, NumDocAnnexe, DateDocument, CodeTier, NomTier, NetTtc) VALUES (" + avoir + ", " + n + ", '2024/05/04', 'CR1', 'Client Rs', 100)");
+            MyPub.TypeTier = "C";
+            MyPub.vtitleForm = "Retenue à la Source Clients";
+            var liste = Ui.Ouvrir(new CertifRsListe());
+            string numero = null;
+            bool fait = false;
+            var messages = Ui.Run(() => Clic(liste, "BtnAjouter"), dialogue: f =>
+            {
+                if (!(f is CertifRsSaisie s)) { f.DialogResult = DialogResult.Cancel; return; }
+                if (fait) return;
+                fait = true;
+                s.BeginInvoke((Action)(() =>
+                {
+                    numero = Champ<LabelControl>(s, "LbNumero").Text;
+                    var factures = Champ<GridView>(s, "gridView1");
+                    factures.FocusedRowHandle = Ligne(factures, "Numero", n);
+                    factures.SelectRow(Ligne(factures, "Numero", n));
+                    factures.SelectRow(Ligne(factures, "Numero", n + 1));
+                    Evenement(Champ<DevExpress.XtraGrid.GridControl>(s, "gridControl1"), "OnClick", EventArgs.Empty);
+                    Assert.Equal(1400m, Convert.ToDecimal(Champ<TextEdit>(s, "TbxMontant").Text));
+                    var avoirs = Champ<GridView>(s, "gridView2");
+                    avoirs.SelectRow(Ligne(avoirs, "Numero", avoir));
+                    Champ<TextEdit>(s, "TbxRs").Text = "1.5";
+                    // (1 400.000 - 100.000) x 1.5 % = 19.500, net 1 280.500
+                    Assert.Equal("19.500", Champ<LabelControl>(s, "LbRs").Text.Trim());
+                    Assert.Equal("1 280.500", Champ<LabelControl>(s, "LbNet").Text.Trim());
+                    Clic(s, "BtnValider");
+                    Clic(s, "BtnPrint");
+                    s.Close();
+                }));
+            });
+            Assert.True(fait);
+            Assert.Empty(messages);
+            Assert.Equal(19.5m, Convert.ToDecimal(Scalar("SELECT MontantRs FROM CertifRs WHERE TypeTier = 'C' AND Numero = " + numero)));
+            Assert.Equal(1300m, Convert.ToDecimal(Scalar("SELECT Montant FROM CertifRs WHERE Numero = " + numero)));
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM CertifRsFacture WHERE TypeTier = 'C' AND Numero = " + numero)));
+            Assert.Equal(avoir, Convert.ToInt32(Scalar("SELECT NumeroDocument FROM CertifRsAvoir WHERE TypeTier = 'C' AND Numero = " + numero)));
+            Assert.Equal("RetenuealaSourceClt", DevExpress.XtraReports.UI.XtraReport.LastCreated.Name);
+            Assert.Contains("Client Rs", DevExpress.XtraReports.UI.XtraReport.LastCreated.PrintingSystem.Text);
+            var vue = Champ<GridView>(liste, "gridView1");
+            vue.FocusedRowHandle = Ligne(vue, "Numero", numero);
+            Assert.Equal("CR1", vue.GetFocusedRowCellValue("CodeTier"));
+
+            // The certificate opens again from the list, and its invoices are no longer offered.
+            bool ouvert = false;
+            Ui.Run(() => Clic(liste, "BtnModifier"), dialogue: f =>
+            {
+                if (!(f is CertifRsSaisie s)) { f.DialogResult = DialogResult.Cancel; return; }
+                if (ouvert) return;
+                ouvert = true;
+                s.BeginInvoke((Action)(() =>
+                {
+                    Assert.Equal(numero, Champ<LabelControl>(s, "LbNumero").Text);
+                    Assert.Equal("CR1 : Client Rs", Champ<ButtonEdit>(s, "TbxSociete").Text);
+                    Assert.Equal(-1, Ligne(Champ<GridView>(s, "gridView1"), "Numero", n));
+                    s.Close();
+                }));
+            });
+            Assert.True(ouvert);
+            liste.Close();
+        }
+
+        [Fact]
+        public void CertifRsSaisie_refuse_un_certificat_sans_facture()
+        {
+            MyPub.TypeTier = "F";
+            MyPub.varTable = "FactureFrs";
+            MyPub.typeAction = 1;
+            var s = Ui.Ouvrir(new CertifRsSaisie());
+            var messages = Ui.Run(() => Clic(s, "BtnValider"));
+            Assert.Contains("Merci de vérifier les données fournis, Opération Annulée", messages);
+            s.Close();
+        }
     }
 }

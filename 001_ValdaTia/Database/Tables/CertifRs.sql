@@ -1,6 +1,6 @@
 CREATE TABLE CertifRs (
     Numero            INT,
-    NumeroDocument    INT,
+    NumeroDocument    NVARCHAR(100),
     TypeTier          NCHAR(1),
     Reference         NVARCHAR(100),
     CodeTier          NVARCHAR(20),

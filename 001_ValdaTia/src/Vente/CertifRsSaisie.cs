@@ -105,7 +105,7 @@ namespace ValdaTia.Vente
                 // the one shown before saving.
                 string str1 = MyPub.DeterminerNum("CertifRs");
                 // BtnPrint prints MyPub.vNumero. Selecting invoices also overwrites it.
-                MyPub.vNumero = str1;
+                MyPub.vNumero = this.BtnFacture.Text;
                 this.LbNumero.Text = str1;
                 string text = this.LbRef.Text;
                 // This is a positional INSERT, so the parameter order must match the CertifRs

@@ -52,7 +52,7 @@ namespace DevExpress.XtraGrid.Views.Base
             d.CurrentCellChanged += (s, e) => { if (!syncing && d.CurrentCell != null) SetFocus(d.CurrentCell.RowIndex, ColumnOf(d.CurrentCell.ColumnIndex)); };
             d.SelectionChanged += (s, e) =>
             {
-                if (syncing || d.Disposing) return;
+                if (syncing || d.Disposing || g.Disposing) return;
                 selected.Clear();
                 foreach (DataGridViewRow r in d.SelectedRows) selected.Add(r.Index);
                 SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs());

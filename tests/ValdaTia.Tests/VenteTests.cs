@@ -428,5 +428,94 @@ namespace ValdaTia.Tests
             Assert.Contains("Merci de vérifier les données fournis, Opération Annulée", messages);
             s.Close();
         }
+
+        /// <summary>The TEJ tables, as the TEJ set-up screen creates them, and a declarant.</summary>
+        static void Tej()
+        {
+            Ui.Run(() => Ui.Ouvrir(new Initialisation.TEJ()).Close());
+            Sql("IF NOT EXISTS (SELECT 1 FROM TEJParam) INSERT INTO TEJParam (IdentifiantFiscal, CategorieContribuable, RaisonSociale) VALUES ('1111111A', 'PM', 'Societe')");
+        }
+
+        [Fact]
+        public void CertifRsSaisieTEJ_prepare_le_certificat_du_mois_et_ouvre_leur_liste()
+        {
+            Tej();
+            int n = Convert.ToInt32(Scalar("SELECT ISNULL(MAX(Numero), 0) FROM FactureFrs")) + 1;
+            string date = DateTime.Today.ToString("yyyy/MM/dd");
+            Sql("INSERT INTO FactureFrs (UnId, Numero, DateDocument, CodeTier, NomTier, MatFiscal, RNE, Adresse, Ville, NetHt, MontantTva, NetTtc) VALUES"
+                + " (NEWID(), " + n + ", '" + date + "', 'TF1', 'Fournisseur Tej', '1234567A/B/M/000', 'R1', 'Rue 3', 'Sousse', 2000, 380, 2380),"
+                + " (NEWID(), " + (n + 1) + ", '" + date + "', 'TF1', 'Fournisseur Tej', '1234567A/B/M/000', 'R1', 'Rue 3', 'Sousse', 1500, 285, 1785)");
+            Sql("INSERT INTO AvoirFrs (Numero, NumDocAnnexe, DateDocument, CodeTier, NomTier, NetTtc) SELECT ISNULL(MAX(Numero), 0) + 1, " + n + ", '" + date + "', 'TF1', 'Fournisseur Tej', 165 FROM AvoirFrs");
+            var f = Ui.Ouvrir(new CertifRsSaisieTEJ());
+            var vue = Champ<GridView>(f, "gridView1");
+            Assert.Equal("1234567A", vue.GetRowCellValue(Ligne(vue, "NumeroFacture", n), "MatFiscalTEJ"));
+            var operation = Champ<ComboBoxEdit>(f, "CbOperationrs");
+            operation.SelectedIndex = 0;
+            decimal taux = Convert.ToDecimal(Scalar("SELECT TauxRS FROM TEJ_CodesOperationRS WHERE CodeOperation = '" + operation.Text + "'"));
+            vue.SelectRow(Ligne(vue, "NumeroFacture", n));
+            vue.SelectRow(Ligne(vue, "NumeroFacture", n + 1));
+            Clic(f, "BtnRecalc");
+            decimal rs = Math.Round((2380m + 1785m - 165m) * taux / 100m, 3, MidpointRounding.AwayFromZero);
+            Assert.Contains(rs.ToString("N3"), Champ<LabelControl>(f, "LbMontantRS").Text);
+
+            var messages = Ui.Run(() => Clic(f, "BtnPrepareRs"));
+            Assert.StartsWith("Certificat RS créé avec succès", Assert.Single(messages));
+            int id = Convert.ToInt32(Scalar("SELECT IdRecapRS FROM TEJ_RecapitulatifRS WHERE CodeTier = 'TF1'"));
+            Assert.Equal((int)(rs * 1000), Convert.ToInt32(Scalar("SELECT TotalMontantRS FROM TEJ_RecapitulatifRS WHERE IdRecapRS = " + id)));
+            Assert.Equal("PM", Scalar("SELECT CategorieBenef FROM TEJ_RecapitulatifRS WHERE IdRecapRS = " + id));
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM TEJ_CertifRS WHERE IdRecapRS = " + id)));
+            Assert.Equal(-1, Ligne(vue, "NumeroFacture", n));
+
+            Form liste = null;
+            Ui.Run(() => Clic(f, "BtnConsulterCertificats"), dialogue: d => { liste = liste ?? d; d.DialogResult = DialogResult.Cancel; });
+            Assert.IsType<ListeCertificatsRS>(liste);
+            f.Close();
+        }
+
+        [Fact]
+        public void CertifRsSaisieTEJ_refuse_une_preparation_sans_operation()
+        {
+            Tej();
+            var f = Ui.Ouvrir(new CertifRsSaisieTEJ());
+            Assert.Equal(new[] { "Veuillez choisir le type d'opération RS" }, Ui.Run(() => Clic(f, "BtnPrepareRs")));
+            f.Close();
+        }
+
+        [Fact]
+        public void ListeCertificatsRS_liste_imprime_exporte_et_supprime_les_certificats_du_mois()
+        {
+            Tej();
+            int annee = DateTime.Today.Year - 1;
+            string code = Convert.ToString(Scalar("SELECT TOP 1 CodeOperation FROM TEJ_CodesOperationRS ORDER BY CodeOperation"));
+            Sql("INSERT INTO TEJ_RecapitulatifRS (NumeroCertificat, AnneeDeclaration, MoisDeclaration, DatePayement, CodeTier, NomBeneficiaire, MatFiscalBenef, CategorieBenef,"
+                + " CodeTypeOperation, TotalMontantHT, TotalMontantTVA, TotalMontantTTC, TauxRS, TotalMontantRS, TotalMontantNetServi)"
+                + " VALUES ('LT-1', '" + annee + "', '07', '" + annee + "-07-15', 'TL1', 'Fournisseur Liste', '2222222B', 'PM', '" + code + "', 1000000, 190000, 1190000, 1, 11900, 1178100)");
+            int id = Convert.ToInt32(Scalar("SELECT IdRecapRS FROM TEJ_RecapitulatifRS WHERE NumeroCertificat = 'LT-1'"));
+            Sql("INSERT INTO TEJ_CertifRS (IdRecapRS, IdFactureFrs, NumeroFacture, DateFacture, CodeTier, NomBeneficiaire, MontantHT, MontantTVA, MontantTTC)"
+                + " VALUES (" + id + ", NEWID(), 'FL-1', '" + annee + "-07-10', 'TL1', 'Fournisseur Liste', 1000000, 190000, 1190000)");
+            var f = Ui.Ouvrir(new ListeCertificatsRS());
+            Champ<ComboBoxEdit>(f, "CbAnnee").EditValue = annee;
+            Champ<ComboBoxEdit>(f, "CbMois").SelectedIndex = 6;
+            var vue = Champ<GridView>(f, "gridView1");
+            int ligne = Ligne(vue, "IdRecapRS", id);
+            Assert.Equal(11.9m, Convert.ToDecimal(vue.GetRowCellValue(ligne, "TotalRS")));
+            Assert.Equal(1, Convert.ToInt32(vue.GetRowCellValue(ligne, "NbFactures")));
+
+            Ui.Run(() => Clic(f, "BtnVisualiser"));
+            Assert.Contains("LT-1", DevExpress.XtraReports.UI.XtraReport.LastCreated.PrintingSystem.Text);
+
+            var messages = Ui.Run(() => Clic(f, "BtnExporterXml"), DialogResult.No);
+            Assert.StartsWith("✅ Export réussi !", Assert.Single(messages));
+            string fichier = System.IO.Directory.GetFiles(ParametrageBase.CheminExportTEJ, "*-" + annee + "-07-0.xml").Single();
+            Assert.Contains("2222222B", System.IO.File.ReadAllText(fichier));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT StatutTEJ FROM TEJ_RecapitulatifRS WHERE IdRecapRS = " + id)));
+
+            vue.SelectRow(Ligne(vue, "IdRecapRS", id));
+            messages = Ui.Run(() => Clic(f, "BtnSupprimer"), DialogResult.Yes);
+            Assert.Equal("1 certificat(s) supprimé(s) avec succès.", messages.Last());
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM TEJ_RecapitulatifRS WHERE IdRecapRS = " + id)));
+            Assert.Equal(-1, Ligne(vue, "IdRecapRS", id));
+            f.Close();
+        }
     }
 }

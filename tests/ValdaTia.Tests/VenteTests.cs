@@ -44,6 +44,8 @@ namespace ValdaTia.Tests
         }
 
         static void Sql(string qry) => MyPub.ExecQuery(qry);
+        /// <summary>Next number of a document counter, as the document screens take it.</summary>
+        static int Compteur(string table) => Convert.ToInt32(Scalar("INSERT INTO " + table + " DEFAULT VALUES; SELECT SCOPE_IDENTITY()"));
         static object Scalar(string qry) => ParametrageBase.ExecuteScalar(qry);
 
         /// <summary>This workstation's copies of the tables, as the login creates them.</summary>
@@ -198,10 +200,9 @@ namespace ValdaTia.Tests
             Poste("ReglementClient", "ReglementClientLig", "AvanceClientLig", "CertifRs");
             Sql("INSERT INTO Client (Code, Libelle) VALUES ('" + code + "', 'Client " + code + "')");
             Sql("IF NOT EXISTS (SELECT 1 FROM ModeReg WHERE Code = 'ES') INSERT INTO ModeReg (Code, Libelle) VALUES ('ES', 'Especes')");
-            int n = Convert.ToInt32(Scalar("SELECT ISNULL(MAX(NumeroDocument), 0) FROM ServiceClient")) + 1;
             Sql("INSERT INTO ServiceClient (Numero, NumeroDocument, TypeDocument, DateService, CodeTier, NomTier, Montant, Reglement, CodePvente, NomPvente)"
-                + " VALUES (" + n + ", " + n + ", 'FACCLI', '2024/01/10', '" + code + "', 'Client " + code + "', 1000, 400, '01', 'Principal'),"
-                + " (" + (n + 1) + ", " + (n + 1) + ", 'BLVCLI', '2024/02/10', '" + code + "', 'Client " + code + "', 700, 0, '01', 'Principal')");
+                + " VALUES (" + Compteur("CpServiceClient") + ", " + Compteur("CpFactureClient") + ", 'FACCLI', '2024/01/10', '" + code + "', 'Client " + code + "', 1000, 400, '01', 'Principal'),"
+                + " (" + Compteur("CpServiceClient") + ", " + Compteur("CpBlivClient") + ", 'BLVCLI', '2024/02/10', '" + code + "', 'Client " + code + "', 700, 0, '01', 'Principal')");
             Sql("INSERT INTO AvanceClient (Numero, CodeTier, NomTier, DateAvance, Montant, Affecte, Solde, CodeModeReg, NomModeReg, NumeroPiece)"
                 + " SELECT ISNULL(MAX(Numero), 0) + 1, '" + code + "', 'Client " + code + "', '2024/03/01', 300, 0, 300, 'ES', 'Especes', 'CH-1' FROM AvanceClient");
             MyPub.TypeTier = "C";
@@ -279,7 +280,7 @@ namespace ValdaTia.Tests
         {
             ClientDu("RG3");
             int facture = Convert.ToInt32(Scalar("SELECT NumeroDocument FROM ServiceClient WHERE CodeTier = 'RG3' AND TypeDocument = 'FACCLI'"));
-            Sql("INSERT INTO AvoirClient (Numero, NumDocAnnexe, CodeTier, NetTtc) VALUES (" + facture + ", " + facture + ", 'RG3', 200)");
+            Sql("INSERT INTO AvoirClient (Numero, NumDocAnnexe, CodeTier, NetTtc) VALUES (" + Compteur("CpAvoirClient") + ", " + facture + ", 'RG3', 200)");
             var f = SaisieReglement("RG3", 1);
             Champ<CheckEdit>(f, "ChRsAv").Checked = true;
             Champ<TextEdit>(f, "TbxRs").Text = "1.5";
@@ -350,11 +351,11 @@ namespace ValdaTia.Tests
         [Fact]
         public void CertifRsListe_ouvre_la_saisie_qui_calcule_enregistre_et_imprime_le_certificat()
         {
-            int n = Convert.ToInt32(Scalar("SELECT ISNULL(MAX(Numero), 0) FROM FactureClient")) + 1;
+            int n = Compteur("CpFactureClient"), n2 = Compteur("CpFactureClient");
             Sql("INSERT INTO FactureClient (Numero, Reference, DateDocument, CodeTier, NomTier, Adresse, Ville, MatFiscal, MontantBrutTTC, NetTtc) VALUES"
                 + " (" + n + ", 'FR-" + n + "', '2024/05/02', 'CR1', 'Client Rs', 'Rue 2', 'Sfax', '7654321B', 1000, 1000),"
-                + " (" + (n + 1) + ", 'FR-" + (n + 1) + "', '2024/05/03', 'CR1', 'Client Rs', 'Rue 2', 'Sfax', '7654321B', 400, 400)");
-            int avoir = Convert.ToInt32(Scalar("SELECT ISNULL(MAX(Numero), 0) FROM AvoirClient")) + 1;
+                + " (" + n2 + ", 'FR-" + n2 + "', '2024/05/03', 'CR1', 'Client Rs', 'Rue 2', 'Sfax', '7654321B', 400, 400)");
+            int avoir = Compteur("CpAvoirClient");
             Sql("INSERT INTO AvoirClient (Numero, NumDocAnnexe, DateDocument, CodeTier, NomTier, NetTtc) VALUES (" + avoir + ", " + n + ", '2024/05/04', 'CR1', 'Client Rs', 100)");
             MyPub.TypeTier = "C";
             MyPub.vtitleForm = "Retenue à la Source Clients";
@@ -372,7 +373,7 @@ namespace ValdaTia.Tests
                     var factures = Champ<GridView>(s, "gridView1");
                     factures.FocusedRowHandle = Ligne(factures, "Numero", n);
                     factures.SelectRow(Ligne(factures, "Numero", n));
-                    factures.SelectRow(Ligne(factures, "Numero", n + 1));
+                    factures.SelectRow(Ligne(factures, "Numero", n2));
                     Evenement(Champ<DevExpress.XtraGrid.GridControl>(s, "gridControl1"), "OnClick", EventArgs.Empty);
                     Assert.Equal(1400m, Convert.ToDecimal(Champ<TextEdit>(s, "TbxMontant").Text));
                     var avoirs = Champ<GridView>(s, "gridView2");
@@ -440,12 +441,12 @@ namespace ValdaTia.Tests
         public void CertifRsSaisieTEJ_prepare_le_certificat_du_mois_et_ouvre_leur_liste()
         {
             Tej();
-            int n = Convert.ToInt32(Scalar("SELECT ISNULL(MAX(Numero), 0) FROM FactureFrs")) + 1;
+            int n = Compteur("CpFactureFrs"), n2 = Compteur("CpFactureFrs");
             string date = DateTime.Today.ToString("yyyy/MM/dd");
             Sql("INSERT INTO FactureFrs (UnId, Numero, DateDocument, CodeTier, NomTier, MatFiscal, RNE, Adresse, Ville, NetHt, MontantTva, NetTtc) VALUES"
                 + " (NEWID(), " + n + ", '" + date + "', 'TF1', 'Fournisseur Tej', '1234567A/B/M/000', 'R1', 'Rue 3', 'Sousse', 2000, 380, 2380),"
-                + " (NEWID(), " + (n + 1) + ", '" + date + "', 'TF1', 'Fournisseur Tej', '1234567A/B/M/000', 'R1', 'Rue 3', 'Sousse', 1500, 285, 1785)");
-            Sql("INSERT INTO AvoirFrs (Numero, NumDocAnnexe, DateDocument, CodeTier, NomTier, NetTtc) SELECT ISNULL(MAX(Numero), 0) + 1, " + n + ", '" + date + "', 'TF1', 'Fournisseur Tej', 165 FROM AvoirFrs");
+                + " (NEWID(), " + n2 + ", '" + date + "', 'TF1', 'Fournisseur Tej', '1234567A/B/M/000', 'R1', 'Rue 3', 'Sousse', 1500, 285, 1785)");
+            Sql("INSERT INTO AvoirFrs (Numero, NumDocAnnexe, DateDocument, CodeTier, NomTier, NetTtc) VALUES (" + Compteur("CpAvoirFrs") + ", " + n + ", '" + date + "', 'TF1', 'Fournisseur Tej', 165)");
             var f = Ui.Ouvrir(new CertifRsSaisieTEJ());
             var vue = Champ<GridView>(f, "gridView1");
             Assert.Equal("1234567A", vue.GetRowCellValue(Ligne(vue, "NumeroFacture", n), "MatFiscalTEJ"));
@@ -453,7 +454,7 @@ namespace ValdaTia.Tests
             operation.SelectedIndex = 0;
             decimal taux = Convert.ToDecimal(Scalar("SELECT TauxRS FROM TEJ_CodesOperationRS WHERE CodeOperation = '" + operation.Text + "'"));
             vue.SelectRow(Ligne(vue, "NumeroFacture", n));
-            vue.SelectRow(Ligne(vue, "NumeroFacture", n + 1));
+            vue.SelectRow(Ligne(vue, "NumeroFacture", n2));
             Clic(f, "BtnRecalc");
             decimal rs = Math.Round((2380m + 1785m - 165m) * taux / 100m, 3, MidpointRounding.AwayFromZero);
             Assert.Contains(rs.ToString("N3"), Champ<LabelControl>(f, "LbMontantRS").Text);
@@ -515,6 +516,78 @@ namespace ValdaTia.Tests
             Assert.Equal("1 certificat(s) supprimé(s) avec succès.", messages.Last());
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM TEJ_RecapitulatifRS WHERE IdRecapRS = " + id)));
             Assert.Equal(-1, Ligne(vue, "IdRecapRS", id));
+            f.Close();
+        }
+
+        [Fact]
+        public void TransfertDocDoc_transfere_deux_devis_en_une_facture_completee_par_Documents()
+        {
+            Poste("TmpTransfertDoc", "TransfertDocumentLig", "FactureClient", "FactureClientLig", "FactureClientTaxe", "TmpTva");
+            Sql("INSERT INTO Client (Code, Libelle, Timbre) VALUES ('TD1', 'Client Transfert', 1)");
+            int n = Compteur("CpDevisClient"), n2 = Compteur("CpDevisClient");
+            string date = DateTime.Today.ToString("yyyy/MM/dd");
+            foreach (var (numero, article, qte) in new[] { (n, "A1", 1), (n2, "A2", 2) })
+            {
+                Sql("INSERT INTO DevisClient (UnId, Numero, DateDocument, CodeTier, NomTier, NetHt, MontantTva, NetTtc, Transfert) VALUES (NEWID(), "
+                    + numero + ", '" + date + "', 'TD1', 'Client Transfert', " + (100 * qte) + ", " + (19 * qte) + ", " + (119 * qte) + ", 0)");
+                Sql("INSERT INTO DevisClientLig (UnId, Numero, Ordre, CodeArticle, NomArticle, PuHt, Qte, TotalBrutHt, TotalNetHt, PuNetTtc, TotalNetTtc, CodeTva, TauxTva, Transfert)"
+                    + " VALUES (NEWID(), " + numero + ", 1, '" + article + "', 'Article " + article + "', 100, " + qte + ", " + (100 * qte) + ", " + (100 * qte) + ", 119, " + (119 * qte) + ", '19', 19, 0)");
+            }
+            MyPub.TypeDocSourceTrans = "DEVCLI";
+            MyPub.TypeTier = "C";
+            MyPub.TableEnteteTran = "DevisClient";
+            MyPub.TableTier = "Client";
+            MyPub.vtitleForm = "Transfert Devis Clients";
+            var f = Ui.Ouvrir(new TransfertDocDoc());
+            var dest = Champ<ComboBoxEdit>(f, "CboDest");
+            dest.SelectedIndex = MyPub.CbFindString(dest, "FACCLI");
+            var tier = Champ<ButtonEdit>(f, "BtnTier");
+            tier.Text = "TD1";
+            Evenement(tier, "OnKeyDown", new KeyEventArgs(Keys.Return));
+            Assert.Equal("TD1 : Client Transfert", tier.Text);
+            Assert.Equal("1.000", Champ<TextEdit>(f, "TbxTimbre").Text);
+            var vue = Champ<GridView>(f, "gridView1");
+            Assert.Equal(1, Champ<GridView>(f, "gridView2").DataRowCount);
+            vue.SelectRow(Ligne(vue, "Numero", n));
+            vue.SelectRow(Ligne(vue, "Numero", n2));
+            bool valide = false;
+            var messages = Ui.Run(() => Clic(f, "BtnValider"), dialogue: d =>
+            {
+                if (!(d is Documents doc)) { d.DialogResult = DialogResult.Cancel; return; }
+                if (valide) return;
+                valide = true;
+                doc.BeginInvoke((Action)(() =>
+                {
+                    Assert.Equal("Transfert en : Facture", doc.Text);
+                    Assert.Equal(2, Champ<GridView>(doc, "gridView1").DataRowCount);
+                    Clic(doc, "BtnValider");
+                }));
+            });
+            Assert.True(valide);
+            Assert.Equal(new[] { "Transfert Documents Terminé" }, messages);
+            int facture = MyPub.vLastNumero;
+            // 300.000 HT at 19 % and the client's stamp of 1.000
+            Assert.Equal(358m, Convert.ToDecimal(Scalar("SELECT NetTtc FROM FactureClient WHERE Numero = " + facture)));
+            Assert.Equal("TD1", Scalar("SELECT CodeTier FROM FactureClient WHERE Numero = " + facture));
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM FactureClientLig WHERE Numero = " + facture)));
+            Assert.Equal(358m, Convert.ToDecimal(Scalar("SELECT Montant FROM ServiceClient WHERE TypeDocument = 'FACCLI' AND NumeroDocument = " + facture)));
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM DevisClient WHERE Transfert = 1 AND Numero IN (" + n + ", " + n2 + ")")));
+            Assert.Equal(facture, Convert.ToInt32(Scalar("SELECT NumeroDocCible FROM TransfertDocument WHERE CodeTier = 'TD1'")));
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM TransfertDocumentLig WHERE NumeroDocCible = " + facture)));
+            Assert.Equal(0, vue.DataRowCount);
+            f.Close();
+        }
+
+        [Fact]
+        public void TransfertDocDoc_refuse_un_transfert_sans_client()
+        {
+            Poste("TmpTransfertDoc");
+            MyPub.TypeDocSourceTrans = "BLVCLI";
+            MyPub.TypeTier = "C";
+            MyPub.TableEnteteTran = "BlivClient";
+            MyPub.TableTier = "Client";
+            var f = Ui.Ouvrir(new TransfertDocDoc());
+            Assert.Equal(new[] { "Veuillez affecter un client au transfert, opération abandonnée" }, Ui.Run(() => Clic(f, "BtnValider")));
             f.Close();
         }
     }

@@ -53,9 +53,12 @@ namespace DevExpress.XtraGrid.Views.Base
             d.SelectionChanged += (s, e) =>
             {
                 if (syncing || d.Disposing || g.Disposing) return;
+                // Raised only when the selected rows change, not when the grid redraws its own.
+                var lignes = new HashSet<int>(d.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index));
+                if (lignes.SetEquals(selected)) return;
                 selected.Clear();
-                foreach (DataGridViewRow r in d.SelectedRows) selected.Add(r.Index);
-                SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs());
+                selected.UnionWith(lignes);
+                if (!((GridControl.HostGrid)d).Rebinding) SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs());
             };
             d.CellValueChanged += (s, e) => { if (!syncing && e.RowIndex >= 0) RaiseCellValueChanged(e.RowIndex, ColumnOf(e.ColumnIndex), GetRowCellValue(e.RowIndex, ColumnOf(e.ColumnIndex))); };
             d.CurrentCellDirtyStateChanged += (s, e) =>

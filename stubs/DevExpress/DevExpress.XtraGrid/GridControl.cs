@@ -17,7 +17,7 @@ namespace DevExpress.XtraGrid
         public const int InvalidRowHandle = int.MinValue;
         public const int NewItemRowHandle = int.MinValue + 1;
 
-        internal readonly DataGridView Grid = new DataGridView
+        internal readonly DataGridView Grid = new HostGrid
         {
             Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
             SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersWidth = 24,
@@ -42,6 +42,14 @@ namespace DevExpress.XtraGrid
             Grid.MouseUp += (s, e) => OnMouseUp(e);
             FindBox.TextChanged += (s, e) => { if (MainView is ColumnView v) v.FindFilterText = FindBox.Text; };
             ViewCollection.Owner = this;
+        }
+
+        // When its window is made, the DataGridView binds its rows again and selects the first one
+        // itself: no change of the user's selection.
+        internal class HostGrid : DataGridView
+        {
+            internal bool Rebinding;
+            protected override void OnHandleCreated(EventArgs e) { Rebinding = true; try { base.OnHandleCreated(e); } finally { Rebinding = false; } }
         }
 
         void EditorKey(object sender, KeyEventArgs e) => EditorKeyDown?.Invoke(this, e);

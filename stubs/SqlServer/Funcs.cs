@@ -42,7 +42,8 @@ public static class Funcs
         return null;
     }
 
-    public static DateTime ToDate(object v) => ParseDate(v) ?? throw new SqlError(241, "Conversion failed when converting date and/or time from character string.");
+    // As in SQL Server, an empty text is 1900-01-01 as a date and 0 as an integer.
+    public static DateTime ToDate(object v) => v is string e && e.Trim().Length == 0 ? new DateTime(1900, 1, 1) : ParseDate(v) ?? throw new SqlError(241, "Conversion failed when converting date and/or time from character string.");
 
     static string Part(string p) => p.ToLowerInvariant() switch
     {
@@ -150,6 +151,7 @@ public static class Funcs
                 if (v is long) return v;
                 if (v is double d) return (long)Math.Truncate(d);
                 var s = Text(v).Trim();
+                if (s.Length == 0) return 0L;
                 if (long.TryParse(s, NumberStyles.AllowLeadingSign, Inv, out var l)) return l;
                 if (src?.IsNumeric == true && TryNum(s, out var dd)) return (long)Math.Truncate(dd);
                 throw new SqlError(245, $"Conversion failed when converting the varchar value '{s}' to data type {ty.Name}.");
@@ -285,7 +287,7 @@ public static class Funcs
     public static object ToClr(object v, TType t)
     {
         if (v == null || v is DBNull) return null;
-        if (t.IsInteger) return v is long ? v : v is double d ? (long)Math.Truncate(d) : TryNum(v, out var dd) ? (long)Math.Truncate(dd) : throw new SqlError(245, $"Conversion failed when converting the value '{v}' to data type {t.Name}.");
+        if (t.IsInteger) return v is long ? v : v is double d ? (long)Math.Truncate(d) : TryNum(v, out var dd) ? (long)Math.Truncate(dd) : v is string e && e.Trim().Length == 0 ? 0L : throw new SqlError(245, $"Conversion failed when converting the value '{v}' to data type {t.Name}.");
         if (t.Name == "bit") return (long)Bit(v) != 0;
         if (t.IsExact) { if (v is long l) return (decimal)l; if (TryNum(v, out var d)) return (decimal)d; throw new SqlError(8114, $"Error converting '{v}' to numeric."); }
         if (t.Name is "float" or "real") return TryNum(v, out var f) ? f : throw new SqlError(8114, $"Error converting '{v}' to float.");

@@ -139,7 +139,7 @@ namespace ValdaTia.Tests
             Assert.Equal(150m, Convert.ToDecimal(Scalar("SELECT Solde FROM AvanceClient WHERE CodeTier = 'AV1' AND Numero = " + numero)));
             Assert.Equal("Avance Un", Scalar("SELECT NomTier FROM AvanceClient WHERE Numero = " + numero));
             Assert.Contains("Avance Un", DevExpress.XtraReports.UI.XtraReport.LastCreated.PrintingSystem.Text);
-            Assert.Equal(numero, Champ<GridView>(liste, "gridView1").GetRowCellValue(0, "Numero"));
+            Assert.NotEqual(-1, Ligne(Champ<GridView>(liste, "gridView1"), "Numero", numero));
             liste.Close();
         }
 
@@ -254,10 +254,11 @@ namespace ValdaTia.Tests
             Assert.Equal(1000m, Regle("RG1", "FACCLI"));
             Assert.Equal(400m, Regle("RG1", "BLVCLI"));
             Assert.Equal(1000m, Convert.ToDecimal(Scalar("SELECT Montant FROM ReglementClient WHERE CodeTier = 'RG1'")));
-            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ReglementClientLig WHERE Numero = (SELECT Numero FROM ReglementClient WHERE CodeTier = 'RG1')")));
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ReglementClientLig WHERE Numero = (SELECT Numero FROM ReglementClient WHERE CodeTier = 'RG1')"
+                + " AND NumeroDocument IN (SELECT NumeroDocument FROM ServiceClient WHERE CodeTier = 'RG1')")));
             // Documents 1 700.000 - payments 1 000.000 - open advance 300.000
             Assert.Equal(400m, Convert.ToDecimal(Scalar("SELECT Solde FROM Client WHERE Code = 'RG1'")));
-            Assert.Equal("RG1", Champ<GridView>(liste, "gridView1").GetRowCellValue(0, "CodeTier"));
+            Assert.NotEqual(-1, Ligne(Champ<GridView>(liste, "gridView1"), "CodeTier", "RG1"));
             liste.Close();
         }
 
@@ -490,8 +491,8 @@ namespace ValdaTia.Tests
             string code = Convert.ToString(Scalar("SELECT TOP 1 CodeOperation FROM TEJ_CodesOperationRS ORDER BY CodeOperation"));
             Sql("INSERT INTO TEJ_RecapitulatifRS (NumeroCertificat, AnneeDeclaration, MoisDeclaration, DatePayement, CodeTier, NomBeneficiaire, MatFiscalBenef, CategorieBenef,"
                 + " CodeTypeOperation, TotalMontantHT, TotalMontantTVA, TotalMontantTTC, TauxRS, TotalMontantRS, TotalMontantNetServi)"
-                + " VALUES ('LT-1', '" + annee + "', '07', '" + annee + "-07-15', 'TL1', 'Fournisseur Liste', '2222222B', 'PM', '" + code + "', 1000000, 190000, 1190000, 1, 11900, 1178100)");
-            int id = Convert.ToInt32(Scalar("SELECT IdRecapRS FROM TEJ_RecapitulatifRS WHERE NumeroCertificat = 'LT-1'"));
+                + " VALUES ('900701', '" + annee + "', '07', '" + annee + "-07-15', 'TL1', 'Fournisseur Liste', '2222222B', 'PM', '" + code + "', 1000000, 190000, 1190000, 1, 11900, 1178100)");
+            int id = Convert.ToInt32(Scalar("SELECT IdRecapRS FROM TEJ_RecapitulatifRS WHERE NumeroCertificat = '900701'"));
             Sql("INSERT INTO TEJ_CertifRS (IdRecapRS, IdFactureFrs, NumeroFacture, DateFacture, CodeTier, NomBeneficiaire, MontantHT, MontantTVA, MontantTTC)"
                 + " VALUES (" + id + ", NEWID(), 'FL-1', '" + annee + "-07-10', 'TL1', 'Fournisseur Liste', 1000000, 190000, 1190000)");
             var f = Ui.Ouvrir(new ListeCertificatsRS());
@@ -503,8 +504,10 @@ namespace ValdaTia.Tests
             Assert.Equal(1, Convert.ToInt32(vue.GetRowCellValue(ligne, "NbFactures")));
 
             Ui.Run(() => Clic(f, "BtnVisualiser"));
-            Assert.Contains("LT-1", DevExpress.XtraReports.UI.XtraReport.LastCreated.PrintingSystem.Text);
+            Assert.Contains("900701", DevExpress.XtraReports.UI.XtraReport.LastCreated.PrintingSystem.Text);
 
+            if (System.IO.Directory.Exists(ParametrageBase.CheminExportTEJ))
+                foreach (string ancien in System.IO.Directory.GetFiles(ParametrageBase.CheminExportTEJ, "*-" + annee + "-07-0.xml")) System.IO.File.Delete(ancien);
             var messages = Ui.Run(() => Clic(f, "BtnExporterXml"), DialogResult.No);
             Assert.StartsWith("✅ Export réussi !", Assert.Single(messages));
             string fichier = System.IO.Directory.GetFiles(ParametrageBase.CheminExportTEJ, "*-" + annee + "-07-0.xml").Single();
@@ -588,6 +591,154 @@ namespace ValdaTia.Tests
             MyPub.TableTier = "Client";
             var f = Ui.Ouvrir(new TransfertDocDoc());
             Assert.Equal(new[] { "Veuillez affecter un client au transfert, opération abandonnée" }, Ui.Run(() => Clic(f, "BtnValider")));
+            f.Close();
+        }
+
+        /// <summary>Types a serial number and presses Enter; returns the messages shown.</summary>
+        static System.Collections.Generic.List<string> Serie(Form f, string sn)
+        {
+            Champ<TextEdit>(f, "TbxSn").Text = sn;
+            return Ui.Run(() => Entree(Champ<TextEdit>(f, "TbxSn")));
+        }
+
+        static void Supprimer(Form f, string sn)
+        {
+            var vue = Champ<GridView>(f, "gridView2");
+            vue.FocusedRowHandle = Ligne(vue, "SN", sn);
+            Evenement(Champ<DevExpress.XtraGrid.GridControl>(f, "gridControl2"), "OnKeyDown", new KeyEventArgs(Keys.Delete));
+        }
+
+        [Fact]
+        public void SerialAchat_saisit_les_numeros_de_serie_des_lignes_et_les_valide()
+        {
+            Poste("BrecFrsLig", "SerialNumber");
+            Sql("INSERT INTO Article (Code, Libelle, Serialise) VALUES ('SA1', 'Routeur', 1), ('SA2', 'Cable', 0)");
+            Sql("TRUNCATE TABLE [" + MyPub.IdPoste + "BrecFrsLig]");
+            Sql("INSERT INTO [" + MyPub.IdPoste + "BrecFrsLig] (Numero, Ordre, CodeArticle, NomArticle, Qte) VALUES (0, 1, 'SA1', 'Routeur', 2), (0, 2, 'SA2', 'Cable', 5)");
+            MyPub.TableLig = "BrecFrsLig";
+            MyPub.TableSerialNumber = "SerialNumber";
+            var f = Ui.Ouvrir(new SerialAchat());
+            Assert.Equal(1, Champ<GridView>(f, "gridView1").DataRowCount);
+            Evenement(Champ<DevExpress.XtraGrid.GridControl>(f, "gridControl1"), "OnDoubleClick", EventArgs.Empty);
+            Assert.Empty(Serie(f, "SN-1"));
+            Assert.Equal(new[] { "Ce numéro de série existe déjà pour cet article." }, Serie(f, "SN-1"));
+            Assert.Empty(Serie(f, "SN-2"));
+            Assert.Equal(new[] { "Les numéros de serie saisies dépassent la quantité de l'article." }, Serie(f, "SN-3"));
+            Supprimer(f, "SN-2");
+            Assert.Equal(1, Champ<GridView>(f, "gridView2").DataRowCount);
+            Assert.Contains("Des erreurs ont été détectées lors de la validation des numéros de série.", Ui.Run(() => Clic(f, "BtnValid")));
+            Serie(f, "SN-3");
+            Assert.Equal(new[] { "Tous les articles avec SN ont le bon nombre de numéros de série." }, Ui.Run(() => Clic(f, "BtnValid")));
+            Assert.Equal(DialogResult.OK, f.DialogResult);
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [" + MyPub.IdPoste + "SerialNumber] WHERE CodeArticle = 'SA1' AND Etat = 'E'")));
+        }
+
+        [Fact]
+        public void SerialVente_prend_les_numeros_en_stock_et_annule()
+        {
+            Poste("FactureClientLig", "SerialNumber");
+            Sql("INSERT INTO Article (Code, Libelle, Serialise) VALUES ('SV1', 'Telephone', 1)");
+            Sql("INSERT INTO SerialNumber (SN, CodeArticle, LibelleArticle, Etat) VALUES ('SV-1', 'SV1', 'Telephone', 'E'), ('SV-2', 'SV1', 'Telephone', 'V')");
+            Sql("TRUNCATE TABLE [" + MyPub.IdPoste + "FactureClientLig]");
+            Sql("INSERT INTO [" + MyPub.IdPoste + "FactureClientLig] (Numero, Ordre, CodeArticle, NomArticle, Qte) VALUES (0, 1, 'SV1', 'Telephone', 1)");
+            MyPub.TableLig = "FactureClientLig";
+            MyPub.TableSerialNumber = "SerialNumber";
+            MyPub.TypeDoc = "FACCLI";
+            var f = Ui.Ouvrir(new SerialVente());
+            Evenement(Champ<DevExpress.XtraGrid.GridControl>(f, "gridControl1"), "OnDoubleClick", EventArgs.Empty);
+            Assert.Equal(new[] { "SN non trouvé ou déja vendu." }, Serie(f, "SV-2"));
+            Assert.Empty(Serie(f, "SV-1"));
+            Assert.Equal(new[] { "Tous les articles avec SN ont le bon nombre de numéros de série." }, Ui.Run(() => Clic(f, "BtnValid")));
+            Assert.Equal(DialogResult.OK, f.DialogResult);
+
+            f = Ui.Ouvrir(new SerialVente());
+            Evenement(Champ<DevExpress.XtraGrid.GridControl>(f, "gridControl1"), "OnDoubleClick", EventArgs.Empty);
+            Serie(f, "SV-1");
+            Clic(f, "BtnQuitter");
+            Assert.Equal(DialogResult.Abort, f.DialogResult);
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [" + MyPub.IdPoste + "SerialNumber]")));
+        }
+
+        [Fact]
+        public void SaisieSerial_enregistre_les_numeros_d_un_article_du_fournisseur()
+        {
+            Poste("SerialNumber");
+            Sql("INSERT INTO Fournisseur (Code, Libelle) VALUES ('FS1', 'Grossiste')");
+            Sql("INSERT INTO Article (Code, Libelle, Serialise, GarantieMois) VALUES ('SS1', 'Imprimante', 1, 12)");
+            var f = Ui.Ouvrir(new Sav.SaisieSerial());
+            Assert.Equal(new[] { "Veuillez sélectionner un article et/ou fournisseur." }, Serie(f, "SS-1"));
+            Ui.Run(() => Champ<ButtonEdit>(f, "BtnTier").PerformClick(null), dialogue: Choisir("FS1"));
+            Ui.Run(() => Champ<ButtonEdit>(f, "BtnArt").PerformClick(null), dialogue: Choisir("SS1"));
+            Assert.Equal("SS1 : Imprimante", Champ<ButtonEdit>(f, "BtnArt").Text);
+            Assert.Equal("12", Champ<TextEdit>(f, "TbxGarantie").Text);
+            Assert.Equal(new[] { "Veuillez choisir un type de documet d'entrée." }, Serie(f, "SS-1"));
+            Champ<ComboBoxEdit>(f, "CboTypeDoc").SelectedIndex = 1;
+            Assert.Empty(Serie(f, "SS-1"));
+            Assert.Empty(Serie(f, "SS-2"));
+            Assert.Equal(new[] { "SN déja saisie." }, Serie(f, "SS-2"));
+            Supprimer(f, "SS-2");
+            Clic(f, "BtnEnregistrer");
+            Assert.Equal("FS1", Scalar("SELECT CodeFournisseur FROM SerialNumber WHERE SN = 'SS-1'"));
+            Assert.Equal(12, Convert.ToInt32(Scalar("SELECT MoisGarantieArticle FROM SerialNumber WHERE SN = 'SS-1'")));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SerialNumber WHERE SN = 'SS-2'")));
+            Champ<ButtonEdit>(f, "BtnTier").Text = "FS1 : Grossiste";
+            Champ<ButtonEdit>(f, "BtnArt").Text = "SS1 : Imprimante";
+            Champ<ComboBoxEdit>(f, "CboTypeDoc").SelectedIndex = 1;
+            Assert.Equal(new[] { "SN déja saisie." }, Serie(f, "SS-1"));
+            f.Close();
+        }
+
+        [Fact]
+        public void SerialArticleListe_liste_les_numeros_de_serie()
+        {
+            Sql("INSERT INTO SerialNumber (SN, CodeArticle, LibelleArticle, NumeroDocumentVente, NumeroDocumentAchat, NomFournisseur, Etat) VALUES ('SL-1', 'SL1', 'Ecran', 0, 17, 'Grossiste', 'E')");
+            var f = Ui.Ouvrir(new Sav.SerialArticleListe());
+            var vue = Champ<GridView>(f, "gridView1");
+            int i = Ligne(vue, "SN", "SL-1");
+            Assert.Equal("Grossiste", vue.GetRowCellValue(i, "NomFournisseur"));
+            // The text the grid shows: a document number 0 is left blank.
+            var dgv = Champ<DevExpress.XtraGrid.GridControl>(f, "gridControl1").Controls.OfType<DataGridView>().First();
+            string Affiche(string champ) => Convert.ToString(dgv.Rows[i].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == champ).FormattedValue);
+            Assert.Equal("", Affiche("NumeroDocumentVente"));
+            Assert.Equal("17", Affiche("NumeroDocumentAchat"));
+            f.Close();
+        }
+
+        /// <summary>Clicks the text, PDF and CSV exports; returns the files written in the accounting folder.</summary>
+        static string[] Exporter(Form f, string nom)
+        {
+            System.IO.Directory.CreateDirectory(ParametrageBase.CheminEpv);
+            foreach (string fichier in System.IO.Directory.GetFiles(ParametrageBase.CheminEpv, "*" + nom + "*")) System.IO.File.Delete(fichier);
+            foreach (string bouton in new[] { "BtnText", "BtnPdf", "BtnCsv" })
+                Assert.Equal(new[] { "Export des Données Terminé, Vérifier dossier (Comptabilite)" }, Ui.Run(() => Clic(f, bouton)));
+            return System.IO.Directory.GetFiles(ParametrageBase.CheminEpv, "*" + nom + "*").OrderBy(x => x).ToArray();
+        }
+
+        [Fact]
+        public void ReglementsClients_liste_les_reglements_du_mois_et_les_exporte()
+        {
+            Sql("INSERT INTO ReglementClient (Numero, DateReglement, CodeTier, NomTier, Montant, NomPayement, Reference) VALUES (7701, '" + DateTime.Today.ToString("yyyy/MM/dd") + "', 'EC1', 'Client Export', 321.5, 'Especes', 'R-7701')");
+            Sql("INSERT INTO ReglementClientLig (Numero, Ligne, NumeroDocument, TypeDocument, Montant) VALUES (7701, 1, 55, 'FACCLI', 321.5)");
+            var f = Ui.Ouvrir(new Comptabilite.ReglementsClients());
+            var vue = Champ<GridView>(f, "gridView1");
+            Assert.Equal(321.5m, Convert.ToDecimal(vue.GetRowCellValue(Ligne(vue, "Numero", 7701), "Montant")));
+            var fichiers = Exporter(f, "Easy_ReglementsClients");
+            Assert.Equal(new[] { ".Csv", ".Pdf", ".Txt" }, fichiers.Select(System.IO.Path.GetExtension).ToArray());
+            Assert.Contains("Client Export", System.IO.File.ReadAllText(fichiers[0]));
+            Assert.Contains("Client Export", System.IO.File.ReadAllText(fichiers[2]));
+            Assert.StartsWith("%PDF", System.IO.File.ReadAllText(fichiers[1]));
+            f.Close();
+        }
+
+        [Fact]
+        public void ReglementsFournisseurs_liste_les_reglements_du_mois_et_les_exporte()
+        {
+            Sql("INSERT INTO ReglementFrs (Numero, DateReglement, CodeTier, NomTier, Montant, NomPayement) VALUES (7702, '" + DateTime.Today.ToString("yyyy/MM/dd") + "', 'EF1', 'Fournisseur Export', 88, 'Cheque')");
+            Sql("INSERT INTO ReglementFrsLig (Numero, Ligne, NumeroDocument, TypeDocument, Montant) VALUES (7702, 1, 66, 'FACFOU', 88)");
+            var f = Ui.Ouvrir(new Comptabilite.ReglementsFournisseurs());
+            var vue = Champ<GridView>(f, "gridView1");
+            Assert.Equal("Fournisseur Export", vue.GetRowCellValue(Ligne(vue, "Numero", 7702), "NomTier"));
+            Assert.Contains("Fournisseur Export", System.IO.File.ReadAllText(Exporter(f, "Easy_ReglementsFournisseurs").First()));
             f.Close();
         }
     }

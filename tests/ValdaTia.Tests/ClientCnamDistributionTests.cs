@@ -189,5 +189,117 @@ namespace ValdaTia.Tests
             ecran.Dispose();
         }
         #endregion
+
+        #region CNAM
+        [Fact]
+        public void ClientCnam_ajout_modification_et_liste_detaillee()
+        {
+            Sql("DELETE FROM ClientCnam");
+            var ecran = Ecran<CNAM.ClientCnam>(1);
+            Texte(ecran, "TbxCode", "A1");
+            Texte(ecran, "TbxLibelle", "Ben Salah Ali");
+            Assert.Equal(new[] { "Code ou Nom Vide, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Texte(ecran, "TbxMatricule", "123456-78");
+            Texte(ecran, "TbxGsm", "98000000");
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal(new object[] { "A1" }, Colonne(ecran, "Code"));
+
+            Texte(ecran, "TbxCode", "A1");
+            Assert.Equal(new[] { "Enregistrement déja saisie ? " }, Lancer(ecran, "TbxCode_Leave"));
+            Ligne(ecran, "Code", "A1");
+            Assert.Equal("123456-78", Lire(ecran, "TbxMatricule"));
+            Texte(ecran, "txVille", "Sousse");
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal("Sousse", Valeur("SELECT Ville FROM ClientCnam WHERE Code = 'A1'"));
+            Assert.Equal("98000000", Valeur("SELECT Gsm FROM ClientCnam WHERE Code = 'A1'"));
+
+            Clic(ecran, "BtnImprimerDetail");
+            string texte = XtraReport.LastCreated.PrintingSystem.Text;
+            Assert.Contains("Liste des clients CNAM", texte);
+            Assert.Contains("Ben Salah Ali", texte);
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void Payeurs_liste_avec_chiffre_affaires_ajout_et_modification()
+        {
+            Sql("DELETE FROM Client WHERE Code LIKE 'P%'");
+            Sql("DELETE FROM ServiceClient WHERE CodeTier LIKE 'P%'");
+            Sql("INSERT INTO ServiceClient (Numero, TypeDocument, CodeTier, Montant) VALUES (1, 'FACCLI', 'P1', 120.5), (2, 'FACCLI', 'P1', 79.5), (3, 'BLVCLI', 'P1', 1000)");
+            var ecran = Ecran<CNAM.Payeurs>(1);
+            Texte(ecran, "TbxCode", "P1");
+            Texte(ecran, "TbxLibelle", "CNAM Bureau Régional");
+            Texte(ecran, "TbxBureauReg", "Sfax");
+            Assert.Equal(new[] { "Numero Convention non indiqué, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Texte(ecran, "TbxCodeCNAM", "CONV-77");
+            Texte(ecran, "txTimbre", "0,600");
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal(0.6m, Valeur("SELECT Timbre FROM Client WHERE Code = 'P1'"));
+            Assert.Equal(new object[] { 200m }, Colonne(ecran, "CA"));
+            Assert.Equal(new object[] { "CONV-77" }, Colonne(ecran, "IBAN1"));
+
+            Ligne(ecran, "Code", "P1");
+            Assert.Equal("Sfax", Lire(ecran, "TbxBureauReg"));
+            Texte(ecran, "txVille", "Sfax Ville");
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal("Sfax Ville", Valeur("SELECT Ville FROM Client WHERE Code = 'P1'"));
+            Assert.Equal("Sfax", Valeur("SELECT RIB2 FROM Client WHERE Code = 'P1'"));
+            ecran.Dispose();
+        }
+
+        static void Bordereau(int numero, string date, string facture, string montant, string etat)
+            => Sql($"INSERT INTO CNAMBord VALUES ({numero}, '{date}', 'B{numero:0000}', '002', '{facture}', 'PEC{numero}', 'AS1', '{montant}', '{montant}', '20250110', '20250101', '20250131', '20250115', '0000000600', '{etat}')");
+
+        [Fact]
+        public void BordereauCNAMListe_liste_detail_etats_et_impression()
+        {
+            Sql("DELETE FROM CNAMBord");
+            Sql("DELETE FROM CNAMDoc");
+            Bordereau(7, "2025-02-01", "FACT42", "0000012500", "E");
+            Bordereau(7, "2025-02-01", "FACT43", "0000002000", "E");
+            Bordereau(8, "2025-03-01", "FACT44", "0000001000", "R");
+            Sql("INSERT INTO CNAMDoc (NumeroDocument, TypeDocument, DateDocument, Matricule, NomPrenom, MontantTTC) VALUES (42, 'FACCLI', '2025-01-10', 'M1', 'Assuré Un', 12.5), (43, 'FACCLI', '2025-01-11', 'M2', 'Assuré Deux', 2), (44, 'FACCLI', '2025-01-12', 'M3', 'Assuré Trois', 1)");
+            var ecran = Ecran<CNAM.BordereauCNAMListe>();
+            Assert.Equal(new object[] { 8, 7 }, Colonne(ecran, "Numero"));
+            Assert.Equal(new object[] { 1m, 14.5m }, Colonne(ecran, "MontantFacture"));
+
+            C<GridView>(ecran, "gridView1").FocusedRowHandle = 1;
+            Lancer(ecran, "gridControl1_Click");
+            Assert.Equal(new object[] { "Assuré Deux", "Assuré Un" }, Colonne(ecran, "NomPrenom", "gridView2"));
+
+            Assert.Equal(new[] { "Le bordereau N° 7 est validé." }, Ligne(ecran, "Numero", 7));
+            Assert.Equal("V", Valeur("SELECT DISTINCT Etat FROM CNAMBord WHERE Numero = 7"));
+            Assert.Equal(new[] { "Le bordereau N° 7 est Règlé." }, Ligne(ecran, "Numero", 7));
+            Assert.Empty(Ligne(ecran, "Numero", 7));
+            Assert.Equal("R", Valeur("SELECT DISTINCT Etat FROM CNAMBord WHERE Numero = 7"));
+
+            MyParam.pBanque = "BIAT";
+            Clic(ecran, "BtnImprimer");
+            string texte = XtraReport.LastCreated.PrintingSystem.Text;
+            Assert.Contains("Bordereau des Factures CNAM", texte);
+            Assert.Contains("15.500", texte);
+            ecran.Dispose();
+        }
+
+        [Fact(Skip = "Easy.ExportToTxtCNAM reads CNAMDoc while its CNAMBord reader is open: needs MARS, which the SQL Server stand-in lacks")]
+        public void BordereauCNAMListe_genere_le_fichier_CNAM()
+        {
+            Sql("DELETE FROM CNAMBord");
+            Sql("DELETE FROM CNAMDoc");
+            Bordereau(9, "2025-04-01", "FACT000000000000042", "0000012500", "V");
+            Sql("INSERT INTO CNAMDoc (NumeroDocument, TypeDocument, Base0, Base7, Base19) VALUES (42, 'FACCLI', 0, 0, 10.504)");
+            Directory.CreateDirectory(ParametrageBase.CheminCnam);
+            string fichier = Path.Combine(ParametrageBase.CheminCnam, "BORDEREAU CNAM 9.txt");
+            File.Delete(fichier);
+            MyParam.pCodeCNAM = "7788";
+            var ecran = Ecran<CNAM.BordereauCNAMListe>();
+            Assert.Equal(new[] { "Fichier créé avec succès : " + fichier }, Clic(ecran, "BtnGenerer"));
+            var lignes = File.ReadAllLines(fichier);
+            Assert.StartsWith("1B0009002" + "0000               000000000000" + "000000007788" + "0000012500", lignes[0]);
+            Assert.StartsWith("2B0009002FACT000000000000042PEC9AS10000012500", lignes[1]);
+            Assert.EndsWith("00000105040000010504019" + "0000000600", lignes[1]);
+            ecran.Dispose();
+        }
+        #endregion
     }
 }

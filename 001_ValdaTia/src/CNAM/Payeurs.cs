@@ -53,7 +53,7 @@ namespace ValdaTia.CNAM
                     while (dr.Read())
                     {
                         TbxLibelle.Text = dr["Libelle"].ToString();
-                        TbxBureauReg.Text = dr["IBAN1"].ToString();
+                        TbxBureauReg.Text = dr["RIB2"].ToString();
                         txAdresse.Text = dr["Adresse"].ToString();
                         txVille.Text = dr["Ville"].ToString();
                         txCP.Text = dr["CodePostal"].ToString();

@@ -301,5 +301,117 @@ namespace ValdaTia.Tests
             ecran.Dispose();
         }
         #endregion
+
+        #region Distribution
+        /// <summary>A salesman V1 and a van (point of sale of family 02) numbered as given.</summary>
+        static void CommercialEtCamion(string camion)
+        {
+            Sql("DELETE FROM Personnel WHERE Code = 'V1'");
+            Sql("INSERT INTO Personnel (Code, Libelle, TypePersonnel) VALUES ('V1', 'Vendeur Un', 'Commercial')");
+            Sql($"DELETE FROM PointVente WHERE Code = '{camion}'");
+            Sql($"INSERT INTO PointVente (Code, Libelle, CodeFamillePdv) VALUES ('{camion}', 'Camion {camion}', '02')");
+        }
+
+        [Fact]
+        public void Tournee_nouvelle_depuis_la_liste_puis_cloture()
+        {
+            CommercialEtCamion("10");
+            Sql("DELETE FROM DoubleTab WHERE Code = 'S1'");
+            Sql("INSERT INTO DoubleTab VALUES ('CLTSEC', 'S1', 'Centre')");
+            Sql("DELETE FROM Tournee");
+            Sql("INSERT INTO Tournee (Numero, CodePvente, Cloture) VALUES (4, '10', 1)");
+            var liste = Ui.Ouvrir(new Distribution.TourneeListe());
+            Form tournee = null;
+            string numero = null;
+            var messages = Ui.Run(() => C<Button>(liste, "BtnNouvelle").PerformClick(), DialogResult.OK, f =>
+            {
+                if (tournee != null || !(f is Distribution.Tournee)) { f.DialogResult = DialogResult.Cancel; return; }
+                tournee = f;
+                numero = Lire(f, "TbxNumero");
+                C<ComboBoxEdit>(f, "CboSecteur").SelectedIndex = 0;
+                C<ComboBoxEdit>(f, "CboCommercial").SelectedIndex = 0;
+                C<ComboBoxEdit>(f, "CboPdv").SelectedIndex = 0;
+                C<DateTimePicker>(f, "TbxDateD").Value = new DateTime(2025, 5, 2);
+                // Posted, so that the timer answering the message boxes is free again when it shows.
+                f.BeginInvoke((Action)(() => C<Button>(f, "BtnValider").PerformClick()));
+            });
+            Assert.Equal(new[] { "Nouvelle Tournée Enregistrée" }, messages);
+            Assert.Equal("5", numero);
+            Assert.True(tournee.IsDisposed);
+            Assert.Equal("Vendeur Un", Valeur("SELECT NomCommercial FROM Tournee WHERE Numero = 5"));
+            Assert.Equal("Camion 10", Valeur("SELECT NomPvente FROM Tournee WHERE Numero = 5"));
+            Assert.Equal("Centre", Valeur("SELECT NomSecteur FROM Tournee WHERE Numero = 5"));
+            Assert.Equal(new DateTime(2025, 5, 2), Valeur("SELECT DateOuverture FROM Tournee WHERE Numero = 5"));
+            liste.Dispose();
+
+            var cloture = Ecran<Distribution.TourneeCloture>();
+            Assert.Equal(new object[] { 5 }, Colonne(cloture, "Numero"));
+            Assert.Equal(new[] { "Confirmer la Clôture de cette Tournée ? " }, Ligne(cloture, "Numero", 5, reponse: DialogResult.No));
+            Assert.Equal(false, Valeur("SELECT Cloture FROM Tournee WHERE Numero = 5"));
+            C<DateTimePicker>(cloture, "TbxDate").Value = new DateTime(2025, 5, 9);
+            Assert.Equal(new[] { "Confirmer la Clôture de cette Tournée ? ", "Clôture Tournée Terminée." }, Ligne(cloture, "Numero", 5));
+            Assert.Equal(true, Valeur("SELECT Cloture FROM Tournee WHERE Numero = 5"));
+            Assert.Equal(new DateTime(2025, 5, 9), Valeur("SELECT DateCloture FROM Tournee WHERE Numero = 5"));
+            Assert.Equal(0, C<GridView>(cloture, "gridView1").DataRowCount);
+            cloture.Dispose();
+        }
+
+        [Fact]
+        public void TourneeEtat_stock_des_tournees_ouvertes_du_camion_et_impression()
+        {
+            CommercialEtCamion("20");
+            Sql("DELETE FROM Tournee WHERE Numero IN (20, 21)");
+            Sql("INSERT INTO Tournee (Numero, CodeCommercial, CodePvente, DateOuverture, Cloture) VALUES (20, 'V1', '20', '2025-01-01', 0), (21, 'V1', '20', '2024-01-01', 1)");
+            Sql("DELETE FROM ChargementLig WHERE NumeroTournee IN (20, 21)");
+            Sql("INSERT INTO ChargementLig (TypeDocument, NumeroTournee, CodeArticle, Libelle, Qte, PuHt, PuTtc) VALUES ('CHARGE', 20, 'A1', 'Eau 1L', 10, 2, 2.38), ('DECHAR', 20, 'A1', 'Eau 1L', 3, 2, 2.38), ('CHARGE', 21, 'A2', 'Jus', 50, 1, 1.19)");
+            Sql("INSERT INTO BlivClient (Numero, DateDocument, CodePvente, CodeCommercial, Transfert) VALUES (920, '2025-01-05', '20', 'V1', 0)");
+            Sql("INSERT INTO BlivClientLig (Numero, CodeArticle, Qte, Transfert) VALUES (920, 'A1', 4, 0)");
+            Sql("INSERT INTO FactureClient (Numero, DateDocument, CodePvente, CodeCommercial) VALUES (920, '2025-01-06', '20', 'V1')");
+            Sql("INSERT INTO FactureClientLig (Numero, CodeArticle, Qte) VALUES (920, 'A1', 1)");
+            var ecran = Ecran<Distribution.TourneeEtat>();
+            var camion = C<ComboBoxEdit>(ecran, "CboPvente");
+            camion.SelectedIndex = camion.Properties.Items.IndexOf("20 : Camion 20");
+            Assert.Equal(new object[] { "A1" }, Colonne(ecran, "CodeArticle"));
+            Assert.Equal(new object[] { 10m, 5m, 3m, 2m, 4m },
+                new[] { "Chargement", "LivFact", "Dechargement", "Reste", "ValeurReste" }.Select(c => Colonne(ecran, c)[0]));
+            Assert.Equal("Mouvements de distribution : Camion 20", Lire(ecran, "LbTitre"));
+
+            Clic(ecran, "BtnImprimer");
+            string texte = XtraReport.LastCreated.PrintingSystem.Text;
+            Assert.Contains("Mouvements de distribution : Camion 20", texte);
+            Assert.Contains("A1", texte);
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void SuiviCommercial_soldes_livraisons_factures_du_commercial_et_impression()
+        {
+            CommercialEtCamion("30");
+            foreach (string t in new[] { "ServiceClient", "ReglementClient", "AvanceClient", "BlivClient", "FactureClient" })
+                Sql($"DELETE FROM {t} WHERE CodeTier LIKE 'K%'");
+            Sql("INSERT INTO ServiceClient (TypeDocument, CodeTier, NomTier, Montant, CodeCommercial) VALUES ('FACCLI', 'K1', 'Kiosque Un', 1000, 'V1'), ('BLVCLI', 'K1', 'Kiosque Un', 200, 'V1'), ('SOLDEC', 'K2', 'Epicerie Deux', 50, 'V1'), ('FACCLI', 'K3', 'Autre', 999, 'V2')");
+            Sql("INSERT INTO ReglementClient (CodeTier, Montant) VALUES ('K1', 300)");
+            Sql("INSERT INTO AvanceClient (CodeTier, Solde) VALUES ('K1', 50), ('K1', -5)");
+            Sql("INSERT INTO BlivClient (Numero, DateDocument, CodeTier, NetTtc, CodeCommercial, Transfert) VALUES (931, '2025-01-10', 'K1', 200, 'V1', 0), (932, '2025-01-11', 'K1', 70, 'V1', 1), (933, '2025-02-11', 'K1', 80, 'V1', 0)");
+            Sql("INSERT INTO FactureClient (Numero, DateDocument, CodeTier, NetTtc, CodeCommercial, Transfert) VALUES (931, '2025-01-20', 'K1', 100, 'V1', 0)");
+            var ecran = Ecran<Distribution.SuiviCommercial>();
+            Assert.Equal(new[] { "Veuillez choisir un commercial" }, Clic(ecran, "BtnGenerer"));
+            var commercial = C<ComboBoxEdit>(ecran, "CboCommercial");
+            commercial.SelectedIndex = commercial.Properties.Items.IndexOf("V1 : Vendeur Un");
+            C<DateTimePicker>(ecran, "TbxDu").Value = new DateTime(2025, 1, 1);
+            C<DateTimePicker>(ecran, "TbxAu").Value = new DateTime(2025, 1, 31);
+            Assert.Equal(new[] { "Lignes trouvées : 2" }, Clic(ecran, "BtnGenerer"));
+            Assert.Equal(new object[] { "K2", "K1" }, Colonne(ecran, "CodeTier"));
+            Assert.Equal(new object[] { 550m, 200m, 100m, 850m },
+                new[] { "AncienSolde", "ValeurNouveauBL", "TotalFacture", "NouveauSolde" }.Select(c => Colonne(ecran, c)[1]));
+            Assert.Equal(50m, Colonne(ecran, "AncienSolde")[0]);
+
+            Clic(ecran, "BtnImprimer");
+            string texte = XtraReport.LastCreated.PrintingSystem.Text;
+            Assert.Contains("Vendeur Un", texte);
+            Assert.Contains("850.000", texte);
+            ecran.Dispose();
+        }
+        #endregion
     }
 }

@@ -892,6 +892,8 @@ public partial class EasyMenu : XtraForm
 
 	private void sMnListeEts_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new CNAM.Payeurs());
 
+	private void sMnListeCliAff_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new CNAM.ClientCnam());
+
 	private void sMnFamilleAff_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 	{
 		MyPub.vtitleForm = "Type Produits Affiliés";

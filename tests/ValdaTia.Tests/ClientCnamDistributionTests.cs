@@ -277,7 +277,7 @@ namespace ValdaTia.Tests
             Clic(ecran, "BtnImprimer");
             string texte = XtraReport.LastCreated.PrintingSystem.Text;
             Assert.Contains("Bordereau des Factures CNAM", texte);
-            Assert.Contains("15.500", texte);
+            Assert.Contains(15.5m.ToString("0.000"), texte);
             ecran.Dispose();
         }
 
@@ -409,7 +409,7 @@ namespace ValdaTia.Tests
             Clic(ecran, "BtnImprimer");
             string texte = XtraReport.LastCreated.PrintingSystem.Text;
             Assert.Contains("Vendeur Un", texte);
-            Assert.Contains("850.000", texte);
+            Assert.Contains(850m.ToString("0.000"), texte);
             ecran.Dispose();
         }
         #endregion

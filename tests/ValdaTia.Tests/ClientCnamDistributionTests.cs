@@ -44,6 +44,12 @@ namespace ValdaTia.Tests
             return Enumerable.Range(0, v.DataRowCount).Select(i => v.GetRowCellValue(i, colonne)).ToList();
         }
 
+        static void Choisir(Form ecran, string nom, string element)
+        {
+            var cbo = C<ComboBoxEdit>(ecran, nom);
+            cbo.SelectedIndex = cbo.Properties.Items.IndexOf(element);
+        }
+
         static object Valeur(string qry) => ParametrageBase.ExecuteScalar(qry);
 
         static void Sql(string qry) => ParametrageBase.ExecuteNonQuery(qry);
@@ -58,7 +64,7 @@ namespace ValdaTia.Tests
         [Fact]
         public void FicheClient_creation_propose_le_code_et_enregistre()
         {
-            Sql("DELETE FROM Client");
+            Sql("DELETE FROM Client WHERE ISNUMERIC(Code) = 1");
             Sql("INSERT INTO DoubleTab VALUES ('CLTSEC', 'S1', 'Centre')");
             var ecran = Ecran<Client.FicheClient>(1);
             Assert.Equal("2500001", Lire(ecran, "TbxCode"));
@@ -66,7 +72,7 @@ namespace ValdaTia.Tests
             Texte(ecran, "TbxLibelle", "Société Alpha");
             Texte(ecran, "txVille", "Sfax");
             Texte(ecran, "txPlafondCredit", "1500,5");
-            C<ComboBoxEdit>(ecran, "cbSecteur").SelectedIndex = 0;
+            Choisir(ecran, "cbSecteur", "S1 : Centre");
             C<ComboBoxEdit>(ecran, "cbForme").SelectedIndex = 0;
             Assert.Empty(Clic(ecran, "BtnValider"));
             Assert.Equal("Société Alpha", Valeur("SELECT Libelle FROM Client WHERE Code = '2500001'"));
@@ -318,8 +324,7 @@ namespace ValdaTia.Tests
             CommercialEtCamion("10");
             Sql("DELETE FROM DoubleTab WHERE Code = 'S1'");
             Sql("INSERT INTO DoubleTab VALUES ('CLTSEC', 'S1', 'Centre')");
-            Sql("DELETE FROM Tournee");
-            Sql("INSERT INTO Tournee (Numero, CodePvente, Cloture) VALUES (4, '10', 1)");
+            int n = Convert.ToInt32(Valeur("SELECT ISNULL(MAX(Numero), 0) + 1 FROM Tournee"));
             var liste = Ui.Ouvrir(new Distribution.TourneeListe());
             Form tournee = null;
             string numero = null;
@@ -328,31 +333,31 @@ namespace ValdaTia.Tests
                 if (tournee != null || !(f is Distribution.Tournee)) { f.DialogResult = DialogResult.Cancel; return; }
                 tournee = f;
                 numero = Lire(f, "TbxNumero");
-                C<ComboBoxEdit>(f, "CboSecteur").SelectedIndex = 0;
-                C<ComboBoxEdit>(f, "CboCommercial").SelectedIndex = 0;
-                C<ComboBoxEdit>(f, "CboPdv").SelectedIndex = 0;
+                Choisir(f, "CboSecteur", "S1 : Centre");
+                Choisir(f, "CboCommercial", "V1 : Vendeur Un");
+                Choisir(f, "CboPdv", "10 : Camion 10");
                 C<DateTimePicker>(f, "TbxDateD").Value = new DateTime(2025, 5, 2);
                 // Posted, so that the timer answering the message boxes is free again when it shows.
                 f.BeginInvoke((Action)(() => C<Button>(f, "BtnValider").PerformClick()));
             });
             Assert.Equal(new[] { "Nouvelle Tournée Enregistrée" }, messages);
-            Assert.Equal("5", numero);
+            Assert.Equal(n.ToString(), numero);
             Assert.True(tournee.IsDisposed);
-            Assert.Equal("Vendeur Un", Valeur("SELECT NomCommercial FROM Tournee WHERE Numero = 5"));
-            Assert.Equal("Camion 10", Valeur("SELECT NomPvente FROM Tournee WHERE Numero = 5"));
-            Assert.Equal("Centre", Valeur("SELECT NomSecteur FROM Tournee WHERE Numero = 5"));
-            Assert.Equal(new DateTime(2025, 5, 2), Valeur("SELECT DateOuverture FROM Tournee WHERE Numero = 5"));
+            Assert.Equal("Vendeur Un", Valeur("SELECT NomCommercial FROM Tournee WHERE Numero = " + n));
+            Assert.Equal("Camion 10", Valeur("SELECT NomPvente FROM Tournee WHERE Numero = " + n));
+            Assert.Equal("Centre", Valeur("SELECT NomSecteur FROM Tournee WHERE Numero = " + n));
+            Assert.Equal(new DateTime(2025, 5, 2), Valeur("SELECT DateOuverture FROM Tournee WHERE Numero = " + n));
             liste.Dispose();
 
             var cloture = Ecran<Distribution.TourneeCloture>();
-            Assert.Equal(new object[] { 5 }, Colonne(cloture, "Numero"));
-            Assert.Equal(new[] { "Confirmer la Clôture de cette Tournée ? " }, Ligne(cloture, "Numero", 5, reponse: DialogResult.No));
-            Assert.Equal(false, Valeur("SELECT Cloture FROM Tournee WHERE Numero = 5"));
+            Assert.Contains(n, Colonne(cloture, "Numero"));
+            Assert.Equal(new[] { "Confirmer la Clôture de cette Tournée ? " }, Ligne(cloture, "Numero", n, reponse: DialogResult.No));
+            Assert.Equal(false, Valeur("SELECT Cloture FROM Tournee WHERE Numero = " + n));
             C<DateTimePicker>(cloture, "TbxDate").Value = new DateTime(2025, 5, 9);
-            Assert.Equal(new[] { "Confirmer la Clôture de cette Tournée ? ", "Clôture Tournée Terminée." }, Ligne(cloture, "Numero", 5));
-            Assert.Equal(true, Valeur("SELECT Cloture FROM Tournee WHERE Numero = 5"));
-            Assert.Equal(new DateTime(2025, 5, 9), Valeur("SELECT DateCloture FROM Tournee WHERE Numero = 5"));
-            Assert.Equal(0, C<GridView>(cloture, "gridView1").DataRowCount);
+            Assert.Equal(new[] { "Confirmer la Clôture de cette Tournée ? ", "Clôture Tournée Terminée." }, Ligne(cloture, "Numero", n));
+            Assert.Equal(true, Valeur("SELECT Cloture FROM Tournee WHERE Numero = " + n));
+            Assert.Equal(new DateTime(2025, 5, 9), Valeur("SELECT DateCloture FROM Tournee WHERE Numero = " + n));
+            Assert.DoesNotContain(n, Colonne(cloture, "Numero"));
             cloture.Dispose();
         }
 
@@ -369,8 +374,7 @@ namespace ValdaTia.Tests
             Sql("INSERT INTO FactureClient (Numero, DateDocument, CodePvente, CodeCommercial) VALUES (920, '2025-01-06', '20', 'V1')");
             Sql("INSERT INTO FactureClientLig (Numero, CodeArticle, Qte) VALUES (920, 'A1', 1)");
             var ecran = Ecran<Distribution.TourneeEtat>();
-            var camion = C<ComboBoxEdit>(ecran, "CboPvente");
-            camion.SelectedIndex = camion.Properties.Items.IndexOf("20 : Camion 20");
+            Choisir(ecran, "CboPvente", "20 : Camion 20");
             Assert.Equal(new object[] { "A1" }, Colonne(ecran, "CodeArticle"));
             Assert.Equal(new object[] { 10m, 5m, 3m, 2m, 4m },
                 new[] { "Chargement", "LivFact", "Dechargement", "Reste", "ValeurReste" }.Select(c => Colonne(ecran, c)[0]));
@@ -396,8 +400,7 @@ namespace ValdaTia.Tests
             Sql("INSERT INTO FactureClient (Numero, DateDocument, CodeTier, NetTtc, CodeCommercial, Transfert) VALUES (931, '2025-01-20', 'K1', 100, 'V1', 0)");
             var ecran = Ecran<Distribution.SuiviCommercial>();
             Assert.Equal(new[] { "Veuillez choisir un commercial" }, Clic(ecran, "BtnGenerer"));
-            var commercial = C<ComboBoxEdit>(ecran, "CboCommercial");
-            commercial.SelectedIndex = commercial.Properties.Items.IndexOf("V1 : Vendeur Un");
+            Choisir(ecran, "CboCommercial", "V1 : Vendeur Un");
             C<DateTimePicker>(ecran, "TbxDu").Value = new DateTime(2025, 1, 1);
             C<DateTimePicker>(ecran, "TbxAu").Value = new DateTime(2025, 1, 31);
             Assert.Equal(new[] { "Lignes trouvées : 2" }, Clic(ecran, "BtnGenerer"));

@@ -60,6 +60,28 @@ namespace ValdaTia.Tests
             return Ui.Ouvrir((T)Activator.CreateInstance(typeof(T), true));
         }
 
+        [Fact]
+        public void Les_items_du_menu_ouvrent_leurs_ecrans()
+        {
+            foreach (var m in Application.OpenForms.OfType<EasyMenu>().ToList()) m.Dispose();
+            var login = Ui.Ouvrir(new EasyLogin());
+            login.Controls.Find("TbxCode", true)[0].Text = "ADMIN";
+            login.Controls.Find("TbxPass", true)[0].Text = "admin";
+            Ui.Run(() => ((Button)login.Controls.Find("BtnConnexion", true)[0]).PerformClick());
+            var menu = Application.OpenForms.OfType<EasyMenu>().Single();
+            var panel = C<Control>(menu, "panelControl1");
+            foreach (var (item, ecran) in new[] { ("sMnListeCliAff", typeof(CNAM.ClientCnam)), ("sMnListeEts", typeof(CNAM.Payeurs)),
+                ("sMnListeBordAff", typeof(CNAM.BordereauCNAMListe)), ("sMnNouvelleTournee", typeof(Distribution.TourneeListe)),
+                ("sMnClotureTournee", typeof(Distribution.TourneeCloture)), ("sMnEtatStockDist", typeof(Distribution.TourneeEtat)),
+                ("sMnGestionComm", typeof(Distribution.SuiviCommercial)) })
+            {
+                Assert.Empty(Ui.Run(() => C<DevExpress.XtraBars.BarItem>(menu, item).PerformClick()));
+                Assert.IsType(ecran, panel.Controls[0]);
+                panel.Controls[0].Dispose();
+            }
+            menu.Dispose();
+        }
+
         #region Client
         [Fact]
         public void FicheClient_creation_propose_le_code_et_enregistre()
@@ -287,7 +309,7 @@ namespace ValdaTia.Tests
             ecran.Dispose();
         }
 
-        [Fact(Skip = "Easy.ExportToTxtCNAM reads CNAMDoc while its CNAMBord reader is open: needs MARS, which the SQL Server stand-in lacks")]
+        [Fact]
         public void BordereauCNAMListe_genere_le_fichier_CNAM()
         {
             Sql("DELETE FROM CNAMBord");

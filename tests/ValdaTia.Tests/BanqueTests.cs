@@ -15,6 +15,10 @@ namespace ValdaTia.Tests
     {
         const BindingFlags Prive = BindingFlags.NonPublic | BindingFlags.Instance;
 
+        // As Program.Main does: an error in a screen's Load is written to the history, the screen stays
+        // (the picker's Ctrl+F for its search panel is a key string Mono's SendKeys refuses).
+        static BanqueTests() => Application.ThreadException += (s, e) => MyPub.Hist("Erreur : " + e.Exception.Message);
+
         static T C<T>(object ecran, string nom) => (T)ecran.GetType().GetField(nom, Prive).GetValue(ecran);
 
         static void Texte(Form ecran, string nom, string texte) => C<Control>(ecran, nom).Text = texte;
@@ -106,6 +110,316 @@ namespace ValdaTia.Tests
             Ligne(ecran, "Libelle", "Sans sel", "gridControl1_KeyDown", Suppr);
             Assert.Equal(0, Valeur("SELECT COUNT(*) FROM NoteResto WHERE Libelle = 'Sans sel'"));
             ecran.Dispose();
+        }
+
+        /// <summary>Answers the picker (SelectForm) by double-clicking the row of the given code.</summary>
+        static Action<Form> Choisir(string code) => f =>
+        {
+            if (!(f is SelectForm)) { f.DialogResult = DialogResult.Cancel; return; }
+            Focaliser(C<GridView>(f, "gridView1"), "Code", code);
+            f.GetType().GetMethod("gridControl1_DoubleClick", Prive).Invoke(f, new object[] { f, EventArgs.Empty });
+        };
+
+        static string Imprime() => DevExpress.XtraReports.UI.XtraReport.LastCreated.PrintingSystem.Text;
+
+        [Fact]
+        public void Identite_affiche_et_imprime_le_compte_choisi()
+        {
+            Executer("INSERT INTO BanqueCompte VALUES ('C1', 'Compte courant', 'B9', 'BIAT', '08 123 0001234567890 12', 'TN59 0812 3000', 'BIATTNTT', 'Rue de Tunis', 'Agence Lac')");
+            var ecran = Ecran<Banque.Identite>();
+            var compte = C<ComboBoxEdit>(ecran, "CbCompte");
+            Assert.True(compte.Enabled);
+            Assert.False(C<Control>(ecran, "TbxRib").Enabled);
+            compte.SelectedIndex = MyPub.CbFindString(compte, "C1");
+            Assert.Equal("08 123 0001234567890 12", C<Control>(ecran, "TbxRib").Text);
+            Assert.Equal("BIAT", C<Control>(ecran, "TbxBanque").Text);
+
+            Clic(ecran, "BtnPrint");
+            string page = Imprime();
+            Assert.Contains("Titulaire : Compte courant", page);
+            Assert.Contains("Domiciliation : Agence Lac", page);
+            Assert.Contains("BIC : BIATTNTT", page);
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void ImprimerCheque_beneficiaire_montant_en_lettres_et_impression()
+        {
+            Executer("INSERT INTO Fournisseur (Code, Libelle) VALUES ('F1', 'Grossiste du Sud')");
+            var ecran = Ecran<Banque.ImprimerCheque>();
+            Texte(ecran, "CbTypeBen", "Fournisseurs");
+            Lancer(ecran, "BtnBen_Click", dialogue: Choisir("F1"));
+            Assert.Equal("F1 : Grossiste du Sud", C<Control>(ecran, "BtnBen").Text);
+            Assert.Equal("", MyPub.vCode);
+
+            Texte(ecran, "TbxMontant", "1250.500");
+            Assert.Equal(ToLetter.ToLettres(1250.5, Pays.Tunisie, Devise.Dinars), C<Control>(ecran, "TbxLettre").Text);
+            Clic(ecran, "BtnImprimer");
+            string page = Imprime();
+            Assert.Contains("#1250.500#", page);
+            Assert.Contains("Grossiste du Sud", page);
+            Assert.Contains(C<Control>(ecran, "TbxLettre").Text, page);
+            Assert.Equal(1, Valeur("SELECT COUNT(*) FROM Historique WHERE Tache = 'Edition : Chèque Bancaire Montant #1250.500#'"));
+
+            // Under 20 nothing is printed.
+            var dernier = DevExpress.XtraReports.UI.XtraReport.LastCreated;
+            Texte(ecran, "TbxMontant", "15");
+            Clic(ecran, "BtnImprimer");
+            Assert.Same(dernier, DevExpress.XtraReports.UI.XtraReport.LastCreated);
+            ecran.Dispose();
+        }
+
+        static void DonneesBanque()
+        {
+            Executer("DELETE FROM BanqueTarif; DELETE FROM BanqueOperation; DELETE FROM Banque WHERE Code = 'B7'; DELETE FROM BanqueCompte WHERE Code = 'C7'");
+            Executer("DELETE FROM BanqueTypeOperation WHERE Code = 'T7'; DELETE FROM ModeReg WHERE Code = 'M7'; DELETE FROM Beneficiaire WHERE Code = 'E7'");
+            Executer("INSERT INTO Banque VALUES ('B7', 'ATB', 'Arab Tunisian Bank', '', '')");
+            Executer("INSERT INTO BanqueCompte (Code, Libelle, CodeBanque, NomBanque) VALUES ('C7', 'Compte ATB', 'B7', 'ATB')");
+            Executer("INSERT INTO BanqueTypeOperation VALUES ('T7', 'Virement émis')");
+            Executer("INSERT INTO ModeReg VALUES ('M7', 'Virement', 'VIREMENT', 0)");
+            Executer("INSERT INTO BanqueTarif VALUES ('F7', 'Frais de virement', 2.5, 'B7', 'ATB')");
+            Executer("INSERT INTO Beneficiaire (Code, Libelle) VALUES ('E7', 'STEG')");
+        }
+
+        static Banque.SaisieOperations SaisieOperation()
+        {
+            MyPub.typeAction = 1;
+            var ecran = Ecran<Banque.SaisieOperations>();
+            foreach (var (cbo, code) in new[] { ("CbBanque", "B7"), ("CbCompte", "C7"), ("CbOperation", "T7"), ("CbNature", "M7") })
+            {
+                var c = C<ComboBoxEdit>(ecran, cbo);
+                c.SelectedIndex = MyPub.CbFindString(c, code);
+            }
+            Texte(ecran, "CbDebitCredit", "Debit");
+            Texte(ecran, "CbTypeBen", "Autres");
+            Lancer(ecran, "BtnBen_Click", dialogue: Choisir("E7"));
+            Texte(ecran, "TbxReference", "VIR-01");
+            Texte(ecran, "TbxMontant", "150");
+            return ecran;
+        }
+
+        [Fact]
+        public void SaisieOperations_enregistre_l_operation_et_ses_frais()
+        {
+            DonneesBanque();
+            var ecran = SaisieOperation();
+            Assert.Equal("1", C<Control>(ecran, "TbxNumero").Text);
+            Assert.Equal("E7 : STEG", C<Control>(ecran, "BtnBen").Text);
+            var tarifs = C<GridView>(ecran, "gridView1");
+            Assert.Equal(1, tarifs.DataRowCount);
+            tarifs.SelectRow(0);
+            Assert.Empty(Clic(ecran, "BtnValider"));
+
+            Assert.Equal(150m, Valeur("SELECT Debit FROM BanqueOperation WHERE Numero = 1 AND TypeDocument = 'OPEBAN'"));
+            Assert.Equal("Compte ATB", Valeur("SELECT NomCompte FROM BanqueOperation WHERE Numero = 1 AND TypeDocument = 'OPEBAN'"));
+            Assert.Equal("STEG", Valeur("SELECT NomTier FROM BanqueOperation WHERE Numero = 1 AND TypeDocument = 'OPEBAN'"));
+            Assert.Equal(2.5m, Valeur("SELECT Debit FROM BanqueOperation WHERE Numero = 1 AND TypeDocument = 'FRABAN' AND CodeOperation = 'F7' AND CodeNature = '88'"));
+            Assert.Equal("2", C<Control>(ecran, "TbxNumero").Text);
+            Assert.Equal("", C<Control>(ecran, "BtnBen").Text);
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void SaisieOperations_sans_beneficiaire_ou_sans_frais_refusee()
+        {
+            DonneesBanque();
+            var ecran = SaisieOperation();
+            Assert.Equal(new[] { "Aucun frais associé a cette opération, Continuer ? " }, Clic(ecran, "BtnValider", DialogResult.No));
+            Texte(ecran, "BtnBen", "");
+            Assert.Equal(new[] { "Vérifier les informations fournis, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Assert.Equal(0, Valeur("SELECT COUNT(*) FROM BanqueOperation"));
+
+            // Credit, with no fee: one row, on the credit side.
+            Texte(ecran, "CbTypeBen", "Autres");
+            Lancer(ecran, "BtnBen_Click", dialogue: Choisir("E7"));
+            Texte(ecran, "CbDebitCredit", "Credit");
+            Assert.Single(Clic(ecran, "BtnValider", DialogResult.Yes));
+            Assert.Equal(150m, Valeur("SELECT Credit FROM BanqueOperation WHERE Numero = 1 AND Debit = 0"));
+            Assert.Equal(1, Valeur("SELECT COUNT(*) FROM BanqueOperation"));
+            ecran.Dispose();
+        }
+
+        static DevExpress.XtraCharts.ChartControl Graphique(Form ecran, string panneau) => C<Control>(ecran, panneau).Controls.OfType<DevExpress.XtraCharts.ChartControl>().Single();
+
+        /// <summary>Argument and value of each point of a chart's first series.</summary>
+        static string[] Points(DevExpress.XtraCharts.ChartControl chart) => chart.Series[0].Points.Cast<DevExpress.XtraCharts.SeriesPoint>()
+            .Select(p => p.Argument + "=" + p.GetType().GetProperty("Value", Prive).GetValue(p)).ToArray();
+
+        static void Operations()
+        {
+            string an = DateTime.Now.Year.ToString();
+            Executer("DELETE FROM BanqueOperation");
+            Executer("INSERT INTO BanqueOperation (Numero, NomOperation, Debit, Credit, DateOperation) VALUES " +
+                $"(1, 'Virement reçu', 0, 1000, '{an}/01/10'), (2, 'Virement reçu', 0, 500, '{an}/01/20'), (3, 'Chèque émis', 300, 0, '{an}/03/05'), " +
+                $"(4, 'Frais', 2.5, 0, '{an}/03/05'), (5, 'Chèque émis', 900, 0, '{DateTime.Now.Year - 1}/03/05')");
+        }
+
+        [Fact]
+        public void StatBanque_totaux_mensuels_de_l_annee()
+        {
+            Operations();
+            var ecran = Ecran<Acceuil.StatBanque>();
+            var table = (System.Data.DataTable)Graphique(ecran, "panelControl1").DataSource;
+            Assert.Equal(new[] { "janvier|Décaissement|0", "janvier|Encaissement|1500", "mars|Décaissement|302.5", "mars|Encaissement|0" },
+                table.Rows.Cast<System.Data.DataRow>().Select(r => r[0] + "|" + r[1] + "|" + Convert.ToDecimal(r[2]).ToString("0.###", System.Globalization.CultureInfo.InvariantCulture)));
+            Assert.Equal("Mars", Valeur("SELECT Mois FROM TmpStat WHERE NbrMois = 3 AND NomDocument = 'Encaissement'"));
+            Assert.Equal(1, Valeur("SELECT COUNT(*) FROM Historique WHERE Tache = 'Consultation : Statistiques Comptes Bancaires'"));
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void StatBanqueDC_debits_et_credits_par_operation()
+        {
+            Operations();
+            var ecran = Ecran<Acceuil.StatBanqueDC>();
+            Assert.Equal(new[] { "Chèque émis=1200", "Frais=2.5" }, Points(Graphique(ecran, "panelControl1")));
+            Assert.Equal(new[] { "Virement reçu=1500" }, Points(Graphique(ecran, "panelControl2")));
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void StatEnc_encaissements_et_decaissements_par_type()
+        {
+            Executer("DELETE FROM Depenses");
+            Executer("INSERT INTO Depenses (Numero, NomTypeMouvement, Montant, SensMouvement) VALUES " +
+                "(1, 'Vente comptant', 800, 'E'), (2, 'Vente comptant', 200, 'E'), (3, 'Loyer', 400, 'D'), (4, '', 50, 'D'), (5, 'Electricité', 90, 'D')");
+            var ecran = Ecran<Acceuil.StatEnc>();
+            Assert.Equal(new[] { "Vente comptant=1000" }, Points(Graphique(ecran, "panelControl1")));
+            Assert.Equal(new[] { "Loyer=400", "Electricité=90" }, Points(Graphique(ecran, "panelControl2")));
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void StatPdv_journalise_la_consultation()
+        {
+            Ecran<Acceuil.StatPdv>().Dispose();
+            Assert.Equal(1, Valeur("SELECT COUNT(*) FROM Historique WHERE Tache = 'Consultation : Statistiques des Points de Vente'"));
+        }
+
+        [Fact]
+        public void ChargCarteFourn_ajout_modification_suppression_et_modes_de_reglement()
+        {
+            Executer("DELETE FROM CarteFournisseur; DELETE FROM ModeReg WHERE Code = 'M9'");
+            var ecran = Ecran<CarteFournisseur.ChargCarteFourn>();
+            Assert.Equal("1", C<Control>(ecran, "TbxNumero").Text);
+            // A payment mode created from the card screen is offered at once.
+            Clic(ecran, "BtnModeRegl", dialogue: f =>
+            {
+                if (!(f is Initialisation.ModeReg)) return;
+                Texte(f, "txCode", "M9");
+                Texte(f, "txLibelle", "Espèces");
+                C<Button>(f, "BtnValider").PerformClick();
+                f.DialogResult = DialogResult.Cancel;
+            });
+            var modes = C<ComboBoxEdit>(ecran, "CboModeRegl");
+            modes.SelectedIndex = MyPub.CbFindString(modes, "M9");
+            Assert.Equal("M9 : Espèces", modes.Text);
+
+            Assert.Equal(new[] { "Numero ou Carte Vide, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Texte(ecran, "TbxCarte", "AGIL-0042");
+            Assert.Equal(new[] { "Vérifier les données, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Texte(ecran, "TbxClient", "Transports Ben Salah");
+            C<DateEdit>(ecran, "TbxDateOp").DateTime = new DateTime(2026, 3, 2);
+            Texte(ecran, "TbxMontant", "300");
+            Texte(ecran, "TbxNote", "Chargement mensuel");
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal(300m, Valeur("SELECT Montant FROM CarteFournisseur WHERE Numero = 1 AND Carte = 'AGIL-0042' AND ModeRegl = 'Espèces'"));
+            Assert.Equal("2", C<Control>(ecran, "TbxNumero").Text);
+
+            Ligne(ecran, "Numero", 1);
+            Assert.Equal("M9 : Espèces", modes.Text);
+            Assert.False(C<Control>(ecran, "TbxNumero").Enabled);
+            Texte(ecran, "TbxMontant", "350");
+            Clic(ecran, "BtnValider");
+            Assert.Equal(350m, Valeur("SELECT Montant FROM CarteFournisseur WHERE Numero = 1"));
+            Assert.Equal(1, Valeur("SELECT COUNT(*) FROM CarteFournisseur"));
+
+            Texte(ecran, "TbxNumero", "1");
+            Assert.Equal(new[] { "Enregistrement déja saisie ? " }, Lancer(ecran, "TbxNumero_Leave"));
+            Assert.Equal("", C<Control>(ecran, "TbxNumero").Text);
+
+            Ligne(ecran, "Numero", 1, "gridControl1_KeyDown", Suppr);
+            Assert.Equal(0, Valeur("SELECT COUNT(*) FROM CarteFournisseur"));
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void EtatEtSolde_affiche_et_imprime_les_chargements()
+        {
+            Executer("DELETE FROM CarteFournisseur");
+            Executer("INSERT INTO CarteFournisseur VALUES (1, 'AGIL-7', 'Société Alpha', '2026/01/05', 'M1', 'Espèces', 200, ''), (2, 'AGIL-7', 'Société Alpha', '2026/02/05', 'M1', 'Espèces', 150.5, '')");
+            var ecran = Ecran<CarteFournisseur.EtatEtSolde>();
+            Assert.Equal(2, C<GridView>(ecran, "gridView1").DataRowCount);
+            Clic(ecran, "BtnPrint");
+            string page = Imprime();
+            Assert.Contains("Etat et solde des cartes fournisseur", page);
+            Assert.Contains("Société Alpha", page);
+            Assert.Contains("350.5", page);
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void GenrBonPr_genere_les_carnets()
+        {
+            Executer("DELETE FROM BonPrepaye");
+            var ecran = Ecran<BonsPrepayes.GenrBonPr>();
+            Texte(ecran, "TbxSerie", "A");
+            Texte(ecran, "TbxPCarn", "1");
+            Texte(ecran, "TbxNbrCar", "2");
+            Texte(ecran, "TbxPBon", "101");
+            Assert.Equal(new[] { "Veuillez Veuillez Vérifier Vos Données" }, Clic(ecran, "BtnValider"));
+            Texte(ecran, "TbxNbrCarn", "10");
+            Texte(ecran, "TbxValBon", "5");
+            Assert.Equal(new[] { "Effectué Avec Succès" }, Clic(ecran, "BtnValider"));
+            var carnets = ParametrageBase.ExecuteDataTable("SELECT NumeroCarnet, NbrBon, PremierBon, DernierBon, ValBon, ValCarnet FROM BonPrepaye WHERE Serie = 'A' ORDER BY NumeroCarnet");
+            Assert.Equal(new[] { "1 10 101 110 5 50", "2 10 111 120 5 50" }, carnets.Rows.Cast<System.Data.DataRow>().Select(r => string.Join(" ", r.ItemArray)));
+            Assert.Equal("", C<Control>(ecran, "TbxSerie").Text);
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void CalculateurFiscal_totaux_par_taux_avec_remise_et_ristourne()
+        {
+            string lignes = MyPub.IdPoste + "CalcLig", taxes = MyPub.IdPoste + "CalcTaxe";
+            Executer($"IF OBJECT_ID('{lignes}') IS NOT NULL DROP TABLE {lignes}; SELECT * INTO {lignes} FROM FactureClientLig WHERE 1 = 0");
+            Executer($"IF OBJECT_ID('{taxes}') IS NOT NULL DROP TABLE {taxes}; SELECT * INTO {taxes} FROM FactureClientTaxe WHERE 1 = 0");
+            Executer($"INSERT INTO {lignes} (Ordre, PuHt, Qte, TotalBrutHt, TotalNetHt, TotalNetTtc, CodeTva, TauxTva, TauxFodec, TauxDc) VALUES " +
+                "(1, 100, 1, 100, 100, 120.19, '19', 19, 1, 0), (2, 50, 2, 100, 90, 98.1, '7', 7, 0, 0)");
+            MyPub.NumeroDocument = 12;
+            var config = new Calculateur.ConfigurationTaxes { TauxRemise = 10, TauxRistourne = 5 };
+            var total = new Calculateur.CalculateurFiscal(ParametrageBase.GetConnectionString()).CalculerTotauxFiscauxAsync(lignes, taxes, config).GetAwaiter().GetResult();
+
+            // 19 %: net 100 → 90 → 85.5, fodec 1 % of it, VAT 16.407; 7 %: net 90 → 81 → 76.95, VAT 5.3865 rounded to even.
+            Assert.Equal(200m, total.BrutHT);
+            Assert.Equal(162.45m, total.NetHT);
+            Assert.Equal(0.855m, total.MontantFodec);
+            Assert.Equal(21.793m, total.MontantTVA);
+            Assert.Equal(19m, total.MontantRemisePied);
+            Assert.Equal(8.55m, total.MontantRistourne);
+            Assert.Equal(10m, total.MontantRemiseLig);
+            Assert.Equal(185.098m, total.TotalTTC);
+            Assert.Equal(2, Valeur($"SELECT COUNT(*) FROM {taxes} WHERE NumeroDocument = 12"));
+            Assert.Throws<ArgumentException>(() => { new Calculateur.CalculateurFiscal(ParametrageBase.GetConnectionString()).CalculerTotauxFiscauxAsync("x; DROP TABLE Banque", taxes, config).GetAwaiter().GetResult(); });
+        }
+
+        [Fact]
+        public void CalculateurLigne_saisie_en_TTC_et_controles()
+        {
+            var ligne = Calculateur.CalculateurFiscal.CalculateurLigne.CalculerLigne(new Calculateur.CalculateurFiscal.CalculateurLigne.DonneesEntree
+            { PrixUnitaireTTC = 11.9m, Quantite = 3, TauxTVA = 19, TauxRemiseLigne = 10, SaisieEnTTC = true });
+            Assert.Equal(10m, ligne.PuHT);
+            Assert.Equal(30m, ligne.TotalBrutHT);
+            Assert.Equal(3m, ligne.MontantRemiseLigne);
+            Assert.Equal(27m, ligne.TotalNetHT);
+            Assert.Equal(32.13m, ligne.TotalNetTTC);
+            Assert.Equal(10.71m, ligne.PuTTCNet);
+            Assert.Equal(5.13m, ligne.MontantTVA);
+
+            Assert.False(Calculateur.CalculateurFiscal.CalculateurLigne.ValiderDonnees(new Calculateur.CalculateurFiscal.CalculateurLigne.DonneesEntree { TauxRemiseLigne = 120 }, out string erreur));
+            Assert.Equal("La remise doit être entre 0 et 100%", erreur);
+            // Invariant culture: the comma groups digits; unreadable text is 0.
+            Assert.Equal(15m, Calculateur.DecimalExtensions.ToDecimalSafe("1,5"));
+            Assert.Equal(0m, Calculateur.DecimalExtensions.ToDecimalSafe("abc"));
         }
     }
 }

@@ -56,17 +56,17 @@ namespace ValdaTia.BonsPrepayes
                 int PBon = Convert.ToInt32(TbxPBon.Text);
                 int NbrCarn = Convert.ToInt32(TbxPBon.Text);
                 int NbrBon = Convert.ToInt32(TbxNbrCarn.Text);
-                // Row total is the entered value times NbrCar, e.g. 50 × 3 = 150; @ValBon keeps
+                // Row total is the entered value times NbrBon, e.g. 50 × 3 = 150; @ValBon keeps
                 // the unit value.
-                int ValBon = Convert.ToInt32(TbxValBon.Text) * NbrCar;
-                // Ranges are inclusive: PBon 101 with NbrCar 3 gives 101–103, then the next row
+                int ValBon = Convert.ToInt32(TbxValBon.Text) * NbrBon;
+                // Ranges are inclusive: PBon 101 with NbrBon 3 gives 101–103, then the next row
                 // gets 104–106.
-                int DBon = PBon + NbrCar - 1;
+                int DBon = PBon + NbrBon - 1;
                 for (int i = 0; i < NbrCar; i++)
                 {
                     // There is no column list, so the value order must match the table's column
                     // order.
-                    qry = "INSERT INTO BonPrepaye VALUES(@Serie," + PCarn.ToString() + "," + NbrCar.ToString() + "," + PBon.ToString() + "," + DBon.ToString() + ",@DateD,@ValBon," + ValBon.ToString() + ",@Note,'S')";
+                    qry = "INSERT INTO BonPrepaye VALUES(@Serie," + PCarn.ToString() + "," + NbrBon.ToString() + "," + PBon.ToString() + "," + DBon.ToString() + ",@DateD,@ValBon," + ValBon.ToString() + ",@Note,'S')";
                     MyPub.ExecQuery(qry, new SqlParameter[]
                     {
                         new SqlParameter("@Serie", TbxSerie.Text),
@@ -76,7 +76,7 @@ namespace ValdaTia.BonsPrepayes
                     });
                     PCarn = PCarn + 1;
                     PBon = DBon + 1;
-                    DBon = PBon + NbrCar - 1;
+                    DBon = PBon + NbrBon - 1;
                 }
 
                 XtraMessageBox.Show("Effectué Avec Succès", System.Windows.Forms.Application.CompanyName, MessageBoxButtons.OK);

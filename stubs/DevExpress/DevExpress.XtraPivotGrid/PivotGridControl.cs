@@ -44,7 +44,8 @@ namespace DevExpress.XtraPivotGrid
 
         public void BestFit() => AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
 
-        public void BestFitDataHeaders(bool considerRowArea) => AutoResizeColumnHeadersHeight();
+        // Mono refuses a header height computed from no column.
+        public void BestFitDataHeaders(bool considerRowArea) { if (ColumnCount > 0) AutoResizeColumnHeadersHeight(); }
 
         /// <summary>Pivots the data again (an SqlDataSource not yet filled gives no rows).</summary>
         public void RefreshData()

@@ -520,9 +520,11 @@ namespace ValdaTia
             xMnChargementCarte.Caption = "Chargement Cartes";
             xMnChargementCarte.Id = 941;
             xMnChargementCarte.Name = "xMnChargementCarte";
+            xMnChargementCarte.ItemClick += xMnChargementCarte_ItemClick;
             xMnEtatCarte.Caption = "Historique des Chargements";
             xMnEtatCarte.Id = 942;
             xMnEtatCarte.Name = "xMnEtatCarte";
+            xMnEtatCarte.ItemClick += xMnEtatCarte_ItemClick;
             sMnStockCarburant.Caption = "Stock";
             sMnStockCarburant.Id = 946;
             sMnStockCarburant.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {

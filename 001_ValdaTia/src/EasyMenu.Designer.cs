@@ -741,6 +741,10 @@ public partial class EasyMenu : XtraForm
 
 	private void sMnMajIndex_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new BriveZa.MiseàjourDesIndexPistolets());
 
+	private void xMnChargementCarte_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new CarteFournisseur.ChargCarteFourn());
+
+	private void xMnEtatCarte_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new CarteFournisseur.EtatEtSolde());
+
 	private void sMnSoldeClient_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 	{
 		MyPub.TypeTier = "C";

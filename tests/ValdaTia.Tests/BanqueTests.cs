@@ -202,8 +202,15 @@ namespace ValdaTia.Tests
         public void SaisieOperations_enregistre_l_operation_et_ses_frais()
         {
             DonneesBanque();
+            // The accounts screen opens the entry for a new operation, numbered after the last one.
+            MyPub.typeAction = 2;
+            string numero = null;
+            var comptes = Ecran<Banque.GestionCompte>();
+            Clic(comptes, "BtnNouveau", dialogue: f => { numero = C<Control>(f, "TbxNumero").Text; f.DialogResult = DialogResult.Cancel; });
+            comptes.Dispose();
+            Assert.Equal("1", numero);
+
             var ecran = SaisieOperation();
-            Assert.Equal("1", C<Control>(ecran, "TbxNumero").Text);
             Assert.Equal("E7 : STEG", C<Control>(ecran, "BtnBen").Text);
             var tarifs = C<GridView>(ecran, "gridView1");
             Assert.Equal(1, tarifs.DataRowCount);

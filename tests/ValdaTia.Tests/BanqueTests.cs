@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -14,10 +15,6 @@ namespace ValdaTia.Tests
     public class BanqueTests
     {
         const BindingFlags Prive = BindingFlags.NonPublic | BindingFlags.Instance;
-
-        // As Program.Main does: an error in a screen's Load is written to the history, the screen stays
-        // (the picker's Ctrl+F for its search panel is a key string Mono's SendKeys refuses).
-        static BanqueTests() => Application.ThreadException += (s, e) => MyPub.Hist("Erreur : " + e.Exception.Message);
 
         static T C<T>(object ecran, string nom) => (T)ecran.GetType().GetField(nom, Prive).GetValue(ecran);
 
@@ -265,7 +262,12 @@ namespace ValdaTia.Tests
         public void StatBanque_totaux_mensuels_de_l_annee()
         {
             Operations();
+            // The pivot's designer data source reads the named connection "cn", which nothing sets in
+            // this tree: its error goes to the history, as Program.Main has it, after the chart is built.
+            ThreadExceptionEventHandler journal = (s, e) => MyPub.Hist("Erreur : " + e.Exception.Message);
+            Application.ThreadException += journal;
             var ecran = Ecran<Acceuil.StatBanque>();
+            Application.ThreadException -= journal;
             var table = (System.Data.DataTable)Graphique(ecran, "panelControl1").DataSource;
             Assert.Equal(new[] { "janvier|Décaissement|0", "janvier|Encaissement|1500", "mars|Décaissement|302.5", "mars|Encaissement|0" },
                 table.Rows.Cast<System.Data.DataRow>().Select(r => r[0] + "|" + r[1] + "|" + Convert.ToDecimal(r[2]).ToString("0.###", System.Globalization.CultureInfo.InvariantCulture)));

@@ -74,21 +74,22 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
         public void BestFitColumns() => GridControl?.Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
 
-        // Plain exports of the visible columns and shown rows, as display text.
+        // Plain exports of the visible columns and shown rows, as display text; the CSV (data for the
+        // report layouts) leaves out the footer totals.
         public void ExportToCsv(string filePath, object options)
         {
             string sep = options?.GetType().GetProperty("Separator")?.GetValue(options) as string;
             var enc = options?.GetType().GetProperty("Encoding")?.GetValue(options) as System.Text.Encoding;
-            WriteText(filePath, ExportTable(), string.IsNullOrEmpty(sep) ? System.Globalization.CultureInfo.CurrentCulture.TextInfo.ListSeparator : sep, enc ?? System.Text.Encoding.UTF8);
+            WriteText(filePath, ExportTable(false), string.IsNullOrEmpty(sep) ? System.Globalization.CultureInfo.CurrentCulture.TextInfo.ListSeparator : sep, enc ?? System.Text.Encoding.UTF8);
         }
         public void ExportToText(string filePath) => WriteText(filePath, ExportTable(), "\t", System.Text.Encoding.UTF8);
         public void ExportToPdf(string filePath) => WritePdf(filePath, ExportTable(), GridControl?.FindForm()?.Text ?? "");
-        List<string[]> ExportTable()
+        List<string[]> ExportTable(bool pied = true)
         {
             var cols = VisibleColumns.ToList();
             var rows = new List<string[]> { cols.Select(c => string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption).ToArray() };
             for (int i = 0; i < DataRowCount; i++) rows.Add(cols.Select(c => GetRowCellDisplayText(i, c)).ToArray());
-            if (OptionsView.ShowFooter && cols.Any(c => c.Summary.Count > 0))
+            if (pied && OptionsView.ShowFooter && cols.Any(c => c.Summary.Count > 0))
             {
                 UpdateFooter();
                 rows.Add(cols.Select(c => string.Join(" ", c.Summary.Select(s => s.GetDisplayText()))).ToArray());

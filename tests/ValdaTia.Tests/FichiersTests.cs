@@ -199,7 +199,8 @@ namespace ValdaTia.Tests
         [Fact]
         public void Article_charge_ses_photos_et_en_joint_une()
         {
-            string photo1 = Path.Combine(Path.GetTempPath(), "ft-photo1.png"), photo2 = Path.Combine(Path.GetTempPath(), "ft-photo2.png");
+            string dossier = Directory.CreateDirectory(Path.Combine(AppContext.BaseDirectory, "ft-photos")).FullName;
+            string photo1 = Path.Combine(dossier, "ft-photo1.png"), photo2 = Path.Combine(dossier, "ft-photo2.png");
             using (var bmp = new System.Drawing.Bitmap(4, 3)) { bmp.Save(photo1); bmp.Save(photo2); }
             Article("FT-PHO", "Photo", 1);
             Exec("UPDATE Article SET Photo1 = '" + photo1 + "' WHERE Code = 'FT-PHO'");

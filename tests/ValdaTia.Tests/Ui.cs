@@ -27,7 +27,11 @@ namespace ValdaTia.Tests
                         f.DialogResult = reponse;
                     }
                     else if (dialogue != null)
-                        dialogue(f);
+                    {
+                        // A dialog still building its controls is tried again at the next tick.
+                        try { dialogue(f); }
+                        catch (InvalidOperationException) { }
+                    }
                     else
                         f.DialogResult = DialogResult.Cancel;
                 }

@@ -289,6 +289,7 @@ namespace ValdaTia
             ((DevExpress.XtraBars.BarItem)sMnValidCaisse).Caption = "Validation des Opérations Caisse";
             ((DevExpress.XtraBars.BarItem)sMnValidCaisse).Id = 984;
             ((DevExpress.XtraBars.BarItem)sMnValidCaisse).Name = "sMnValidCaisse";
+            sMnValidCaisse.ItemClick += sMnValidCaisse_ItemClick;
             ((DevExpress.XtraBars.BarItem)barButtonItem15).Caption = "barButtonItem15";
             ((DevExpress.XtraBars.BarItem)barButtonItem15).Id = 989;
             ((DevExpress.XtraBars.BarItem)barButtonItem15).Name = "barButtonItem15";

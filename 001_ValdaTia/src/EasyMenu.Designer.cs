@@ -741,6 +741,8 @@ public partial class EasyMenu : XtraForm
 
 	private void sMnMajIndex_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new BriveZa.MiseàjourDesIndexPistolets());
 
+	private void sMnValidCaisse_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new Financier.ValidationCaisse());
+
 	private void xMnChargementCarte_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new CarteFournisseur.ChargCarteFourn());
 
 	private void xMnEtatCarte_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new CarteFournisseur.EtatEtSolde());

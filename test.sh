@@ -3,4 +3,6 @@
 set -e
 cd "$(dirname "$0")"
 export NTLM_USER_FILE="$PWD/stubs/SqlServer/ntlm_user"
+# Mono's file dialog reopens the folder of the last run; the tests start from none.
+rm -f "$HOME/.mono/mwf_config"
 xvfb-run -a dotnet test tests/ValdaTia.Tests "$@"

@@ -223,9 +223,9 @@ namespace ValdaTia
       if (string.IsNullOrEmpty(Numero.ToString()))
         return;
       new System.Collections.Generic.List<string>().Add(ToLetter.ToLettres(Convert.ToDouble(ValeurTTC.ToString()), Pays.Tunisie, Devise.Dinars));
-      XtraReport tool1 = XtraReport.FromFile(ParametrageBase.CheminReports + MyPub.vDocReport, true);
       if (!string.IsNullOrEmpty(MyParam.pCheminLogo))
         NomReport = NomReport.Replace(".Repx", "L.Repx");
+      XtraReport tool1 = XtraReport.FromFile(ParametrageBase.CheminReports + NomReport, true);
       tool1.Parameters["Societe"].Value = (object) MyParam.pSociete;
       tool1.Parameters["Adresse"].Value = (object) MyParam.pAdresse;
       tool1.Parameters["Ville"].Value = (object) MyParam.pVille;

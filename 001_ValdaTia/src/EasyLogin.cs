@@ -68,6 +68,7 @@ namespace ValdaTia
                     XtraMessageBox.Show("Base de Données " + ParametrageBase.DataBaseName + " non disponible : " + vResult, Application.CompanyName, MessageBoxButtons.OK);
                     return;
                 }
+                new DynamicallyConnectionString.AppSetting().SaveConnectionString("cn", ParametrageBase.GetConnectionString());
                 if (!Connecter(TbxCode.Text.Trim(), TbxPass.Text))
                 {
                     XtraMessageBox.Show("Code Utilisateur ou Mot de Passe Incorrect, Accès Refusé", Application.CompanyName, MessageBoxButtons.OK);

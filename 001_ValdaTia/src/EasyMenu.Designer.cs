@@ -912,7 +912,12 @@ public partial class EasyMenu : XtraForm
 
 	private void sMnListeBordAff_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new CNAM.BordereauCNAMListe());
 
-	private void sMnSavReception_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new SavReception());
+	private void sMnSavReception_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+	{
+		MyPub.TypeTier = "C";
+		MyPub.TableTier = "Client";
+		OuvrirEcran(new SavReception());
+	}
 
 	private void sMnSerialSaisie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new Sav.SaisieSerial());
 

@@ -98,7 +98,7 @@ namespace ValdaTia
 
         private void TbxCode_Leave(object sender, EventArgs e)
         {
-            if (MyPub.ExistCode(TbxCode.Text, MyPub.varTable))
+            if (MyPub.ExistCode(TbxCode.Text, vTable))
             {
                 XtraMessageBox.Show("Enregistrement déja saisie ? ", Application.CompanyName, MessageBoxButtons.OK);
                 TbxCode.Text = string.Empty;

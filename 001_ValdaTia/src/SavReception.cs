@@ -509,6 +509,7 @@ namespace ValdaTia
         /// </summary>
         private void BtnAddTier_Click_1(object sender, EventArgs e)
         {
+            MyPub.typeAction = 1;
             if (MyPub.TypeTier == "C")
             {
                 using (ValdaTia.Client.FicheClient fichCli = new ValdaTia.Client.FicheClient())

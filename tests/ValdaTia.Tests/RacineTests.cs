@@ -1,0 +1,169 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraReports.UI;
+using Xunit;
+
+namespace ValdaTia.Tests
+{
+    /// <summary>The root screens and helpers: lists, till and label settings, party cards, pickers, after-sales reception, tools, document printing.</summary>
+    [Collection("SqlServer")]
+    public class RacineTests
+    {
+        const BindingFlags Prive = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
+
+        static T C<T>(object o, string nom) => (T)o.GetType().GetField(nom, Prive).GetValue(o);
+
+        static void Texte(Form ecran, string nom, string texte) => C<Control>(ecran, nom).Text = texte;
+
+        static List<string> Clic(Form ecran, string bouton, DialogResult reponse = DialogResult.OK, Action<Form> dialogue = null)
+            => Ui.Run(() => C<Button>(ecran, bouton).PerformClick(), reponse, dialogue);
+
+        /// <summary>Raises a handler of the screen as its control does.</summary>
+        static List<string> Lancer(object ecran, string handler, EventArgs e = null, DialogResult reponse = DialogResult.OK, Action<Form> dialogue = null)
+            => Ui.Run(() => ecran.GetType().GetMethod(handler, Prive).Invoke(ecran, new object[] { ecran, e ?? EventArgs.Empty }), reponse, dialogue);
+
+        /// <summary>Focuses the grid row whose column has the value, then raises the grid handler.</summary>
+        static List<string> Ligne(Form ecran, string colonne, object valeur, string handler = "gridControl1_DoubleClick", EventArgs e = null, DialogResult reponse = DialogResult.Yes)
+        {
+            C<Control>(ecran, "gridControl1").Focus();
+            var vue = C<GridView>(ecran, "gridView1");
+            vue.FocusedRowHandle = vue.LocateByValue(colonne, valeur);
+            return Lancer(ecran, handler, e, reponse);
+        }
+
+        static object Valeur(string qry) => ParametrageBase.ExecuteScalar(qry);
+
+        static KeyPressEventArgs Entree => new KeyPressEventArgs((char)13);
+
+        /// <summary>Logs in as ADMIN through the login window and returns the main menu.</summary>
+        static EasyMenu Menu()
+        {
+            foreach (var m in Application.OpenForms.OfType<EasyMenu>().ToList()) m.Dispose();
+            var login = Ui.Ouvrir(new EasyLogin());
+            login.Controls.Find("TbxCode", true)[0].Text = "ADMIN";
+            login.Controls.Find("TbxPass", true)[0].Text = "admin";
+            Assert.Empty(Ui.Run(() => ((Button)login.Controls.Find("BtnConnexion", true)[0]).PerformClick()));
+            return Application.OpenForms.OfType<EasyMenu>().Single();
+        }
+
+        /// <summary>Clicks a menu item and returns the screen it put in front of the panel.</summary>
+        static T Ouvrir<T>(EasyMenu menu, string item, Action<Form> dialogue = null) where T : Form
+        {
+            Ui.Run(() => C<BarItem>(menu, item).PerformClick(), DialogResult.OK, dialogue);
+            return (T)C<Control>(menu, "panelControl1").Controls[0];
+        }
+
+        [Fact]
+        public void MultiForms_marques_ajout_modification_suppression()
+        {
+            var menu = Menu();
+            var ecran = Ouvrir<MultiForms>(menu, "sMnMarque");
+            Assert.Equal(new[] { "Code ou Libellé Vide, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Texte(ecran, "TbxCode", "M1");
+            Texte(ecran, "TbxLibelle", "Marque 1");
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Ligne(ecran, "Code", "M1");
+            Assert.Equal("Marque 1", C<Control>(ecran, "TbxLibelle").Text);
+            Texte(ecran, "TbxLibelle", "Marque Une");
+            Clic(ecran, "BtnValider");
+            Assert.Equal("Marque Une", Valeur("SELECT Libelle FROM ArticleMarque WHERE Code = 'M1'"));
+            Assert.Single(Ligne(ecran, "Code", "M1", "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete)));
+            Assert.Equal(0, Valeur("SELECT COUNT(*) FROM ArticleMarque WHERE Code = 'M1'"));
+            menu.Dispose();
+        }
+
+        [Fact]
+        public void MultiForms_code_existant_refuse_dans_la_table_de_l_ecran()
+        {
+            var menu = Menu();
+            MyPub.ExecQuery("DELETE FROM ArticleMarque WHERE Code = 'M2'");
+            MyPub.ExecQuery("INSERT INTO ArticleMarque VALUES ('M2', 'Marque 2')");
+            var marques = Ouvrir<MultiForms>(menu, "sMnMarque");
+            Ouvrir<MultiForms>(menu, "sMnCollection");
+            Texte(marques, "TbxCode", "M2");
+            Assert.Equal(new[] { "Enregistrement déja saisie ? " }, Lancer(marques, "TbxCode_Leave"));
+            Assert.Equal("", C<Control>(marques, "TbxCode").Text);
+            menu.Dispose();
+        }
+
+        [Fact]
+        public void Departement_liste_ajout_modification_suppression()
+        {
+            var menu = Menu();
+            var ecran = Ouvrir<Department>(menu, "sMnDepartement");
+            var imprimantes = C<ComboBoxEdit>(ecran, "CbPrinter").Properties.Items.Cast<object>().Select(o => o.ToString()).ToList();
+            Assert.Equal(new[] { "", "**** Impriante Réseaux ****" }, imprimantes.Take(2));
+            Assert.Contains("**** Impriante Locales ****", imprimantes);
+            Assert.Equal(new[] { "Code ou Libellé Vide, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Texte(ecran, "TbxCode", "D1");
+            Texte(ecran, "TbxLibelle", "Cuisine");
+            C<ComboBoxEdit>(ecran, "CbPdv").SelectedIndex = 0;
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal("Point de Vente Principal", Valeur("SELECT NomPdv FROM Departement WHERE Code = 'D1'"));
+            Texte(ecran, "TbxCode", "D1");
+            Assert.Equal(new[] { "Enregistrement déja saisie ? " }, Lancer(ecran, "TbxCode_Leave"));
+            Ligne(ecran, "Code", "D1");
+            Assert.False(C<Control>(ecran, "TbxCode").Enabled);
+            Texte(ecran, "TbxLibelle", "Bar");
+            Clic(ecran, "BtnValider");
+            Assert.Equal("Bar", Valeur("SELECT Libelle FROM Departement WHERE Code = 'D1'"));
+            Assert.Single(Ligne(ecran, "Code", "D1", "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete)));
+            Assert.Equal(0, Valeur("SELECT COUNT(*) FROM Departement WHERE Code = 'D1'"));
+            menu.Dispose();
+        }
+
+        [Fact]
+        public void Tickets_resto_fournisseur_puis_types_ajout_modification_suppression()
+        {
+            var menu = Menu();
+            MyPub.ExecQuery("DELETE FROM TicketRestoType");
+            var frs = Ouvrir<MultiForms>(menu, "sMnFrsTR");
+            Texte(frs, "TbxCode", "TR1");
+            Texte(frs, "TbxLibelle", "Emetteur TR");
+            Clic(frs, "BtnValider");
+            var ecran = Ouvrir<TypeTicketResto>(menu, "sMnParamTR");
+            Assert.Equal("1", C<Control>(ecran, "TbxNumero").Text);
+            Texte(ecran, "TbxCode", "T5");
+            Assert.Equal(new[] { "Code, Libellé ou Famille Vide, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Texte(ecran, "txLibelle", "Ticket 5 DT");
+            C<ComboBoxEdit>(ecran, "CbFrs").SelectedIndex = 0;
+            Texte(ecran, "TbxDeduction", "2");
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal("Emetteur TR", Valeur("SELECT NomFrs FROM TicketRestoType WHERE Numero = 1"));
+            Assert.Equal("2", C<Control>(ecran, "TbxNumero").Text);
+            Ligne(ecran, "Numero", 1);
+            Texte(ecran, "txLibelle", "Ticket cinq");
+            Clic(ecran, "BtnValider");
+            Assert.Equal("Ticket cinq", Valeur("SELECT Libelle FROM TicketRestoType WHERE Numero = 1"));
+            Assert.Equal(1, Valeur("SELECT COUNT(*) FROM TicketRestoType"));
+            Ligne(ecran, "Numero", 1, "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete));
+            Assert.Equal(0, Valeur("SELECT COUNT(*) FROM TicketRestoType"));
+            menu.Dispose();
+        }
+
+        [Fact]
+        public void Mot_de_passe_superviseur_refuse_puis_accepte()
+        {
+            var menu = Menu();
+            Action<Form> saisir(string pass) => f =>
+            {
+                if (!(f is Mpass m) || !m.Visible) return;
+                Texte(m, "TbxMpass", pass);
+                C<Button>(m, "BtnAccepter").PerformClick();
+            };
+            var panel = C<Control>(menu, "panelControl1");
+            Assert.Equal(new[] { "Mot de passe de sécurité non conforme, Opération Annulée" },
+                Ui.Run(() => C<BarItem>(menu, "sMnUser").PerformClick(), DialogResult.OK, saisir("ADMIN")));
+            Assert.IsType<AcceuilEpv2026>(panel.Controls[0]);
+            Assert.Empty(Ui.Run(() => C<BarItem>(menu, "sMnUser").PerformClick(), DialogResult.OK, saisir("admin")));
+            Assert.IsType<Initialisation.Utilisateur>(panel.Controls[0]);
+            menu.Dispose();
+        }
+    }
+}

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Data.SqlClient;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -163,6 +164,71 @@ namespace ValdaTia.Tests
             Assert.IsType<AcceuilEpv2026>(panel.Controls[0]);
             Assert.Empty(Ui.Run(() => C<BarItem>(menu, "sMnUser").PerformClick(), DialogResult.OK, saisir("admin")));
             Assert.IsType<Initialisation.Utilisateur>(panel.Controls[0]);
+            menu.Dispose();
+        }
+
+        [Fact]
+        public void Parametres_caisse_chargement_logo_et_enregistrement()
+        {
+            var menu = Menu();
+            MyPub.ExecQuery("DELETE FROM CaissePDV; DELETE FROM CaissePDVParam");
+            MyPub.ExecQuery("INSERT INTO CaissePDV VALUES ('C1', 'Caisse 1'); INSERT INTO CaissePDV VALUES ('C2', 'Caisse 2')");
+            string logo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "valdatia-logo.png");
+            using (var bmp = new System.Drawing.Bitmap(4, 4)) bmp.Save(logo, System.Drawing.Imaging.ImageFormat.Png);
+            foreach (var (code, chemin) in new[] { ("C1", "absent.png"), ("C2", logo) })
+                MyPub.ExecQuery("INSERT INTO CaissePDVParam (CodeCaisse, LibCaisse, NomMarque, CheminLogoTicket, ImpressionTicket, BlocVenteStockZero, AutoriserAttente, ImprimerNumAttente, "
+                    + "InitialiserNumAttenteServ, Tiroir, AutoriserOuvertureSansVente, OuvertureRegChequeCB, Afficheur, PeseeMontant, Mpass, DureeTimer) "
+                    + "VALUES (@Code, '', 'Boutique', @Logo, 1, 0, 0, 0, 0, 0, 0, 0, 0, 'P', 'x', 7)", new SqlParameter("@Code", code), new SqlParameter("@Logo", chemin));
+            ConfigCaisse ecran = null;
+            Assert.Equal(new[] { "Fichier Logo Inexistant" }, Ui.Run(() => ecran = Ouvrir<ConfigCaisse>(menu, "sMnParamCaisse")));
+            Assert.Equal("C1 : Caisse 1", C<Control>(ecran, "CbCaisse").Text);
+            Assert.Equal("", C<Control>(ecran, "TbxCheminLogo").Text);
+            Assert.Null(C<PictureEdit>(ecran, "BmpLogo").Image);
+            C<ComboBoxEdit>(ecran, "CbCaisse").SelectedIndex = 1;
+            Assert.Equal("Boutique", C<Control>(ecran, "TbxNomMarque").Text);
+            Assert.True(C<RadioButton>(ecran, "RdPese").Checked);
+            Assert.Equal(logo, C<Control>(ecran, "TbxCheminLogo").Text);
+            Assert.NotNull(C<PictureEdit>(ecran, "BmpLogo").Image);
+            // Choosing the logo: the file dialog opens; cancelled, the logo stays.
+            Assert.Empty(Clic(ecran, "BtnLogo"));
+            Assert.Equal(logo, C<Control>(ecran, "TbxCheminLogo").Text);
+
+            Texte(ecran, "TbxNomMarque", "Boutique Centre");
+            Texte(ecran, "txMp1", "1234");
+            Texte(ecran, "txMp2", "4321");
+            Assert.Equal(new[] { "Vérifier mot de passe, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Texte(ecran, "txMp2", "1234");
+            C<RadioButton>(ecran, "RdMontant").Checked = true;
+            C<CheckBox>(ecran, "ChTiroir").Checked = true;
+            Texte(ecran, "TbxTimer", "5");
+            Assert.Equal(new[] { "Paramètres Enregistrés" }, Clic(ecran, "BtnValider"));
+            Assert.Equal(1, Valeur("SELECT COUNT(*) FROM CaissePDVParam WHERE CodeCaisse = 'C2'"));
+            Assert.Equal("Boutique Centre|" + logo + "|M|1234|5|True", string.Join("|", ParametrageBase.ExecuteDataTable(
+                "SELECT NomMarque, CheminLogoTicket, PeseeMontant, Mpass, DureeTimer, Tiroir FROM CaissePDVParam WHERE CodeCaisse = 'C2'").Rows[0].ItemArray));
+            menu.Dispose();
+        }
+
+        [Fact]
+        public void Options_codes_barres_imprimantes_chargement_et_enregistrement()
+        {
+            var menu = Menu();
+            MyPub.ExecQuery("DELETE FROM OptionBarcode");
+            var ecran = Ouvrir<BarCodeOptions>(menu, "sMnBarcodeOptions");
+            Assert.Equal(new[] { "", "**** Impriante Réseaux ****" }, C<ComboBoxEdit>(ecran, "CbPrinter").Properties.Items.Cast<object>().Take(2).Select(o => o.ToString()));
+            Texte(ecran, "CbCons", "ZEBRA");
+            Texte(ecran, "CbPrinter", "Etiquettes");
+            Texte(ecran, "TbxL", "50");
+            Texte(ecran, "TbxEntete", "Ma Boutique");
+            C<CheckBox>(ecran, "ChVisible").Checked = true;
+            Assert.Equal(new[] { "Enregistrement des Paramètres Terminé ... " }, Clic(ecran, "BtnValider"));
+            Clic(ecran, "BtnValider");
+            Assert.Equal(1, Valeur("SELECT COUNT(*) FROM OptionBarcode"));
+            Assert.Equal("ZEBRA", MyParam.vImprimanteBC);
+            var relu = Ouvrir<BarCodeOptions>(menu, "sMnBarcodeOptions");
+            Assert.Equal("Etiquettes|50|Ma Boutique|True", string.Join("|", new[] { "CbPrinter", "TbxL", "TbxEntete" }.Select(n => C<Control>(relu, n).Text)) + "|" + C<CheckBox>(relu, "ChVisible").Checked);
+            var touche = new KeyPressEventArgs('a');
+            Lancer(relu, "TbxL_KeyPress", touche);
+            Assert.True(touche.Handled);
             menu.Dispose();
         }
     }

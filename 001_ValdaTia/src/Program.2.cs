@@ -467,7 +467,7 @@ namespace ValdaTia
 
                 // Ctrl+F puts focus in the find panel, which already holds the search text from
                 // vCherche.
-                SendKeys.Send("^{F}");
+                SendKeys.Send("^F");
             }
         }
 

@@ -78,7 +78,7 @@ namespace ValdaTia
                 if (gridView1.IsFindPanelVisible)
                 {
                     gridView1.FindFilterText = MyPub.vCherche;
-                    System.Windows.Forms.SendKeys.Send("^{F}");
+                    System.Windows.Forms.SendKeys.Send("^F");
                 }
             }
             catch (Exception ex)

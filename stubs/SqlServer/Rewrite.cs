@@ -225,6 +225,13 @@ public sealed class Rewriter
             break;
         }
         if (At("ORDER") && At("BY", 1)) { p += 2; sb.Append(" ORDER BY ").Append(OrderList()); }
+        if (At("OFFSET"))
+        {
+            p++; string off = Expr().S; if (At("ROW") || At("ROWS")) p++;
+            limit = "-1";
+            if (At("FETCH")) { p += 2; limit = Expr().S; if (At("ROW") || At("ROWS")) p++; if (At("ONLY")) p++; }
+            limit += " OFFSET " + off;
+        }
         if (limit != null) sb.Append(" LIMIT ").Append(limit);
         if (At("OPTION") && AtOp("(", 1)) p = Close(p + 1) + 1;
         if (At("FOR") ) throw new SqlError(102, "FOR clauses are not supported here.");

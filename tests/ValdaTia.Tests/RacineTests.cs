@@ -14,8 +14,20 @@ namespace ValdaTia.Tests
 {
     /// <summary>The root screens and helpers: lists, till and label settings, party cards, pickers, after-sales reception, tools, document printing.</summary>
     [Collection("SqlServer")]
-    public class RacineTests
+    public class RacineTests : IDisposable
     {
+        readonly System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+
+        /// <summary>The program runs in fr-FR with "." as decimal separator (Program.SetCulture and CheckRegionalSettings).</summary>
+        public RacineTests()
+        {
+            var fr = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.GetCultureInfo("fr-FR").Clone();
+            fr.NumberFormat.NumberDecimalSeparator = ".";
+            System.Threading.Thread.CurrentThread.CurrentCulture = fr;
+        }
+
+        public void Dispose() => System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+
         const BindingFlags Prive = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
 
         static T C<T>(object o, string nom) => (T)o.GetType().GetField(nom, Prive).GetValue(o);
@@ -230,6 +242,149 @@ namespace ValdaTia.Tests
             Lancer(relu, "TbxL_KeyPress", touche);
             Assert.True(touche.Handled);
             menu.Dispose();
+        }
+
+        static void Donnees()
+        {
+            MyPub.ExecQuery("DELETE FROM Client WHERE Code IN ('C1', 'C2'); DELETE FROM Article WHERE Code IN ('A1', 'A2'); DELETE FROM SerialNumber; DELETE FROM SavReception");
+            MyPub.ExecQuery("INSERT INTO Client (Code, Libelle, Telephone, Solde) VALUES ('C1', 'Client Un', '71000001', 0); INSERT INTO Client (Code, Libelle, Telephone, Solde) VALUES ('C2', 'Client Deux', '', 0)");
+            MyPub.ExecQuery("INSERT INTO Article (Code, Libelle, QrCode, PaHt, PaTtc, PvHt, PvTtc, T2Ht, T2Ttc, RemiseFrs) VALUES ('A1', 'Telephone X', '6190000000011', 100, 119, 150, 178.5, 140, 166.6, 5)");
+            MyPub.ExecQuery("INSERT INTO Article (Code, Libelle, QrCode, PaHt, PaTtc, PvHt, PvTtc, T2Ht, T2Ttc, RemiseFrs) VALUES ('A2', 'Chargeur', '', 10, 11.9, 15, 17.85, 14, 16.66, 0)");
+            MyPub.ExecQuery("INSERT INTO SerialNumber VALUES ('SN1', '2025-03-05', 'FACCLI', 12, 'C1', 'Client Un', 'A1', 'Telephone X', '2025-02-01', 'FACFOU', 7, 'F1', 'Grossiste', 12, 'V')");
+        }
+
+        /// <summary>True while a form's Load runs (its SendKeys pumps messages): a dialog is answered once shown.</summary>
+        static bool EnChargement() => new System.Diagnostics.StackTrace().GetFrames().Any(f => f.GetMethod().Name.StartsWith("OnLoad"));
+
+        /// <summary>Picks the row of this code in the search dialog, as a double-click does.</summary>
+        static Action<Form> Choisir(string code) => f =>
+        {
+            if (!f.Visible || !(f is SelectForm || f is SelectFormArt) || EnChargement()) return;
+            Ligne(f, "Code", code);
+        };
+
+        [Fact]
+        public void Reception_SAV_choix_client_article_numero_de_serie_enregistrement_et_impressions()
+        {
+            var menu = Menu();
+            Donnees();
+            var ecran = Ouvrir<SavReception>(menu, "sMnSavReception");
+            Assert.Equal(new[] { "Veuillez valider par ENTER le N° de Serie." }, Clic(ecran, "BtnEnregistrer"));
+
+            Texte(ecran, "BtnTier", "C");
+            Ui.Run(() => C<ButtonEdit>(ecran, "BtnTier").PerformClick(null), DialogResult.OK, Choisir("C2"));
+            Assert.Equal("C2 : Client Deux", C<Control>(ecran, "BtnTier").Text);
+            Texte(ecran, "BtnTier", "C1");
+            Lancer(ecran, "BtnTier_KeyDown", new KeyEventArgs(Keys.Return));
+            Assert.Equal("C1 : Client Un", C<Control>(ecran, "BtnTier").Text);
+            Texte(ecran, "BtnArt", "6190000000011");
+            Lancer(ecran, "BtnArt_KeyDown", new KeyEventArgs(Keys.Return));
+            Assert.Equal("6190000000011 : Telephone X", C<Control>(ecran, "BtnArt").Text);
+            Texte(ecran, "BtnArt", "Charg");
+            Lancer(ecran, "BtnArt_KeyDown", new KeyEventArgs(Keys.Return), DialogResult.OK, Choisir("A2"));
+            Assert.Equal("A2 : Chargeur", C<Control>(ecran, "BtnArt").Text);
+
+            Texte(ecran, "TbxSN", "SN1");
+            Lancer(ecran, "TbxSN_KeyPress", Entree);
+            Assert.Equal("C1 : Client Un|A1 : Telephone X|F1 : Grossiste|FACCLI|FACFOU|12", string.Join("|",
+                new[] { "BtnTier", "BtnArt", "LbFrs", "LbTypeDocV", "LbTypeDocA", "TbxGarantie" }.Select(n => C<Control>(ecran, n).Text)));
+            Assert.Single(Clic(ecran, "BtnEnregistrer"), m => m.StartsWith("Veuillez sélectionner le type de garantie"));
+            C<RadioButton>(ecran, "RdGarantie").Checked = true;
+            Texte(ecran, "TbxPanne", "Ecran cassé");
+            Texte(ecran, "TbxAccessoires", "Chargeur");
+            Assert.Empty(Clic(ecran, "BtnEnregistrer"));
+            var recu = ParametrageBase.ExecuteDataTable("SELECT Numero, CodeClient, CodeFournisseur, CodeArticle, MoisGarantieArticle, TypeGarantie, Statut, Etat FROM SavReception").Rows.Cast<System.Data.DataRow>().Single();
+            Assert.Equal("1|C1|F1|A1|12|G|En Attente|R", string.Join("|", recu.ItemArray));
+            Assert.Equal("", C<Control>(ecran, "BtnTier").Text);
+
+            Clic(ecran, "BtnImprimer");
+            Assert.Equal("RecuSav", XtraReport.LastCreated.Name);
+            Assert.Contains("Reçu de dépôt SAV N° 1", XtraReport.LastCreated.PrintingSystem.Text);
+            Assert.Contains("Client : C1 / Client Un", XtraReport.LastCreated.PrintingSystem.Text);
+            Assert.Contains("Panne : Ecran cassé", XtraReport.LastCreated.PrintingSystem.Text);
+
+            Assert.Equal(new[] { "Numéro de serie déja Reçu." }, Lancer(ecran, "TbxSN_KeyPress", Entree));
+            Assert.False(C<Control>(ecran, "TbxPanne").Enabled);
+            Assert.True(C<Control>(ecran, "TbxSN").Enabled);
+            Assert.Equal("Ecran cassé", C<Control>(ecran, "TbxPanne").Text);
+            Clic(ecran, "BtnPrintReport");
+            Assert.Equal("RecuSavReport", XtraReport.LastCreated.Name);
+            Assert.Contains("SN1", XtraReport.LastCreated.PrintingSystem.Text);
+            menu.Dispose();
+        }
+
+        [Fact]
+        public void Reception_SAV_ajout_client_par_la_fiche_client()
+        {
+            var menu = Menu();
+            Donnees();
+            var ecran = Ouvrir<SavReception>(menu, "sMnSavReception");
+            MyPub.typeAction = 3;
+            Clic(ecran, "BtnAddTier", DialogResult.OK, f =>
+            {
+                if (!(f is Client.FicheClient fiche) || !f.Visible) return;
+                Texte(fiche, "TbxLibelle", "Client SAV");
+                C<Button>(fiche, "BtnValider").PerformClick();
+                fiche.Close();
+            });
+            string code = MyPub.JibCodeText(C<ButtonEdit>(ecran, "BtnTier"));
+            Assert.Equal("Client SAV", Valeur("SELECT Libelle FROM Client WHERE Code = '" + code + "'"));
+            Assert.Equal(code + " : Client SAV", C<Control>(ecran, "BtnTier").Text);
+            menu.Dispose();
+        }
+
+        [Fact]
+        public void Reception_SAV_autre_reparation_sans_numero_ni_article()
+        {
+            var menu = Menu();
+            Donnees();
+            var ecran = Ouvrir<SavReception>(menu, "sMnSavReception");
+            Texte(ecran, "TbxSN", "");
+            Lancer(ecran, "TbxSN_KeyPress", Entree);
+            Assert.Equal(new[] { "Veuillez saisir le numéro de série." }, Clic(ecran, "BtnEnregistrer"));
+            C<RadioButton>(ecran, "RdAutre").Checked = true;
+            Assert.Equal(new[] { "Veuillez sélectionner un client." }, Clic(ecran, "BtnEnregistrer"));
+            Texte(ecran, "BtnTier", "C2 : Client Deux");
+            Assert.Empty(Clic(ecran, "BtnEnregistrer"));
+            Assert.Equal("R|", string.Join("|", ParametrageBase.ExecuteDataTable("SELECT TypeGarantie, CodeArticle FROM SavReception WHERE CodeClient = 'C2'").Rows[0].ItemArray));
+            menu.Dispose();
+        }
+
+        [Fact]
+        public void Recherche_article_avec_prix_du_tarif_et_choix()
+        {
+            Donnees();
+            MyPub.vCodeTarif = "02";
+            MyPub.vCherche = "";
+            MyPub.vCode = "";
+            using (var ecran = new SelectFormArt())
+            {
+                Ui.Run(() => ecran.ShowDialog(), DialogResult.OK, f =>
+                {
+                    if (!f.Visible || EnChargement()) return;
+                    var vue = C<GridView>(f, "gridView1");
+                    int ligne = vue.LocateByValue("Code", "A1");
+                    Assert.Equal(166.6m, Convert.ToDecimal(vue.GetRowCellValue(ligne, "PvTtc")));
+                    Assert.Equal(5m, Convert.ToDecimal(vue.GetRowCellValue(ligne, "RF")));
+                    Ligne(f, "Code", "A1", "gridControl1_KeyDown", new KeyEventArgs(Keys.Return));
+                });
+            }
+            Assert.Equal("A1|Telephone X|", MyPub.vCode + "|" + MyPub.vLibelle + "|" + MyPub.varTable);
+        }
+
+        [Fact]
+        public void Recherche_code_filtree_par_sous_table_et_liste_vide()
+        {
+            MyPub.ExecQuery("DELETE FROM DoubleTab WHERE CodeType = 'CLTACT'");
+            MyPub.ExecQuery("INSERT INTO DoubleTab (CodeType, Code, Libelle) VALUES ('CLTACT', 'COM', 'Commerce')");
+            MyPub.varTable = "DoubleTab"; MyPub.varSousTable = "CodeType"; MyPub.TypeDoubleTab = "CLTACT"; MyPub.vCode = "CLTACT";
+            using (var ecran = new SelectForm())
+                Ui.Run(() => ecran.ShowDialog(), DialogResult.OK, Choisir("COM"));
+            Assert.Equal("COM : Commerce", MyPub.vCode + " : " + MyPub.vLibelle);
+            MyPub.varTable = "DoubleTab"; MyPub.varSousTable = "CodeType"; MyPub.vCode = "AUCUN"; MyPub.vCherche = "x";
+            using (var ecran = new SelectForm())
+                Ui.Run(() => ecran.ShowDialog(), DialogResult.OK, f => { if (!EnChargement()) f.Close(); });
+            Assert.Equal("||", MyPub.vCode + "|" + MyPub.varTable + "|" + MyPub.vCherche);
         }
     }
 }

@@ -41,6 +41,11 @@ namespace ValdaTia.Tests
         static List<string> Lancer(object ecran, string handler, EventArgs e = null, DialogResult reponse = DialogResult.OK, Action<Form> dialogue = null)
             => Ui.Run(() => ecran.GetType().GetMethod(handler, Prive).Invoke(ecran, new object[] { ecran, e ?? EventArgs.Empty }), reponse, dialogue);
 
+        static List<string> Lancer(object ecran, string methode, EventArgs e, DialogResult reponse, Action<Form> dialogue, params object[] arguments)
+            => Ui.Run(() => ecran.GetType().GetMethod(methode, Prive).Invoke(ecran, arguments), reponse, dialogue);
+
+        static IEnumerable<Control> Tous(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Tous(x)));
+
         /// <summary>Focuses the grid row whose column has the value, then raises the grid handler.</summary>
         static List<string> Ligne(Form ecran, string colonne, object valeur, string handler = "gridControl1_DoubleClick", EventArgs e = null, DialogResult reponse = DialogResult.Yes)
         {
@@ -385,6 +390,145 @@ namespace ValdaTia.Tests
             using (var ecran = new SelectForm())
                 Ui.Run(() => ecran.ShowDialog(), DialogResult.OK, f => { if (!EnChargement()) f.Close(); });
             Assert.Equal("||", MyPub.vCode + "|" + MyPub.varTable + "|" + MyPub.vCherche);
+        }
+
+        [Theory]
+        [InlineData(typeof(FicheTierReduite))]
+        [InlineData(typeof(FicheTiereK))]
+        public void Fiche_tiers_reduite_creation_puis_modification(Type type)
+        {
+            MyPub.ExecQuery("DELETE FROM Fournisseur WHERE Code = 'F9'");
+            MyPub.ExecQuery("DELETE FROM DoubleTab WHERE CodeType = 'CLTACT'; INSERT INTO DoubleTab (CodeType, Code, Libelle) VALUES ('CLTACT', 'COM', 'Commerce')");
+            MyPub.TypeTier = "F"; MyPub.TableTier = "Fournisseur"; MyPub.typeAction = 1;
+            var fiche = (Form)Ui.Ouvrir((Form)Activator.CreateInstance(type));
+            Assert.Equal("Fiche Fournisseur", fiche.Text);
+            Assert.Equal(new[] { "Code ou Nom Vide, Opération Annulée" }, Clic(fiche, "BtnValider"));
+            Texte(fiche, "txCode", "F9");
+            Texte(fiche, "txNom", "Grossiste Nord");
+            Texte(fiche, "txEmail", "pas-une-adresse");
+            Assert.Equal(new[] { "Vérifier l'adresse Email ..." }, Clic(fiche, "BtnValider"));
+            Texte(fiche, "txEmail", "nord@grossiste.tn");
+            Texte(fiche, "txVille", "Sousse");
+            C<ComboBoxEdit>(fiche, "cbActivite").SelectedIndex = 0;
+            Assert.Empty(Clic(fiche, "BtnValider"));
+            Assert.Equal("Grossiste Nord|Sousse|nord@grossiste.tn|COM|1.000", string.Join("|", ParametrageBase.ExecuteDataTable(
+                "SELECT Libelle, Ville, Email, CodeActivite, Timbre FROM Fournisseur WHERE Code = 'F9'").Rows[0].ItemArray.Select(v => v is decimal d ? d.ToString("0.000", System.Globalization.CultureInfo.InvariantCulture) : v.ToString())));
+            Assert.Equal("", C<Control>(fiche, "txCode").Text);
+            Assert.True(fiche.Visible);
+            fiche.Dispose();
+
+            MyPub.typeAction = 2; MyPub.vCode = "F9";
+            fiche = Ui.Ouvrir((Form)Activator.CreateInstance(type));
+            Assert.Equal("Grossiste Nord", C<Control>(fiche, "txNom").Text);
+            Assert.Equal("COM : Commerce", C<Control>(fiche, "cbActivite").Text);
+            Assert.False(C<Control>(fiche, "txCode").Enabled);
+            Texte(fiche, "txNom", "Grossiste du Nord");
+            Clic(fiche, "BtnValider");
+            Assert.Equal("Grossiste du Nord", Valeur("SELECT Libelle FROM Fournisseur WHERE Code = 'F9'"));
+            Assert.Equal(1, Valeur("SELECT COUNT(*) FROM Fournisseur WHERE Code = 'F9'"));
+            Assert.True(fiche.IsDisposed || !fiche.Visible);
+            Assert.Equal("Modification Fiche Client/Frs : Grossiste du Nord", Valeur("SELECT TOP 1 Tache FROM Historique WHERE Tache LIKE 'Modification Fiche Client/Frs%' ORDER BY Dateacces DESC"));
+
+            MyPub.typeAction = 3;
+            fiche = Ui.Ouvrir((Form)Activator.CreateInstance(type));
+            Assert.False(C<Control>(fiche, "BtnValider").Enabled);
+            Assert.False(C<Control>(fiche, "txNom").Enabled);
+            fiche.Dispose();
+        }
+
+        [Fact]
+        public void Accueil_cartes_contrat_et_contact()
+        {
+            var accueil = Ui.Ouvrir(new AcceuilEpv2026());
+            // The cards appear one after the other (100 to 400 ms).
+            for (var fin = DateTime.Now.AddMilliseconds(700); DateTime.Now < fin; System.Threading.Thread.Sleep(20)) Application.DoEvents();
+            var textes = Tous(accueil).Select(c => c.Text).ToList();
+            foreach (string t in new[] { "🔧 Contrat d'Assistance Annuel", "⚙️ Services SAV Standards", "📊 Nouveautés 2026", "📞 Nous Contacter", "📋 Voir Mon Contrat" })
+                Assert.Contains(t, textes);
+            Assert.Contains(textes, t => t.StartsWith("Bonjour "));
+
+            var contrat = Tous(accueil).OfType<Button>().First(b => b.Text == "📋 Voir Mon Contrat");
+            var messages = Ui.Run(() => contrat.PerformClick(), DialogResult.Yes);
+            Assert.StartsWith("Le fichier contrat est introuvable :", messages[0]);
+            Assert.StartsWith("CONTRAT D'ASSISTANCE ANNUEL 2026", messages[1]);
+            Assert.Single(Ui.Run(() => contrat.PerformClick(), DialogResult.No));
+
+            var tarifs = Tous(accueil).OfType<Button>().First(b => b.Text == "📞 Demander une Intervention");
+            Assert.StartsWith("TARIFS INTERVENTIONS SAV 2026", Ui.Run(() => tarifs.PerformClick()).Single());
+
+            var telephone = Tous(accueil).OfType<Label>().First(l => l.Text.StartsWith("☎ Hotline"));
+            Assert.Equal(new[] { "Numéro +216 70 000 001 copié dans le presse-papier !" }, Lancer(accueil, "HandleLinkClick", null, DialogResult.OK, null, telephone.Text));
+            Assert.Equal("+216 70 000 001", Clipboard.GetText());
+            accueil.Dispose();
+        }
+
+        [Fact]
+        public void Voeux_2026()
+        {
+            using (var voeux = Ui.Ouvrir(new Easy2026()))
+            {
+                Assert.Equal("Bonne Année 2026 - LannoTra", voeux.Text);
+                Assert.Equal(new System.Drawing.Size(900, 650), voeux.ClientSize);
+                Assert.Contains("BONNE ANNÉE 2026", Tous(voeux).Select(c => c.Text));
+                Assert.Contains(Tous(voeux).Select(c => c.Text), t => t.StartsWith("LannoTra vous souhaite une excellente année 2026."));
+            }
+        }
+
+        [Fact]
+        public void Cryptage_decryptage_et_erreurs()
+        {
+            using (var outil = Ui.Ouvrir(new Tools.EasyCrypDecryptcs()))
+            {
+                Assert.Equal(new[] { "Veuillez entrer un texte à crypter." }, Clic(outil, "BtnCrypt"));
+                Texte(outil, "TbxStrtoCrypt", "Mot de passe SMTP é");
+                Assert.Empty(Clic(outil, "BtnCrypt"));
+                string crypte = C<Control>(outil, "TbxStrtoDeCrypt").Text;
+                Assert.NotEqual("Mot de passe SMTP é", crypte);
+                Texte(outil, "TbxStrtoCrypt", "");
+                Assert.Empty(Clic(outil, "BtnDeCrypt"));
+                Assert.Equal("Mot de passe SMTP é", C<Control>(outil, "TbxStrtoCrypt").Text);
+                Texte(outil, "TbxStrtoDeCrypt", "");
+                Assert.Equal(new[] { "Veuillez entrer un texte à décrypter." }, Clic(outil, "BtnDeCrypt"));
+                Texte(outil, "TbxStrtoDeCrypt", "pas du base64!");
+                Assert.StartsWith("Erreur lors du décryptage : ", Clic(outil, "BtnDeCrypt").Single());
+            }
+        }
+
+        [Fact]
+        public void Mail_de_test_vers_le_serveur_SMTP_local()
+        {
+            var libre = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            libre.Start();
+            int port = ((System.Net.IPEndPoint)libre.LocalEndpoint).Port;
+            libre.Stop();
+            var mail = ParametrageBase.MailSettings;
+            int portRegle = mail.SmtpPort;
+            using (var serveur = netDumbster.smtp.SimpleSmtpServer.Start(port))
+            using (var outil = Ui.Ouvrir(new Tools.EasyCrypDecryptcs()))
+            {
+                mail.SmtpPort = port;
+                try { Assert.Empty(Clic(outil, "BtnTestMail")); }
+                finally { mail.SmtpPort = portRegle; }
+                var recu = serveur.ReceivedEmail.Single();
+                Assert.Equal(mail.SmtpUsername, recu.FromAddress.Address);
+                Assert.Equal(mail.EmailRecipients, recu.ToAddresses.Single().Address);
+                Assert.Equal("Test", recu.Subject);
+                Assert.Contains("Ceci est un mail de test.", recu.MessageParts[0].BodyData);
+            }
+        }
+
+        [Fact]
+        public void Optimisation_de_la_base()
+        {
+            var menu = Menu();
+            MyPub.ExecQuery("INSERT INTO Historique (CodeUser, Tache, Dateacces) VALUES ('ADMIN', 'Ancienne tâche', '2020-01-01')");
+            var ecran = Ouvrir<Tools.ShrinkDataBase>(menu, "sMnMaintenance");
+            Assert.Equal(SqlServerFixture.NomBase, C<Control>(ecran, "CbDataBase").Text);
+            Assert.Equal(new[] { "Optimisation Base de Données Terminé, Opération Réussie" }, Clic(ecran, "BtnBackup"));
+            Assert.Matches(@"^Taille avant : \d+ MB$", C<Control>(ecran, "LbFirst").Text);
+            Assert.Matches(@"^Taille après : \d+ MB$", C<Control>(ecran, "LbLast").Text);
+            Assert.Equal(0, Valeur("SELECT COUNT(*) FROM Historique WHERE Tache = 'Ancienne tâche'"));
+            menu.Dispose();
         }
     }
 }

@@ -530,5 +530,73 @@ namespace ValdaTia.Tests
             Assert.Equal(0, Valeur("SELECT COUNT(*) FROM Historique WHERE Tache = 'Ancienne tâche'"));
             menu.Dispose();
         }
+
+        /// <summary>A customer invoice (501) of client C1 with one line, its VAT row and a payment; also a loading slip (601).</summary>
+        static void Documents()
+        {
+            Donnees();
+            MyPub.ExecQuery("DELETE FROM FactureClient WHERE Numero = 501; DELETE FROM FactureClientLig WHERE Numero = 501; DELETE FROM FactureClientTaxe WHERE NumeroDocument = 501; "
+                + "DELETE FROM ReglementClient WHERE Numero = 301; DELETE FROM ReglementClientLig WHERE Numero = 301; DELETE FROM Chargement WHERE Numero = 601; DELETE FROM ChargementLig WHERE Numero = 601");
+            MyPub.ExecQuery("INSERT INTO FactureClient (Numero, DateDocument, CodeTier, NomTier, BrutHt, NetHt, MontantTva, NetTtc, Timbre) VALUES (501, '2025-03-05', 'C1', 'Client Un', 100, 100, 19, 120, 1)");
+            MyPub.ExecQuery("INSERT INTO FactureClientLig (Numero, Ordre, CodeArticle, NomArticle, NomUnite, Qte, PuHt, TotalBrutHt, TotalNetHt, PuNetTtc, TotalNetTtc, TauxTva) "
+                + "VALUES (501, 1, 'A1', 'Telephone X', 'U', 2, 50, 100, 100, 59.5, 119, 19)");
+            MyPub.ExecQuery("INSERT INTO FactureClientTaxe (NumeroDocument, TauxTva, BrutBaseHt, NetBaseHt, MontantTva) VALUES (501, 19, 100, 100, 19)");
+            MyPub.ExecQuery("INSERT INTO ReglementClient (Numero, DateReglement, CodeTier, NomTier, NomPayement, Reference, NomBanque, Montant, DateEcheance) "
+                + "VALUES (301, '2025-03-06', 'C1', 'Client Un', N'Chèque', 'CH123', 'BIAT', 50, '2025-04-06')");
+            MyPub.ExecQuery("INSERT INTO ReglementClientLig (Numero, Ligne, NumeroDocument, TypeDocument) VALUES (301, 1, 501, 'FACCLI')");
+            MyPub.ExecQuery("INSERT INTO Chargement (Numero, TypeDocument, DateDocument, NomCommercial, TotalTtc) VALUES (601, 'CHARG', '2025-03-07', 'Commercial Sud', 178.5)");
+            MyPub.ExecQuery("INSERT INTO ChargementLig (Numero, TypeDocument, Ordre, CodeArticle, Libelle, Qte, PuTtc, TotalTtc) VALUES (601, 'CHARG', 1, 'A1', 'Telephone X', 1, 178.5, 178.5)");
+        }
+
+        /// <summary>Calls a method of the program's internal Easy class.</summary>
+        static void Easy(string methode, params object[] arguments) => typeof(MyPub).Assembly.GetType("ValdaTia.Easy").GetMethod(methode).Invoke(null, arguments);
+
+        static string Imprime => XtraReport.LastCreated.PrintingSystem.Text;
+
+        [Fact]
+        public void Impression_document_par_la_procedure_PrintEasyDoc()
+        {
+            Menu().Dispose();
+            Documents();
+            MyPub.TableEntete = "FactureClient"; MyPub.TableLig = "FactureClientLig"; MyPub.TableTaxe = "FactureClientTaxe";
+            MyPub.NomDocument = "Facture"; MyPub.vTypeVente = "HT"; MyPub.vQrCodeDoc = true;
+            Assert.Empty(Ui.Run(() => PrintEasyDoc.PrintDocument(501, "FACCLI", 1, "")));
+            Assert.Equal("DocumentEasy", XtraReport.LastCreated.Name);
+            Assert.Equal(1, Valeur("SELECT COUNT(*) FROM DocumentEntete"));
+            foreach (string t in new[] { "Facture N° : 501", "Client : C1 - Client Un", "Tél. : 71000001", "Telephone X", "* Chèque : CH123 BIAT", "MF:", "|Numero:501|Date:05/03/2025|HT:100.000|TVA:19.000|TTC:120.000" })
+                Assert.Contains(t, Imprime);
+            Assert.Contains("Arrêté à la somme de : " + MyPub.MyLetter, Imprime);
+            Assert.False(XtraReport.LastCreated.AllControls<XRTableCell>().Single(c => c.Name == "tableCell26").Visible);
+
+            MyPub.vTypeVente = "TTC";
+            Ui.Run(() => PrintEasyDoc.PrintDocument(501, "FACCLI", 1, "NV"));
+            Assert.Equal("DocumentEasyNV", XtraReport.LastCreated.Name);
+            MyPub.vTypeVente = "HT";
+            Assert.Equal(new[] { "Erreur lors de l'impression : Aucune donnée trouvée pour le document 999" }, Ui.Run(() => PrintEasyDoc.PrintDocument(999, "FACCLI", 1, "")));
+        }
+
+        [Fact]
+        public void Impression_document_Easy_par_fichiers_csv()
+        {
+            Menu().Dispose();
+            Documents();
+            Easy("DocToCsv", "FactureClient", "FactureClientTaxe", "FactureClientLig", 501);
+            string csv = System.IO.File.ReadAllText(ParametrageBase.CheminReports + "DocumentLig.Csv");
+            Assert.StartsWith("UnId;Numero;Ordre;CodeArticle;", csv);
+            Assert.Contains(";Telephone X;", csv);
+            Assert.Contains("NumeroDocument", System.IO.File.ReadAllText(ParametrageBase.CheminReports + "DocumentTaxe.Csv"));
+
+            MyPub.TypeDoc = "FACCLI"; MyPub.vTypeVente = "HT";
+            Ui.Run(() => Easy("PrintDoc", 501, "FactureClient", "FactureClientTaxe", "FactureEasy.Repx", "Facture", "Client", "C1", "FACCLI", "ReglementClient", "ReglementClientLig", 1));
+            Assert.Equal("FactureEasy", XtraReport.LastCreated.Name);
+            Assert.Contains("Telephone X", Imprime);
+            Assert.Contains("Facture N° : ", Imprime);
+            Assert.Equal("* Chèque : CH123 / BIAT / 50.000 : 06/04/2025 * ", XtraReport.LastCreated.Parameters["Reglement"].Value);
+            Assert.Equal("100.000", XtraReport.LastCreated.Parameters["BaseTva19"].Value.ToString().Trim());
+
+            MyPub.ExecQuery("UPDATE FactureClient SET MontantRemise = 5 WHERE Numero = 501");
+            Ui.Run(() => Easy("PrintDoc", 501, "FactureClient", "FactureClientTaxe", "FactureEasy.Repx", "Facture", "Client", "C1", "FACCLI", "ReglementClient", "ReglementClientLig", 1));
+            Assert.Equal("FactureEasyRem", XtraReport.LastCreated.Name);
+        }
     }
 }

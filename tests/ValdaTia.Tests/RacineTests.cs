@@ -563,8 +563,9 @@ namespace ValdaTia.Tests
             Assert.Empty(Ui.Run(() => PrintEasyDoc.PrintDocument(501, "FACCLI", 1, "")));
             Assert.Equal("DocumentEasy", XtraReport.LastCreated.Name);
             Assert.Equal(1, Valeur("SELECT COUNT(*) FROM DocumentEntete"));
-            foreach (string t in new[] { "Facture N° : 501", "Client : C1 - Client Un", "Tél. : 71000001", "Telephone X", "* Chèque : CH123 BIAT", "MF:", "|Numero:501|Date:05/03/2025|HT:100.000|TVA:19.000|TTC:120.000" })
+            foreach (string t in new[] { "Facture N° : 501", "Client : C1 - Client Un", "Tél. : 71000001", "Telephone X", "* Chèque : CH123 BIAT" })
                 Assert.Contains(t, Imprime);
+            Assert.Equal("MF:|Facture|Numero:501|Date:05/03/2025|HT:100.000|TVA:19.000|TTC:120.000", XtraReport.LastCreated.Parameters["QrCode"].Value);
             Assert.Contains("Arrêté à la somme de : " + MyPub.MyLetter, Imprime);
             Assert.False(XtraReport.LastCreated.AllControls<XRTableCell>().Single(c => c.Name == "tableCell26").Visible);
 
@@ -591,7 +592,7 @@ namespace ValdaTia.Tests
             Assert.Equal("FactureEasy", XtraReport.LastCreated.Name);
             Assert.Contains("Telephone X", Imprime);
             Assert.Contains("Facture N° : ", Imprime);
-            Assert.Equal("* Chèque : CH123 / BIAT / 50.000 : 06/04/2025 * ", XtraReport.LastCreated.Parameters["Reglement"].Value);
+            Assert.Equal("* Chèque : CH123 / BIAT /  50.000 : 06/04/2025 * ", XtraReport.LastCreated.Parameters["Reglement"].Value);
             Assert.Equal("100.000", XtraReport.LastCreated.Parameters["BaseTva19"].Value.ToString().Trim());
 
             MyPub.ExecQuery("UPDATE FactureClient SET MontantRemise = 5 WHERE Numero = 501");

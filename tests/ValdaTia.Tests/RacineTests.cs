@@ -599,5 +599,146 @@ namespace ValdaTia.Tests
             Ui.Run(() => Easy("PrintDoc", 501, "FactureClient", "FactureClientTaxe", "FactureEasy.Repx", "Facture", "Client", "C1", "FACCLI", "ReglementClient", "ReglementClientLig", 1));
             Assert.Equal("FactureEasyRem", XtraReport.LastCreated.Name);
         }
+
+        [Fact]
+        public void Impression_session_chargement_transfert_et_retenue()
+        {
+            Menu().Dispose();
+            Documents();
+            MyPub.ExecQuery("DELETE FROM Session WHERE Numero = 71; DELETE FROM SessionLig WHERE Numero = 71; DELETE FROM SessionRecette WHERE NumeroSession = 71; DELETE FROM CertifRs WHERE NumeroDocument = 501");
+            MyPub.ExecQuery("INSERT INTO Session (Numero, DateSession, NomPompiste1, NomIlot, Carburant, Recette) VALUES (71, '2025-03-08', 'Pompiste A', 'Ilot 1', 300, 300)");
+            MyPub.ExecQuery("INSERT INTO SessionLig (Numero, CodePistolet, NomPistolet, NomCarburant, IndexDepart, IndexFin, Litrage, LitrageNet, PvTTC, ValVteTTC) VALUES (71, 1, 'P1', 'Gasoil', 1000, 1150, 150, 150, 2, 300)");
+            MyPub.ExecQuery("INSERT INTO SessionRecette (NumeroSession, NomPompiste, NomPayement, NomBanque, Reference, Montant) VALUES (71, 'Pompiste A', N'Espèces', '', '', 200)");
+            MyPub.ExecQuery("INSERT INTO SessionRecette (NumeroSession, NomPompiste, NomPayement, NomBanque, Reference, Montant) VALUES (71, 'Pompiste A', N'Espèces', '', '', 100)");
+            Ui.Run(() => Easy("PrintSession", 71));
+            Assert.Equal("Session", XtraReport.LastCreated.Name);
+            Assert.Contains("Rapport de session N° 71 du 08/03/2025", Imprime);
+            Assert.Contains("Gasoil", Imprime);
+            Assert.Equal("Espèces :   300.000 (, )  ***  ", XtraReport.LastCreated.Parameters["Reglement"].Value);
+
+            MyPub.TypeDoc = "CHARG";
+            Easy("DocToCsv", "Chargement", "", "ChargementLig", 601);
+            Ui.Run(() => Easy("PrintChargement", 601, "Chargement", "BonChargement.Repx", "Bon de Chargement", "CHARG", 178.5m, "01234567", "07654321", 1));
+            Assert.Equal("BonChargement", XtraReport.LastCreated.Name);
+            Assert.Contains("Bon de Chargement N° : 601", Imprime);
+            Assert.Contains("Commercial : Commercial Sud   CIN : 01234567", Imprime);
+            Assert.Contains("Telephone X", Imprime);
+            Assert.Contains("Arrêté à la somme de : " + MyPub.MyLetter, Imprime);
+            Assert.NotEqual("", MyPub.MyLetter);
+
+            Assert.Equal(new[] { " Imprimer un Bon Valorisé ? " }, Ui.Run(() => Easy("PrintTransfert", 601, "Chargement", "BonTransfert.Repx", "Bon de Transfert", "TRANSF", 178.5m, "Livreur A", "Camion 1", 1), DialogResult.Yes));
+            Assert.Equal("BonTransfertV", XtraReport.LastCreated.Name);
+            Assert.Contains("Livreur : Livreur A   M.  de Transport : Camion 1", Imprime);
+            Assert.Contains("178.500", Imprime);
+            Ui.Run(() => Easy("PrintTransfert", 601, "Chargement", "BonTransfert.Repx", "Bon de Transfert", "TRANSF", 178.5m, "Livreur A", "Camion 1", 1), DialogResult.No);
+            Assert.Equal("BonTransfert", XtraReport.LastCreated.Name);
+            Assert.DoesNotContain("178.500", Imprime);
+
+            MyPub.ExecQuery("INSERT INTO CertifRs (Numero, NumeroDocument, TypeTier, Reference, CodeTier, NomTier, Adresse, Ville, MatFiscal, Montant, TauxRs, MontantRs, MontantNet, DateRs, RefAutreAvoir, MontantAutreAvoir) "
+                + "VALUES (1, 501, 'C', 'REF-F', 'C1', 'Client Un', 'Rue 1', 'Tunis', '1234567A', 120, 1.5, 1.8, 118.2, '2025-03-09', 'AV7', 10)");
+            var avant = XtraReport.LastCreated;
+            Ui.Run(() => Easy("PrintRs", "501", "F"));
+            Assert.Same(avant, XtraReport.LastCreated);
+            Ui.Run(() => Easy("PrintRs", "501", "C"));
+            Assert.Equal("RetenuealaSourceClt", XtraReport.LastCreated.Name);
+            foreach (string t in new[] { "Date : 09/03/2025   Référence : 501", "Bénéficiaire : Client Un", "Montant retenu", "1.800", "Dont autre avoir : AV7 * 10.000" })
+                Assert.Contains(t, Imprime);
+        }
+
+        [Fact]
+        public void Verification_reseau_par_ping_de_cette_machine()
+        {
+            var main = typeof(VerifierClientNetwork).GetMethod("Main", Prive);
+            Assert.True((bool)main.Invoke(null, new object[] { "127.0.0.1" }));
+            Assert.IsType<ArgumentNullException>(Assert.Throws<TargetInvocationException>(() => main.Invoke(null, new object[] { null })).InnerException);
+        }
+
+        /// <summary>Starts a process of this machine under the given name (a copy of sleep).</summary>
+        static System.Diagnostics.Process Processus(string nom)
+        {
+            string exe = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "valdatia-" + Guid.NewGuid().ToString("N").Substring(0, 6), nom);
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(exe));
+            System.IO.File.Copy("/bin/sleep", exe);
+            var p = System.Diagnostics.Process.Start(exe, "60");
+            System.Threading.Thread.Sleep(200);
+            return p;
+        }
+
+        static string Console(Action action)
+        {
+            var sortie = new System.IO.StringWriter();
+            var avant = System.Console.Out;
+            System.Console.SetOut(sortie);
+            try { action(); } finally { System.Console.SetOut(avant); }
+            return sortie.ToString().Trim();
+        }
+
+        [Fact]
+        public void Fermeture_des_processus_par_adresse_IP_de_cette_machine()
+        {
+            // 127.0.0.1 resolves to "localhost": RemoteProcessManager closes the processes of that name.
+            using (var p = Processus("localhost"))
+            {
+                Assert.Equal("Processus fermé avec succès sur la machine distante.", Console(() => RemoteProcessManager.KillProcessByIPAddress("127.0.0.1")));
+                Assert.True(p.WaitForExit(5000));
+            }
+            // ProcessKiller lists the processes of the machine named "localhost": Mono lists only those of its own machine name.
+            using (var p = Processus("vtcible"))
+            {
+                try
+                {
+                    Assert.StartsWith("Une erreur s'est produite : ", Console(() => ProcessKiller.KillProcessByIP("127.0.0.1", "vtcible")));
+                    Assert.False(p.HasExited);
+                }
+                finally { p.Kill(); }
+            }
+        }
+
+        [Fact]
+        public void SqlHelper_requete_et_lot_en_transaction()
+        {
+            MyPub.ExecQuery("DELETE FROM ArticleMarque WHERE Code IN ('S1', 'S2', 'S3')");
+            Assert.Equal(1, SqlHelper.ExecuteNonQuery("INSERT INTO ArticleMarque VALUES (@Code, @Libelle)", ("@Code", "S1"), ("@Libelle", null)));
+            Assert.Equal(DBNull.Value, Valeur("SELECT Libelle FROM ArticleMarque WHERE Code = 'S1'"));
+            SqlHelper.ExecuteBatch(("INSERT INTO ArticleMarque VALUES (@C, 'Deux')", new[] { ("@C", (object)"S2") }), ("UPDATE ArticleMarque SET Libelle = 'Un' WHERE Code = 'S1'", new (string, object)[0]));
+            Assert.Equal("Un|Deux", Valeur("SELECT Libelle FROM ArticleMarque WHERE Code = 'S1'") + "|" + Valeur("SELECT Libelle FROM ArticleMarque WHERE Code = 'S2'"));
+            Assert.ThrowsAny<System.Data.SqlClient.SqlException>(() => SqlHelper.ExecuteBatch(
+                ("INSERT INTO ArticleMarque VALUES ('S3', 'Trois')", new (string, object)[0]), ("INSERT INTO TableAbsente VALUES (1)", new (string, object)[0])));
+            Assert.Equal(0, Valeur("SELECT COUNT(*) FROM ArticleMarque WHERE Code = 'S3'"));
+        }
+
+        [Fact]
+        public void Chaine_de_connexion_nommee_posee_au_login()
+        {
+            Menu().Dispose();
+            var reglages = new DynamicallyConnectionString.AppSetting();
+            Assert.Equal(ParametrageBase.GetConnectionString(), reglages.GetConnectionString("cn"));
+            reglages.SaveConnectionString("cn", "Data Source=127.0.0.1;Initial Catalog=Autre");
+            Assert.Equal("Data Source=127.0.0.1;Initial Catalog=Autre", new DynamicallyConnectionString.AppSetting().GetConnectionString("cn"));
+            Assert.Null(reglages.GetType().GetMethod("GetAppSetting", Prive).Invoke(reglages, new object[] { "Absent" }));
+            Assert.Throws<NullReferenceException>(() => reglages.GetConnectionString("absente"));
+            Menu().Dispose();
+            Assert.Equal(ParametrageBase.GetConnectionString(), new DynamicallyConnectionString.AppSetting().GetConnectionString("cn"));
+        }
+
+        [Fact]
+        public void Transfert_de_documents_montant_et_numeros()
+        {
+            var p = new EpvNet.Vente.DTO.ParametresTransfert { Timbre = 1m };
+            p.DocumentsSelectionnes.Add(new EpvNet.Vente.DTO.DocumentSelectionne { Numero = "12", NetTTc = 100.5m });
+            p.DocumentsSelectionnes.Add(new EpvNet.Vente.DTO.DocumentSelectionne { Numero = "15", NetTTc = 20m });
+            Assert.Equal(121.5m, p.CalculerMontantTotal());
+            Assert.Equal("12 / 15", p.ObtenirListeNumeros());
+            Assert.Equal("", new EpvNet.Vente.DTO.ParametresTransfert().ObtenirListeNumeros());
+        }
+
+        [Fact]
+        public void Protection_mot_de_passe_utilisateur()
+        {
+            string protege = CryptDecrypt.ProtectPassword("secret é");
+            Assert.NotEqual("secret é", protege);
+            Assert.Equal("secret é", CryptDecrypt.UnprotectPassword(protege));
+            Assert.ThrowsAny<System.Security.Cryptography.CryptographicException>(() => CryptDecrypt.UnprotectPassword(Convert.ToBase64String(new byte[40])));
+        }
     }
 }

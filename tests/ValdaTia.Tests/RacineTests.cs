@@ -140,28 +140,31 @@ namespace ValdaTia.Tests
         public void Tickets_resto_fournisseur_puis_types_ajout_modification_suppression()
         {
             var menu = Menu();
-            MyPub.ExecQuery("DELETE FROM TicketRestoType");
+            MyPub.ExecQuery("DELETE FROM TicketRestoFrs WHERE Code = 'TR1'");
             var frs = Ouvrir<MultiForms>(menu, "sMnFrsTR");
             Texte(frs, "TbxCode", "TR1");
             Texte(frs, "TbxLibelle", "Emetteur TR");
             Clic(frs, "BtnValider");
             var ecran = Ouvrir<TypeTicketResto>(menu, "sMnParamTR");
-            Assert.Equal("1", C<Control>(ecran, "TbxNumero").Text);
+            int n = int.Parse(C<Control>(ecran, "TbxNumero").Text);
+            Assert.Equal(n - 1, Convert.ToInt32(Valeur("SELECT ISNULL(MAX(Numero), 0) FROM TicketRestoType")));
             Texte(ecran, "TbxCode", "T5");
             Assert.Equal(new[] { "Code, Libellé ou Famille Vide, Opération Annulée" }, Clic(ecran, "BtnValider"));
             Texte(ecran, "txLibelle", "Ticket 5 DT");
-            C<ComboBoxEdit>(ecran, "CbFrs").SelectedIndex = 0;
+            var cbFrs = C<ComboBoxEdit>(ecran, "CbFrs");
+            cbFrs.SelectedIndex = MyPub.CbFindString(cbFrs, "TR1");
             Texte(ecran, "TbxDeduction", "2");
             Assert.Empty(Clic(ecran, "BtnValider"));
-            Assert.Equal("Emetteur TR", Valeur("SELECT NomFrs FROM TicketRestoType WHERE Numero = 1"));
-            Assert.Equal("2", C<Control>(ecran, "TbxNumero").Text);
-            Ligne(ecran, "Numero", 1);
+            Assert.Equal("Emetteur TR", Valeur("SELECT NomFrs FROM TicketRestoType WHERE Numero = " + n));
+            Assert.Equal((n + 1).ToString(), C<Control>(ecran, "TbxNumero").Text);
+            Ligne(ecran, "Numero", n);
             Texte(ecran, "txLibelle", "Ticket cinq");
             Clic(ecran, "BtnValider");
-            Assert.Equal("Ticket cinq", Valeur("SELECT Libelle FROM TicketRestoType WHERE Numero = 1"));
-            Assert.Equal(1, Valeur("SELECT COUNT(*) FROM TicketRestoType"));
-            Ligne(ecran, "Numero", 1, "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete));
-            Assert.Equal(0, Valeur("SELECT COUNT(*) FROM TicketRestoType"));
+            Assert.Equal("Ticket cinq", Valeur("SELECT Libelle FROM TicketRestoType WHERE Numero = " + n));
+            Assert.Equal(1, Valeur("SELECT COUNT(*) FROM TicketRestoType WHERE Numero = " + n));
+            Ligne(ecran, "Numero", n, "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete));
+            Assert.Equal(0, Valeur("SELECT COUNT(*) FROM TicketRestoType WHERE Numero = " + n));
+            Ligne(frs, "Code", "TR1", "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete));
             menu.Dispose();
         }
 

@@ -214,6 +214,7 @@ namespace ValdaTia
             ((DevExpress.XtraBars.BarItem)sMnListeCliAff).Caption = "Liste des Clients Affiliés";
             ((DevExpress.XtraBars.BarItem)sMnListeCliAff).Id = 900;
             ((DevExpress.XtraBars.BarItem)sMnListeCliAff).Name = "sMnListeCliAff";
+            ((DevExpress.XtraBars.BarItem)sMnListeCliAff).ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.sMnListeCliAff_ItemClick);
             ((DevExpress.XtraBars.BarItem)sMnListeEtab).Caption = "Liste des Ets Payeurs";
             ((DevExpress.XtraBars.BarItem)sMnListeEtab).Id = 901;
             ((DevExpress.XtraBars.BarItem)sMnListeEtab).Name = "sMnListeEtab";
@@ -289,6 +290,7 @@ namespace ValdaTia
             ((DevExpress.XtraBars.BarItem)sMnValidCaisse).Caption = "Validation des Opérations Caisse";
             ((DevExpress.XtraBars.BarItem)sMnValidCaisse).Id = 984;
             ((DevExpress.XtraBars.BarItem)sMnValidCaisse).Name = "sMnValidCaisse";
+            sMnValidCaisse.ItemClick += sMnValidCaisse_ItemClick;
             ((DevExpress.XtraBars.BarItem)barButtonItem15).Caption = "barButtonItem15";
             ((DevExpress.XtraBars.BarItem)barButtonItem15).Id = 989;
             ((DevExpress.XtraBars.BarItem)barButtonItem15).Name = "barButtonItem15";

@@ -741,6 +741,12 @@ public partial class EasyMenu : XtraForm
 
 	private void sMnMajIndex_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new BriveZa.MiseàjourDesIndexPistolets());
 
+	private void sMnValidCaisse_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new Financier.ValidationCaisse());
+
+	private void xMnChargementCarte_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new CarteFournisseur.ChargCarteFourn());
+
+	private void xMnEtatCarte_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new CarteFournisseur.EtatEtSolde());
+
 	private void sMnSoldeClient_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 	{
 		MyPub.TypeTier = "C";
@@ -896,6 +902,8 @@ public partial class EasyMenu : XtraForm
 
 	private void sMnListeEts_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new CNAM.Payeurs());
 
+	private void sMnListeCliAff_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new CNAM.ClientCnam());
+
 	private void sMnFamilleAff_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 	{
 		MyPub.vtitleForm = "Type Produits Affiliés";
@@ -916,7 +924,12 @@ public partial class EasyMenu : XtraForm
 
 	private void sMnListeBordAff_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new CNAM.BordereauCNAMListe());
 
-	private void sMnSavReception_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new SavReception());
+	private void sMnSavReception_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+	{
+		MyPub.TypeTier = "C";
+		MyPub.TableTier = "Client";
+		OuvrirEcran(new SavReception());
+	}
 
 	private void sMnSerialSaisie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OuvrirEcran(new Sav.SaisieSerial());
 

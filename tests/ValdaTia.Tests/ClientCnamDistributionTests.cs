@@ -44,6 +44,12 @@ namespace ValdaTia.Tests
             return Enumerable.Range(0, v.DataRowCount).Select(i => v.GetRowCellValue(i, colonne)).ToList();
         }
 
+        static void Choisir(Form ecran, string nom, string element)
+        {
+            var cbo = C<ComboBoxEdit>(ecran, nom);
+            cbo.SelectedIndex = cbo.Properties.Items.IndexOf(element);
+        }
+
         static object Valeur(string qry) => ParametrageBase.ExecuteScalar(qry);
 
         static void Sql(string qry) => ParametrageBase.ExecuteNonQuery(qry);
@@ -54,11 +60,33 @@ namespace ValdaTia.Tests
             return Ui.Ouvrir((T)Activator.CreateInstance(typeof(T), true));
         }
 
+        [Fact]
+        public void Les_items_du_menu_ouvrent_leurs_ecrans()
+        {
+            foreach (var m in Application.OpenForms.OfType<EasyMenu>().ToList()) m.Dispose();
+            var login = Ui.Ouvrir(new EasyLogin());
+            login.Controls.Find("TbxCode", true)[0].Text = "ADMIN";
+            login.Controls.Find("TbxPass", true)[0].Text = "admin";
+            Ui.Run(() => ((Button)login.Controls.Find("BtnConnexion", true)[0]).PerformClick());
+            var menu = Application.OpenForms.OfType<EasyMenu>().Single();
+            var panel = C<Control>(menu, "panelControl1");
+            foreach (var (item, ecran) in new[] { ("sMnListeCliAff", typeof(CNAM.ClientCnam)), ("sMnListeEts", typeof(CNAM.Payeurs)),
+                ("sMnListeBordAff", typeof(CNAM.BordereauCNAMListe)), ("sMnNouvelleTournee", typeof(Distribution.TourneeListe)),
+                ("sMnClotureTournee", typeof(Distribution.TourneeCloture)), ("sMnEtatStockDist", typeof(Distribution.TourneeEtat)),
+                ("sMnGestionComm", typeof(Distribution.SuiviCommercial)) })
+            {
+                Assert.Empty(Ui.Run(() => C<DevExpress.XtraBars.BarItem>(menu, item).PerformClick()));
+                Assert.IsType(ecran, panel.Controls[0]);
+                panel.Controls[0].Dispose();
+            }
+            menu.Dispose();
+        }
+
         #region Client
         [Fact]
         public void FicheClient_creation_propose_le_code_et_enregistre()
         {
-            Sql("DELETE FROM Client");
+            Sql("DELETE FROM Client WHERE ISNUMERIC(Code) = 1");
             Sql("INSERT INTO DoubleTab VALUES ('CLTSEC', 'S1', 'Centre')");
             var ecran = Ecran<Client.FicheClient>(1);
             Assert.Equal("2500001", Lire(ecran, "TbxCode"));
@@ -66,7 +94,7 @@ namespace ValdaTia.Tests
             Texte(ecran, "TbxLibelle", "Société Alpha");
             Texte(ecran, "txVille", "Sfax");
             Texte(ecran, "txPlafondCredit", "1500,5");
-            C<ComboBoxEdit>(ecran, "cbSecteur").SelectedIndex = 0;
+            Choisir(ecran, "cbSecteur", "S1 : Centre");
             C<ComboBoxEdit>(ecran, "cbForme").SelectedIndex = 0;
             Assert.Empty(Clic(ecran, "BtnValider"));
             Assert.Equal("Société Alpha", Valeur("SELECT Libelle FROM Client WHERE Code = '2500001'"));
@@ -186,6 +214,227 @@ namespace ValdaTia.Tests
             Ligne(ecran, "Code", "I1", "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete));
             Assert.Equal(0, Valeur("SELECT COUNT(*) FROM Intervenant"));
             Assert.Equal(0, C<GridView>(ecran, "gridView1").DataRowCount);
+            ecran.Dispose();
+        }
+        #endregion
+
+        #region CNAM
+        [Fact]
+        public void ClientCnam_ajout_modification_et_liste_detaillee()
+        {
+            Sql("DELETE FROM ClientCnam");
+            var ecran = Ecran<CNAM.ClientCnam>(1);
+            Texte(ecran, "TbxCode", "A1");
+            Texte(ecran, "TbxLibelle", "Ben Salah Ali");
+            Assert.Equal(new[] { "Code ou Nom Vide, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Texte(ecran, "TbxMatricule", "123456-78");
+            Texte(ecran, "TbxGsm", "98000000");
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal(new object[] { "A1" }, Colonne(ecran, "Code"));
+
+            Texte(ecran, "TbxCode", "A1");
+            Assert.Equal(new[] { "Enregistrement déja saisie ? " }, Lancer(ecran, "TbxCode_Leave"));
+            Ligne(ecran, "Code", "A1");
+            Assert.Equal("123456-78", Lire(ecran, "TbxMatricule"));
+            Texte(ecran, "txVille", "Sousse");
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal("Sousse", Valeur("SELECT Ville FROM ClientCnam WHERE Code = 'A1'"));
+            Assert.Equal("98000000", Valeur("SELECT Gsm FROM ClientCnam WHERE Code = 'A1'"));
+
+            Clic(ecran, "BtnImprimerDetail");
+            string texte = XtraReport.LastCreated.PrintingSystem.Text;
+            Assert.Contains("Liste des clients CNAM", texte);
+            Assert.Contains("Ben Salah Ali", texte);
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void Payeurs_liste_avec_chiffre_affaires_ajout_et_modification()
+        {
+            Sql("DELETE FROM Client WHERE Code LIKE 'P%'");
+            Sql("DELETE FROM ServiceClient WHERE CodeTier LIKE 'P%'");
+            Sql("INSERT INTO ServiceClient (Numero, TypeDocument, CodeTier, Montant) VALUES (1, 'FACCLI', 'P1', 120.5), (2, 'FACCLI', 'P1', 79.5), (3, 'BLVCLI', 'P1', 1000)");
+            var ecran = Ecran<CNAM.Payeurs>(1);
+            Texte(ecran, "TbxCode", "P1");
+            Texte(ecran, "TbxLibelle", "CNAM Bureau Régional");
+            Texte(ecran, "TbxBureauReg", "Sfax");
+            Assert.Equal(new[] { "Numero Convention non indiqué, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Texte(ecran, "TbxCodeCNAM", "CONV-77");
+            Texte(ecran, "txTimbre", "0,600");
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal(0.6m, Valeur("SELECT Timbre FROM Client WHERE Code = 'P1'"));
+            Assert.Equal(new object[] { 200m }, Colonne(ecran, "CA"));
+            Assert.Equal(new object[] { "CONV-77" }, Colonne(ecran, "IBAN1"));
+
+            Ligne(ecran, "Code", "P1");
+            Assert.Equal("Sfax", Lire(ecran, "TbxBureauReg"));
+            Texte(ecran, "txVille", "Sfax Ville");
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal("Sfax Ville", Valeur("SELECT Ville FROM Client WHERE Code = 'P1'"));
+            Assert.Equal("Sfax", Valeur("SELECT RIB2 FROM Client WHERE Code = 'P1'"));
+            ecran.Dispose();
+        }
+
+        static void Bordereau(int numero, string date, string facture, string montant, string etat)
+            => Sql($"INSERT INTO CNAMBord VALUES ({numero}, '{date}', 'B{numero:0000}', '002', '{facture}', 'PEC{numero}', 'AS1', '{montant}', '{montant}', '20250110', '20250101', '20250131', '20250115', '0000000600', '{etat}')");
+
+        [Fact]
+        public void BordereauCNAMListe_liste_detail_etats_et_impression()
+        {
+            Sql("DELETE FROM CNAMBord");
+            Sql("DELETE FROM CNAMDoc");
+            Bordereau(7, "2025-02-01", "FACT42", "0000012500", "E");
+            Bordereau(7, "2025-02-01", "FACT43", "0000002000", "E");
+            Bordereau(8, "2025-03-01", "FACT44", "0000001000", "R");
+            Sql("INSERT INTO CNAMDoc (NumeroDocument, TypeDocument, DateDocument, Matricule, NomPrenom, MontantTTC) VALUES (42, 'FACCLI', '2025-01-10', 'M1', 'Assuré Un', 12.5), (43, 'FACCLI', '2025-01-11', 'M2', 'Assuré Deux', 2), (44, 'FACCLI', '2025-01-12', 'M3', 'Assuré Trois', 1)");
+            var ecran = Ecran<CNAM.BordereauCNAMListe>();
+            Assert.Equal(new object[] { 8, 7 }, Colonne(ecran, "Numero"));
+            Assert.Equal(new object[] { 1m, 14.5m }, Colonne(ecran, "MontantFacture"));
+
+            C<GridView>(ecran, "gridView1").FocusedRowHandle = 1;
+            Lancer(ecran, "gridControl1_Click");
+            Assert.Equal(new object[] { "Assuré Deux", "Assuré Un" }, Colonne(ecran, "NomPrenom", "gridView2"));
+
+            Assert.Equal(new[] { "Le bordereau N° 7 est validé." }, Ligne(ecran, "Numero", 7));
+            Assert.Equal("V", Valeur("SELECT DISTINCT Etat FROM CNAMBord WHERE Numero = 7"));
+            Assert.Equal(new[] { "Le bordereau N° 7 est Règlé." }, Ligne(ecran, "Numero", 7));
+            Assert.Empty(Ligne(ecran, "Numero", 7));
+            Assert.Equal("R", Valeur("SELECT DISTINCT Etat FROM CNAMBord WHERE Numero = 7"));
+
+            MyParam.pBanque = "BIAT";
+            Clic(ecran, "BtnImprimer");
+            string texte = XtraReport.LastCreated.PrintingSystem.Text;
+            Assert.Contains("Bordereau des Factures CNAM", texte);
+            Assert.Contains(15.5m.ToString("0.000"), texte);
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void BordereauCNAMListe_genere_le_fichier_CNAM()
+        {
+            Sql("DELETE FROM CNAMBord");
+            Sql("DELETE FROM CNAMDoc");
+            Bordereau(9, "2025-04-01", "FACT000000000000042", "0000012500", "V");
+            Sql("INSERT INTO CNAMDoc (NumeroDocument, TypeDocument, Base0, Base7, Base19) VALUES (42, 'FACCLI', 0, 0, 10.504)");
+            Directory.CreateDirectory(ParametrageBase.CheminCnam);
+            string fichier = Path.Combine(ParametrageBase.CheminCnam, "BORDEREAU CNAM 9.txt");
+            File.Delete(fichier);
+            MyParam.pCodeCNAM = "7788";
+            var ecran = Ecran<CNAM.BordereauCNAMListe>();
+            Assert.Equal(new[] { "Fichier créé avec succès : " + fichier }, Clic(ecran, "BtnGenerer"));
+            var lignes = File.ReadAllLines(fichier);
+            Assert.StartsWith("1B0009002" + "0000               000000000000" + "000000007788" + "0000012500", lignes[0]);
+            Assert.StartsWith("2B0009002FACT000000000000042PEC9AS10000012500", lignes[1]);
+            Assert.EndsWith("00000105040000010504019" + "0000000600", lignes[1]);
+            ecran.Dispose();
+        }
+        #endregion
+
+        #region Distribution
+        /// <summary>A salesman V1 and a van (point of sale of family 02) numbered as given.</summary>
+        static void CommercialEtCamion(string camion)
+        {
+            Sql("DELETE FROM Personnel WHERE Code = 'V1'");
+            Sql("INSERT INTO Personnel (Code, Libelle, TypePersonnel) VALUES ('V1', 'Vendeur Un', 'Commercial')");
+            Sql($"DELETE FROM PointVente WHERE Code = '{camion}'");
+            Sql($"INSERT INTO PointVente (Code, Libelle, CodeFamillePdv) VALUES ('{camion}', 'Camion {camion}', '02')");
+        }
+
+        [Fact]
+        public void Tournee_nouvelle_depuis_la_liste_puis_cloture()
+        {
+            CommercialEtCamion("10");
+            Sql("DELETE FROM DoubleTab WHERE Code = 'S1'");
+            Sql("INSERT INTO DoubleTab VALUES ('CLTSEC', 'S1', 'Centre')");
+            int n = Convert.ToInt32(Valeur("SELECT ISNULL(MAX(Numero), 0) + 1 FROM Tournee"));
+            var liste = Ui.Ouvrir(new Distribution.TourneeListe());
+            Form tournee = null;
+            string numero = null;
+            var messages = Ui.Run(() => C<Button>(liste, "BtnNouvelle").PerformClick(), DialogResult.OK, f =>
+            {
+                if (tournee != null || !(f is Distribution.Tournee)) { f.DialogResult = DialogResult.Cancel; return; }
+                tournee = f;
+                numero = Lire(f, "TbxNumero");
+                Choisir(f, "CboSecteur", "S1 : Centre");
+                Choisir(f, "CboCommercial", "V1 : Vendeur Un");
+                Choisir(f, "CboPdv", "10 : Camion 10");
+                C<DateTimePicker>(f, "TbxDateD").Value = new DateTime(2025, 5, 2);
+                // Posted, so that the timer answering the message boxes is free again when it shows.
+                f.BeginInvoke((Action)(() => C<Button>(f, "BtnValider").PerformClick()));
+            });
+            Assert.Equal(new[] { "Nouvelle Tournée Enregistrée" }, messages);
+            Assert.Equal(n.ToString(), numero);
+            Assert.True(tournee.IsDisposed);
+            Assert.Equal("Vendeur Un", Valeur("SELECT NomCommercial FROM Tournee WHERE Numero = " + n));
+            Assert.Equal("Camion 10", Valeur("SELECT NomPvente FROM Tournee WHERE Numero = " + n));
+            Assert.Equal("Centre", Valeur("SELECT NomSecteur FROM Tournee WHERE Numero = " + n));
+            Assert.Equal(new DateTime(2025, 5, 2), Valeur("SELECT DateOuverture FROM Tournee WHERE Numero = " + n));
+            liste.Dispose();
+
+            var cloture = Ecran<Distribution.TourneeCloture>();
+            Assert.Contains(n, Colonne(cloture, "Numero"));
+            Assert.Equal(new[] { "Confirmer la Clôture de cette Tournée ? " }, Ligne(cloture, "Numero", n, reponse: DialogResult.No));
+            Assert.Equal(false, Valeur("SELECT Cloture FROM Tournee WHERE Numero = " + n));
+            C<DateTimePicker>(cloture, "TbxDate").Value = new DateTime(2025, 5, 9);
+            Assert.Equal(new[] { "Confirmer la Clôture de cette Tournée ? ", "Clôture Tournée Terminée." }, Ligne(cloture, "Numero", n));
+            Assert.Equal(true, Valeur("SELECT Cloture FROM Tournee WHERE Numero = " + n));
+            Assert.Equal(new DateTime(2025, 5, 9), Valeur("SELECT DateCloture FROM Tournee WHERE Numero = " + n));
+            Assert.DoesNotContain(n, Colonne(cloture, "Numero"));
+            cloture.Dispose();
+        }
+
+        [Fact]
+        public void TourneeEtat_stock_des_tournees_ouvertes_du_camion_et_impression()
+        {
+            CommercialEtCamion("20");
+            Sql("DELETE FROM Tournee WHERE Numero IN (20, 21)");
+            Sql("INSERT INTO Tournee (Numero, CodeCommercial, CodePvente, DateOuverture, Cloture) VALUES (20, 'V1', '20', '2025-01-01', 0), (21, 'V1', '20', '2024-01-01', 1)");
+            Sql("DELETE FROM ChargementLig WHERE NumeroTournee IN (20, 21)");
+            Sql("INSERT INTO ChargementLig (TypeDocument, NumeroTournee, CodeArticle, Libelle, Qte, PuHt, PuTtc) VALUES ('CHARGE', 20, 'A1', 'Eau 1L', 10, 2, 2.38), ('DECHAR', 20, 'A1', 'Eau 1L', 3, 2, 2.38), ('CHARGE', 21, 'A2', 'Jus', 50, 1, 1.19)");
+            Sql("INSERT INTO BlivClient (Numero, DateDocument, CodePvente, CodeCommercial, Transfert) VALUES (920, '2025-01-05', '20', 'V1', 0)");
+            Sql("INSERT INTO BlivClientLig (Numero, CodeArticle, Qte, Transfert) VALUES (920, 'A1', 4, 0)");
+            Sql("INSERT INTO FactureClient (Numero, DateDocument, CodePvente, CodeCommercial) VALUES (920, '2025-01-06', '20', 'V1')");
+            Sql("INSERT INTO FactureClientLig (Numero, CodeArticle, Qte) VALUES (920, 'A1', 1)");
+            var ecran = Ecran<Distribution.TourneeEtat>();
+            Choisir(ecran, "CboPvente", "20 : Camion 20");
+            Assert.Equal(new object[] { "A1" }, Colonne(ecran, "CodeArticle"));
+            Assert.Equal(new object[] { 10m, 5m, 3m, 2m, 4m },
+                new[] { "Chargement", "LivFact", "Dechargement", "Reste", "ValeurReste" }.Select(c => Colonne(ecran, c)[0]));
+            Assert.Equal("Mouvements de distribution : Camion 20", Lire(ecran, "LbTitre"));
+
+            Clic(ecran, "BtnImprimer");
+            string texte = XtraReport.LastCreated.PrintingSystem.Text;
+            Assert.Contains("Mouvements de distribution : Camion 20", texte);
+            Assert.Contains("A1", texte);
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void SuiviCommercial_soldes_livraisons_factures_du_commercial_et_impression()
+        {
+            CommercialEtCamion("30");
+            foreach (string t in new[] { "ServiceClient", "ReglementClient", "AvanceClient", "BlivClient", "FactureClient" })
+                Sql($"DELETE FROM {t} WHERE CodeTier LIKE 'K%'");
+            Sql("INSERT INTO ServiceClient (TypeDocument, CodeTier, NomTier, Montant, CodeCommercial) VALUES ('FACCLI', 'K1', 'Kiosque Un', 1000, 'V1'), ('BLVCLI', 'K1', 'Kiosque Un', 200, 'V1'), ('SOLDEC', 'K2', 'Epicerie Deux', 50, 'V1'), ('FACCLI', 'K3', 'Autre', 999, 'V2')");
+            Sql("INSERT INTO ReglementClient (CodeTier, Montant) VALUES ('K1', 300)");
+            Sql("INSERT INTO AvanceClient (CodeTier, Solde) VALUES ('K1', 50), ('K1', -5)");
+            Sql("INSERT INTO BlivClient (Numero, DateDocument, CodeTier, NetTtc, CodeCommercial, Transfert) VALUES (931, '2025-01-10', 'K1', 200, 'V1', 0), (932, '2025-01-11', 'K1', 70, 'V1', 1), (933, '2025-02-11', 'K1', 80, 'V1', 0)");
+            Sql("INSERT INTO FactureClient (Numero, DateDocument, CodeTier, NetTtc, CodeCommercial, Transfert) VALUES (931, '2025-01-20', 'K1', 100, 'V1', 0)");
+            var ecran = Ecran<Distribution.SuiviCommercial>();
+            Assert.Equal(new[] { "Veuillez choisir un commercial" }, Clic(ecran, "BtnGenerer"));
+            Choisir(ecran, "CboCommercial", "V1 : Vendeur Un");
+            C<DateTimePicker>(ecran, "TbxDu").Value = new DateTime(2025, 1, 1);
+            C<DateTimePicker>(ecran, "TbxAu").Value = new DateTime(2025, 1, 31);
+            Assert.Equal(new[] { "Lignes trouvées : 2" }, Clic(ecran, "BtnGenerer"));
+            Assert.Equal(new object[] { "K2", "K1" }, Colonne(ecran, "CodeTier"));
+            Assert.Equal(new object[] { 550m, 200m, 100m, 850m },
+                new[] { "AncienSolde", "ValeurNouveauBL", "TotalFacture", "NouveauSolde" }.Select(c => Colonne(ecran, c)[1]));
+            Assert.Equal(50m, Colonne(ecran, "AncienSolde")[0]);
+
+            Clic(ecran, "BtnImprimer");
+            string texte = XtraReport.LastCreated.PrintingSystem.Text;
+            Assert.Contains("Vendeur Un", texte);
+            Assert.Contains(850m.ToString("0.000"), texte);
             ecran.Dispose();
         }
         #endregion

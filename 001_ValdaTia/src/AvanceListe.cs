@@ -1,3 +1,4 @@
+// Screen this tree does not hold (see README): the list or entry its callers open, with only what they use.
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;

@@ -339,8 +339,8 @@ namespace ValdaTia.Tests
             ParametrageBase.ExecuteNonQuery("INSERT INTO TEJParam (IdentifiantFiscal, CategorieContribuable, RaisonSociale) VALUES ('7654321Z', 'PM', 'Declarant XML')");
             ParametrageBase.ExecuteNonQuery(@"INSERT INTO TEJ_RecapitulatifRS (NumeroCertificat, AnneeDeclaration, MoisDeclaration, DatePayement, CodeTier, NomBeneficiaire,
                 MatFiscalBenef, CategorieBenef, CodeTypeOperation, TotalMontantHT, TotalMontantTVA, TotalMontantTTC, TauxRS, TotalMontantRS, TotalMontantNetServi)
-                VALUES ('RS-X1', '2031', '03', '2031-03-15', 'F1', 'Fournisseur 1', '1111111B', 'PM', 'RS7_000001', 1000000, 190000, 1190000, 1, 10000, 1180000)");
-            object id = Valeur("SELECT IdRecapRS FROM TEJ_RecapitulatifRS WHERE NumeroCertificat = 'RS-X1'");
+                VALUES ('900301', '2031', '03', '2031-03-15', 'F1', 'Fournisseur 1', '1111111B', 'PM', 'RS7_000001', 1000000, 190000, 1190000, 1, 10000, 1180000)");
+            object id = Valeur("SELECT IdRecapRS FROM TEJ_RecapitulatifRS WHERE NumeroCertificat = '900301'");
             ParametrageBase.ExecuteNonQuery(@"INSERT INTO TEJ_CertifRS (IdRecapRS, IdFactureFrs, NumeroFacture, DateFacture, CodeTier, NomBeneficiaire, MontantHT, MontantTVA, MontantTTC)
                 VALUES (" + id + ", NEWID(), 'FF-X1', '2031-03-10', 'F1', 'Fournisseur 1', 1000000, 190000, 1190000)");
             string dossier = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "tej-" + Guid.NewGuid().ToString("N"));
@@ -354,7 +354,7 @@ namespace ValdaTia.Tests
             Assert.Equal("10000", operation.Element("MontantRS").Value);
             Assert.Equal("1180000", operation.Element("MontantNetServi").Value);
             Assert.Equal("1111111B", xml.Descendants("Identifiant").Last().Value);
-            Assert.Equal(1, Convert.ToInt32(Valeur("SELECT StatutTEJ FROM TEJ_RecapitulatifRS WHERE NumeroCertificat = 'RS-X1'")));
+            Assert.Equal(1, Convert.ToInt32(Valeur("SELECT StatutTEJ FROM TEJ_RecapitulatifRS WHERE NumeroCertificat = '900301'")));
 
             var ex = Assert.Throws<Exception>(() => Initialisation.TEJXmlGenerator.GenererDeclarationRSMensuelle("2031", "04", dossier));
             Assert.Equal("Erreur lors de la génération du XML mensuel : Aucun certificat trouvé pour la période 04/2031.", ex.Message);

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static ValdaTia.Tests.Ui;
 
 namespace ValdaTia.Tests
 {
@@ -16,12 +17,9 @@ namespace ValdaTia.Tests
     {
         const BindingFlags Prive = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        static T C<T>(object ecran, string nom) => (T)ecran.GetType().GetField(nom, Prive).GetValue(ecran);
 
-        static void Texte(Form ecran, string nom, string texte) => C<Control>(ecran, nom).Text = texte;
+        static void Texte(Form ecran, string nom, string texte) => Champ<Control>(ecran, nom).Text = texte;
 
-        static List<string> Clic(Form ecran, string bouton, DialogResult reponse = DialogResult.OK, Action<Form> dialogue = null)
-            => Ui.Run(() => C<Button>(ecran, bouton).PerformClick(), reponse, dialogue);
 
         /// <summary>Raises a handler of the screen as its control does.</summary>
         static List<string> Lancer(Form ecran, string handler, EventArgs e = null, DialogResult reponse = DialogResult.OK, Action<Form> dialogue = null)
@@ -37,8 +35,8 @@ namespace ValdaTia.Tests
         /// <summary>Double-clicks (or presses a key on) the grid row whose column holds the value.</summary>
         static List<string> Ligne(Form ecran, string colonne, object valeur, string handler = "gridControl1_DoubleClick", EventArgs e = null)
         {
-            C<Control>(ecran, "gridControl1").Focus();
-            Focaliser(C<GridView>(ecran, "gridView1"), colonne, valeur);
+            Champ<Control>(ecran, "gridControl1").Focus();
+            Focaliser(Champ<GridView>(ecran, "gridView1"), colonne, valeur);
             return Lancer(ecran, handler, e, DialogResult.Yes);
         }
 
@@ -58,14 +56,14 @@ namespace ValdaTia.Tests
             Texte(ecran, "TbxDiminutif", "BNA");
             Texte(ecran, "TbxLibelle", "Banque Nationale Agricole");
             Texte(ecran, "TbxBic", "BNTETNTT");
-            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Empty(Cliquer(ecran, "BtnValider"));
             Assert.Equal("Banque Nationale Agricole", Valeur("SELECT LibelleLong FROM Banque WHERE Code = 'B1'"));
 
             Ligne(ecran, "Code", "B1");
-            Assert.Equal("BNTETNTT", C<Control>(ecran, "TbxBic").Text);
-            Assert.False(C<Control>(ecran, "TbxCode").Enabled);
+            Assert.Equal("BNTETNTT", Champ<Control>(ecran, "TbxBic").Text);
+            Assert.False(Champ<Control>(ecran, "TbxCode").Enabled);
             Texte(ecran, "TbxIban", "TN59 0300");
-            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Empty(Cliquer(ecran, "BtnValider"));
             Assert.Equal("TN59 0300", Valeur("SELECT IBAN FROM Banque WHERE Code = 'B1'"));
             Assert.Equal(1, Valeur("SELECT COUNT(*) FROM Banque WHERE Code = 'B1'"));
 
@@ -82,12 +80,12 @@ namespace ValdaTia.Tests
             var ecran = Ecran<Banque.ListeBanques>();
             Texte(ecran, "TbxCode", "B3");
             Texte(ecran, "TbxLibelle", "Sans diminutif");
-            Assert.Equal(new[] { "Code ou Nom Vide, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Assert.Equal(new[] { "Code ou Nom Vide, Opération Annulée" }, Cliquer(ecran, "BtnValider"));
             Assert.Equal(0, Valeur("SELECT COUNT(*) FROM Banque WHERE Code = 'B3'"));
 
             Texte(ecran, "TbxCode", "B2");
             Assert.Equal(new[] { "Enregistrement déja saisie ? " }, Lancer(ecran, "TbxCode_Leave"));
-            Assert.Equal("", C<Control>(ecran, "TbxCode").Text);
+            Assert.Equal("", Champ<Control>(ecran, "TbxCode").Text);
             ecran.Dispose();
         }
 
@@ -95,15 +93,15 @@ namespace ValdaTia.Tests
         public void ComplementResto_ajout_modification_suppression()
         {
             var ecran = Ecran<EasyCash.ComplementResto>();
-            Assert.Equal(new[] { "Veuillez fournir toutes les informations, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Assert.Equal(new[] { "Veuillez fournir toutes les informations, Opération Annulée" }, Cliquer(ecran, "BtnValider"));
             Texte(ecran, "TbxLibelle", "Sans sel");
-            Clic(ecran, "BtnValider");
+            Cliquer(ecran, "BtnValider");
             Texte(ecran, "TbxLibelle", "Sans sel");
-            Clic(ecran, "BtnValider");
+            Cliquer(ecran, "BtnValider");
             Assert.Equal(1, Valeur("SELECT COUNT(*) FROM NoteResto WHERE Libelle = 'Sans sel'"));
 
             Ligne(ecran, "Libelle", "Sans sel");
-            Assert.Equal("Sans sel", C<Control>(ecran, "TbxLibelle").Text);
+            Assert.Equal("Sans sel", Champ<Control>(ecran, "TbxLibelle").Text);
             Ligne(ecran, "Libelle", "Sans sel", "gridControl1_KeyDown", Suppr);
             Assert.Equal(0, Valeur("SELECT COUNT(*) FROM NoteResto WHERE Libelle = 'Sans sel'"));
             ecran.Dispose();
@@ -113,7 +111,7 @@ namespace ValdaTia.Tests
         static Action<Form> Choisir(string code) => f =>
         {
             if (!(f is SelectForm)) { f.DialogResult = DialogResult.Cancel; return; }
-            Focaliser(C<GridView>(f, "gridView1"), "Code", code);
+            Focaliser(Champ<GridView>(f, "gridView1"), "Code", code);
             f.GetType().GetMethod("gridControl1_DoubleClick", Prive).Invoke(f, new object[] { f, EventArgs.Empty });
         };
 
@@ -124,14 +122,14 @@ namespace ValdaTia.Tests
         {
             Executer("INSERT INTO BanqueCompte VALUES ('C1', 'Compte courant', 'B9', 'BIAT', '08 123 0001234567890 12', 'TN59 0812 3000', 'BIATTNTT', 'Rue de Tunis', 'Agence Lac')");
             var ecran = Ecran<Banque.Identite>();
-            var compte = C<ComboBoxEdit>(ecran, "CbCompte");
+            var compte = Champ<ComboBoxEdit>(ecran, "CbCompte");
             Assert.True(compte.Enabled);
-            Assert.False(C<Control>(ecran, "TbxRib").Enabled);
+            Assert.False(Champ<Control>(ecran, "TbxRib").Enabled);
             compte.SelectedIndex = MyPub.CbFindString(compte, "C1");
-            Assert.Equal("08 123 0001234567890 12", C<Control>(ecran, "TbxRib").Text);
-            Assert.Equal("BIAT", C<Control>(ecran, "TbxBanque").Text);
+            Assert.Equal("08 123 0001234567890 12", Champ<Control>(ecran, "TbxRib").Text);
+            Assert.Equal("BIAT", Champ<Control>(ecran, "TbxBanque").Text);
 
-            Clic(ecran, "BtnPrint");
+            Cliquer(ecran, "BtnPrint");
             string page = Imprime();
             Assert.Contains("Titulaire : Compte courant", page);
             Assert.Contains("Domiciliation : Agence Lac", page);
@@ -146,22 +144,22 @@ namespace ValdaTia.Tests
             var ecran = Ecran<Banque.ImprimerCheque>();
             Texte(ecran, "CbTypeBen", "Fournisseurs");
             Lancer(ecran, "BtnBen_Click", dialogue: Choisir("F1"));
-            Assert.Equal("F1 : Grossiste du Sud", C<Control>(ecran, "BtnBen").Text);
+            Assert.Equal("F1 : Grossiste du Sud", Champ<Control>(ecran, "BtnBen").Text);
             Assert.Equal("", MyPub.vCode);
 
             Texte(ecran, "TbxMontant", "1250.500");
-            Assert.Equal(ToLetter.ToLettres(1250.5, Pays.Tunisie, Devise.Dinars), C<Control>(ecran, "TbxLettre").Text);
-            Clic(ecran, "BtnImprimer");
+            Assert.Equal(ToLetter.ToLettres(1250.5, Pays.Tunisie, Devise.Dinars), Champ<Control>(ecran, "TbxLettre").Text);
+            Cliquer(ecran, "BtnImprimer");
             string page = Imprime();
             Assert.Contains("#1250.500#", page);
             Assert.Contains("Grossiste du Sud", page);
-            Assert.Contains(C<Control>(ecran, "TbxLettre").Text, page);
+            Assert.Contains(Champ<Control>(ecran, "TbxLettre").Text, page);
             Assert.Equal(1, Valeur("SELECT COUNT(*) FROM Historique WHERE Tache = 'Edition : Chèque Bancaire Montant #1250.500#'"));
 
             // Under 20 nothing is printed.
             var dernier = DevExpress.XtraReports.UI.XtraReport.LastCreated;
             Texte(ecran, "TbxMontant", "15");
-            Clic(ecran, "BtnImprimer");
+            Cliquer(ecran, "BtnImprimer");
             Assert.Same(dernier, DevExpress.XtraReports.UI.XtraReport.LastCreated);
             ecran.Dispose();
         }
@@ -184,7 +182,7 @@ namespace ValdaTia.Tests
             var ecran = Ecran<Banque.SaisieOperations>();
             foreach (var (cbo, code) in new[] { ("CbBanque", "B7"), ("CbCompte", "C7"), ("CbOperation", "T7"), ("CbNature", "M7") })
             {
-                var c = C<ComboBoxEdit>(ecran, cbo);
+                var c = Champ<ComboBoxEdit>(ecran, cbo);
                 c.SelectedIndex = MyPub.CbFindString(c, code);
             }
             Texte(ecran, "CbDebitCredit", "Debit");
@@ -203,23 +201,23 @@ namespace ValdaTia.Tests
             MyPub.typeAction = 2;
             string numero = null;
             var comptes = Ecran<Banque.GestionCompte>();
-            Clic(comptes, "BtnNouveau", dialogue: f => { numero = C<Control>(f, "TbxNumero").Text; f.DialogResult = DialogResult.Cancel; });
+            Cliquer(comptes, "BtnNouveau", dialogue: f => { numero = Champ<Control>(f, "TbxNumero").Text; f.DialogResult = DialogResult.Cancel; });
             comptes.Dispose();
             Assert.Equal("1", numero);
 
             var ecran = SaisieOperation();
-            Assert.Equal("E7 : STEG", C<Control>(ecran, "BtnBen").Text);
-            var tarifs = C<GridView>(ecran, "gridView1");
+            Assert.Equal("E7 : STEG", Champ<Control>(ecran, "BtnBen").Text);
+            var tarifs = Champ<GridView>(ecran, "gridView1");
             Assert.Equal(1, tarifs.DataRowCount);
             tarifs.SelectRow(0);
-            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Empty(Cliquer(ecran, "BtnValider"));
 
             Assert.Equal(150m, Valeur("SELECT Debit FROM BanqueOperation WHERE Numero = 1 AND TypeDocument = 'OPEBAN'"));
             Assert.Equal("Compte ATB", Valeur("SELECT NomCompte FROM BanqueOperation WHERE Numero = 1 AND TypeDocument = 'OPEBAN'"));
             Assert.Equal("STEG", Valeur("SELECT NomTier FROM BanqueOperation WHERE Numero = 1 AND TypeDocument = 'OPEBAN'"));
             Assert.Equal(2.5m, Valeur("SELECT Debit FROM BanqueOperation WHERE Numero = 1 AND TypeDocument = 'FRABAN' AND CodeOperation = 'F7' AND CodeNature = '88'"));
-            Assert.Equal("2", C<Control>(ecran, "TbxNumero").Text);
-            Assert.Equal("", C<Control>(ecran, "BtnBen").Text);
+            Assert.Equal("2", Champ<Control>(ecran, "TbxNumero").Text);
+            Assert.Equal("", Champ<Control>(ecran, "BtnBen").Text);
             ecran.Dispose();
         }
 
@@ -228,22 +226,22 @@ namespace ValdaTia.Tests
         {
             DonneesBanque();
             var ecran = SaisieOperation();
-            Assert.Equal(new[] { "Aucun frais associé a cette opération, Continuer ? " }, Clic(ecran, "BtnValider", DialogResult.No));
+            Assert.Equal(new[] { "Aucun frais associé a cette opération, Continuer ? " }, Cliquer(ecran, "BtnValider", DialogResult.No));
             Texte(ecran, "BtnBen", "");
-            Assert.Equal(new[] { "Vérifier les informations fournis, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Assert.Equal(new[] { "Vérifier les informations fournis, Opération Annulée" }, Cliquer(ecran, "BtnValider"));
             Assert.Equal(0, Valeur("SELECT COUNT(*) FROM BanqueOperation"));
 
             // Credit, with no fee: one row, on the credit side.
             Texte(ecran, "CbTypeBen", "Autres");
             Lancer(ecran, "BtnBen_Click", dialogue: Choisir("E7"));
             Texte(ecran, "CbDebitCredit", "Credit");
-            Assert.Single(Clic(ecran, "BtnValider", DialogResult.Yes));
+            Assert.Single(Cliquer(ecran, "BtnValider", DialogResult.Yes));
             Assert.Equal(150m, Valeur("SELECT Credit FROM BanqueOperation WHERE Numero = 1 AND Debit = 0"));
             Assert.Equal(1, Valeur("SELECT COUNT(*) FROM BanqueOperation"));
             ecran.Dispose();
         }
 
-        static DevExpress.XtraCharts.ChartControl Graphique(Form ecran, string panneau) => C<Control>(ecran, panneau).Controls.OfType<DevExpress.XtraCharts.ChartControl>().Single();
+        static DevExpress.XtraCharts.ChartControl Graphique(Form ecran, string panneau) => Champ<Control>(ecran, panneau).Controls.OfType<DevExpress.XtraCharts.ChartControl>().Single();
 
         /// <summary>Argument and value of each point of a chart's first series.</summary>
         static string[] Points(DevExpress.XtraCharts.ChartControl chart) => chart.Series[0].Points.Cast<DevExpress.XtraCharts.SeriesPoint>()
@@ -310,42 +308,42 @@ namespace ValdaTia.Tests
         {
             Executer("DELETE FROM CarteFournisseur; DELETE FROM ModeReg WHERE Code = 'M9'");
             var ecran = Ecran<CarteFournisseur.ChargCarteFourn>();
-            Assert.Equal("1", C<Control>(ecran, "TbxNumero").Text);
+            Assert.Equal("1", Champ<Control>(ecran, "TbxNumero").Text);
             // A payment mode created from the card screen is offered at once.
-            Clic(ecran, "BtnModeRegl", dialogue: f =>
+            Cliquer(ecran, "BtnModeRegl", dialogue: f =>
             {
                 if (!(f is Initialisation.ModeReg)) return;
                 Texte(f, "txCode", "M9");
                 Texte(f, "txLibelle", "Espèces");
-                C<Button>(f, "BtnValider").PerformClick();
+                Champ<Button>(f, "BtnValider").PerformClick();
                 f.DialogResult = DialogResult.Cancel;
             });
-            var modes = C<ComboBoxEdit>(ecran, "CboModeRegl");
+            var modes = Champ<ComboBoxEdit>(ecran, "CboModeRegl");
             modes.SelectedIndex = MyPub.CbFindString(modes, "M9");
             Assert.Equal("M9 : Espèces", modes.Text);
 
-            Assert.Equal(new[] { "Numero ou Carte Vide, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Assert.Equal(new[] { "Numero ou Carte Vide, Opération Annulée" }, Cliquer(ecran, "BtnValider"));
             Texte(ecran, "TbxCarte", "AGIL-0042");
-            Assert.Equal(new[] { "Vérifier les données, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Assert.Equal(new[] { "Vérifier les données, Opération Annulée" }, Cliquer(ecran, "BtnValider"));
             Texte(ecran, "TbxClient", "Transports Ben Salah");
-            C<DateEdit>(ecran, "TbxDateOp").DateTime = new DateTime(2026, 3, 2);
+            Champ<DateEdit>(ecran, "TbxDateOp").DateTime = new DateTime(2026, 3, 2);
             Texte(ecran, "TbxMontant", "300");
             Texte(ecran, "TbxNote", "Chargement mensuel");
-            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Empty(Cliquer(ecran, "BtnValider"));
             Assert.Equal(300m, Valeur("SELECT Montant FROM CarteFournisseur WHERE Numero = 1 AND Carte = 'AGIL-0042' AND ModeRegl = 'Espèces'"));
-            Assert.Equal("2", C<Control>(ecran, "TbxNumero").Text);
+            Assert.Equal("2", Champ<Control>(ecran, "TbxNumero").Text);
 
             Ligne(ecran, "Numero", 1);
             Assert.Equal("M9 : Espèces", modes.Text);
-            Assert.False(C<Control>(ecran, "TbxNumero").Enabled);
+            Assert.False(Champ<Control>(ecran, "TbxNumero").Enabled);
             Texte(ecran, "TbxMontant", "350");
-            Clic(ecran, "BtnValider");
+            Cliquer(ecran, "BtnValider");
             Assert.Equal(350m, Valeur("SELECT Montant FROM CarteFournisseur WHERE Numero = 1"));
             Assert.Equal(1, Valeur("SELECT COUNT(*) FROM CarteFournisseur"));
 
             Texte(ecran, "TbxNumero", "1");
             Assert.Equal(new[] { "Enregistrement déja saisie ? " }, Lancer(ecran, "TbxNumero_Leave"));
-            Assert.Equal("", C<Control>(ecran, "TbxNumero").Text);
+            Assert.Equal("", Champ<Control>(ecran, "TbxNumero").Text);
 
             Ligne(ecran, "Numero", 1, "gridControl1_KeyDown", Suppr);
             Assert.Equal(0, Valeur("SELECT COUNT(*) FROM CarteFournisseur"));
@@ -358,8 +356,8 @@ namespace ValdaTia.Tests
             Executer("DELETE FROM CarteFournisseur");
             Executer("INSERT INTO CarteFournisseur VALUES (1, 'AGIL-7', 'Société Alpha', '2026/01/05', 'M1', 'Espèces', 200, ''), (2, 'AGIL-7', 'Société Alpha', '2026/02/05', 'M1', 'Espèces', 150.5, '')");
             var ecran = Ecran<CarteFournisseur.EtatEtSolde>();
-            Assert.Equal(2, C<GridView>(ecran, "gridView1").DataRowCount);
-            Clic(ecran, "BtnPrint");
+            Assert.Equal(2, Champ<GridView>(ecran, "gridView1").DataRowCount);
+            Cliquer(ecran, "BtnPrint");
             string page = Imprime();
             Assert.Contains("Etat et solde des cartes fournisseur", page);
             Assert.Contains("Société Alpha", page);
@@ -376,13 +374,13 @@ namespace ValdaTia.Tests
             Texte(ecran, "TbxPCarn", "1");
             Texte(ecran, "TbxNbrCar", "2");
             Texte(ecran, "TbxPBon", "101");
-            Assert.Equal(new[] { "Veuillez Veuillez Vérifier Vos Données" }, Clic(ecran, "BtnValider"));
+            Assert.Equal(new[] { "Veuillez Veuillez Vérifier Vos Données" }, Cliquer(ecran, "BtnValider"));
             Texte(ecran, "TbxNbrCarn", "10");
             Texte(ecran, "TbxValBon", "5");
-            Assert.Equal(new[] { "Effectué Avec Succès" }, Clic(ecran, "BtnValider"));
+            Assert.Equal(new[] { "Effectué Avec Succès" }, Cliquer(ecran, "BtnValider"));
             var carnets = ParametrageBase.ExecuteDataTable("SELECT NumeroCarnet, NbrBon, PremierBon, DernierBon, ValBon, ValCarnet FROM BonPrepaye WHERE Serie = 'A' ORDER BY NumeroCarnet");
             Assert.Equal(new[] { "1 10 101 110 5 50", "2 10 111 120 5 50" }, carnets.Rows.Cast<System.Data.DataRow>().Select(r => string.Join(" ", r.ItemArray)));
-            Assert.Equal("", C<Control>(ecran, "TbxSerie").Text);
+            Assert.Equal("", Champ<Control>(ecran, "TbxSerie").Text);
             ecran.Dispose();
         }
 

@@ -6,6 +6,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using ValdaTia.BriveZa;
 using Xunit;
+using static ValdaTia.Tests.Ui;
 
 namespace ValdaTia.Tests
 {
@@ -15,7 +16,6 @@ namespace ValdaTia.Tests
     {
         const BindingFlags Prive = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        static T Champ<T>(object o, string nom) => (T)o.GetType().GetField(nom, Prive).GetValue(o);
 
         static void Appel(object o, string nom, params object[] args) => o.GetType().GetMethod(nom, Prive).Invoke(o, args);
 

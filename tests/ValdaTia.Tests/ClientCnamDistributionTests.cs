@@ -8,6 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using Xunit;
+using static ValdaTia.Tests.Ui;
 
 namespace ValdaTia.Tests
 {
@@ -17,13 +18,12 @@ namespace ValdaTia.Tests
     {
         const BindingFlags Prive = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        static T C<T>(object ecran, string nom) => (T)ecran.GetType().GetField(nom, Prive).GetValue(ecran);
 
-        static void Texte(Form ecran, string nom, string texte) => C<Control>(ecran, nom).Text = texte;
+        static void Texte(Form ecran, string nom, string texte) => Champ<Control>(ecran, nom).Text = texte;
 
-        static string Lire(Form ecran, string nom) => C<Control>(ecran, nom).Text;
+        static string Lire(Form ecran, string nom) => Champ<Control>(ecran, nom).Text;
 
-        static List<string> Clic(Form ecran, string bouton, DialogResult reponse = DialogResult.OK) => Ui.Run(() => C<Button>(ecran, bouton).PerformClick(), reponse);
+        static List<string> Clic(Form ecran, string bouton, DialogResult reponse = DialogResult.OK) => Ui.Run(() => Champ<Button>(ecran, bouton).PerformClick(), reponse);
 
         /// <summary>Raises a handler of the screen as its control does.</summary>
         static List<string> Lancer(Form ecran, string handler, EventArgs e = null, DialogResult reponse = DialogResult.OK)
@@ -32,21 +32,21 @@ namespace ValdaTia.Tests
         /// <summary>Focuses the grid row whose column holds the value, then raises the grid's handler.</summary>
         static List<string> Ligne(Form ecran, string colonne, object valeur, string handler = "gridControl1_DoubleClick", EventArgs e = null, DialogResult reponse = DialogResult.Yes)
         {
-            C<Control>(ecran, "gridControl1").Focus();
-            var vue = C<GridView>(ecran, "gridView1");
+            Champ<Control>(ecran, "gridControl1").Focus();
+            var vue = Champ<GridView>(ecran, "gridView1");
             vue.FocusedRowHandle = Enumerable.Range(0, vue.DataRowCount).First(i => Equals(vue.GetRowCellValue(i, colonne)?.ToString(), valeur.ToString()));
             return Lancer(ecran, handler, e, reponse);
         }
 
         static List<object> Colonne(Form ecran, string colonne, string vue = "gridView1")
         {
-            var v = C<GridView>(ecran, vue);
+            var v = Champ<GridView>(ecran, vue);
             return Enumerable.Range(0, v.DataRowCount).Select(i => v.GetRowCellValue(i, colonne)).ToList();
         }
 
         static void Choisir(Form ecran, string nom, string element)
         {
-            var cbo = C<ComboBoxEdit>(ecran, nom);
+            var cbo = Champ<ComboBoxEdit>(ecran, nom);
             cbo.SelectedIndex = cbo.Properties.Items.IndexOf(element);
         }
 
@@ -69,13 +69,13 @@ namespace ValdaTia.Tests
             login.Controls.Find("TbxPass", true)[0].Text = "admin";
             Ui.Run(() => ((Button)login.Controls.Find("BtnConnexion", true)[0]).PerformClick());
             var menu = Application.OpenForms.OfType<EasyMenu>().Single();
-            var panel = C<Control>(menu, "panelControl1");
+            var panel = Champ<Control>(menu, "panelControl1");
             foreach (var (item, ecran) in new[] { ("sMnListeCliAff", typeof(CNAM.ClientCnam)), ("sMnListeEts", typeof(CNAM.Payeurs)),
                 ("sMnListeBordAff", typeof(CNAM.BordereauCNAMListe)), ("sMnNouvelleTournee", typeof(Distribution.TourneeListe)),
                 ("sMnClotureTournee", typeof(Distribution.TourneeCloture)), ("sMnEtatStockDist", typeof(Distribution.TourneeEtat)),
                 ("sMnGestionComm", typeof(Distribution.SuiviCommercial)) })
             {
-                Assert.Empty(Ui.Run(() => C<DevExpress.XtraBars.BarItem>(menu, item).PerformClick()));
+                Assert.Empty(Ui.Run(() => Champ<DevExpress.XtraBars.BarItem>(menu, item).PerformClick()));
                 Assert.IsType(ecran, panel.Controls[0]);
                 panel.Controls[0].Dispose();
             }
@@ -95,7 +95,7 @@ namespace ValdaTia.Tests
             Texte(ecran, "txVille", "Sfax");
             Texte(ecran, "txPlafondCredit", "1500,5");
             Choisir(ecran, "cbSecteur", "S1 : Centre");
-            C<ComboBoxEdit>(ecran, "cbForme").SelectedIndex = 0;
+            Champ<ComboBoxEdit>(ecran, "cbForme").SelectedIndex = 0;
             Assert.Empty(Clic(ecran, "BtnValider"));
             Assert.Equal("Société Alpha", Valeur("SELECT Libelle FROM Client WHERE Code = '2500001'"));
             Assert.Equal("Centre", Valeur("SELECT NomSecteur FROM Client WHERE Code = '2500001'"));
@@ -119,15 +119,15 @@ namespace ValdaTia.Tests
             Texte(ecran, "TbxCode", "C10");
             Texte(ecran, "TbxLibelle", "Client Dix");
             Texte(ecran, "txAdresse", "Rue 1");
-            C<CheckEdit>(ecran, "chBloque").Checked = true;
+            Champ<CheckEdit>(ecran, "chBloque").Checked = true;
             Clic(ecran, "BtnValider");
             ecran.Dispose();
 
             MyPub.vCode = "C10";
             ecran = Ecran<Client.FicheClient>(2);
             Assert.Equal("Client Dix", Lire(ecran, "TbxLibelle"));
-            Assert.True(C<CheckEdit>(ecran, "chBloque").Checked);
-            Assert.False(C<Control>(ecran, "TbxCode").Enabled);
+            Assert.True(Champ<CheckEdit>(ecran, "chBloque").Checked);
+            Assert.False(Champ<Control>(ecran, "TbxCode").Enabled);
             Texte(ecran, "TbxLibelle", "Client Dix bis");
             Assert.Empty(Clic(ecran, "BtnValider"));
             Assert.False(ecran.Visible);
@@ -213,7 +213,7 @@ namespace ValdaTia.Tests
 
             Ligne(ecran, "Code", "I1", "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete));
             Assert.Equal(0, Valeur("SELECT COUNT(*) FROM Intervenant"));
-            Assert.Equal(0, C<GridView>(ecran, "gridView1").DataRowCount);
+            Assert.Equal(0, Champ<GridView>(ecran, "gridView1").DataRowCount);
             ecran.Dispose();
         }
         #endregion
@@ -291,7 +291,7 @@ namespace ValdaTia.Tests
             Assert.Equal(new object[] { 8, 7 }, Colonne(ecran, "Numero"));
             Assert.Equal(new object[] { 1m, 14.5m }, Colonne(ecran, "MontantFacture"));
 
-            C<GridView>(ecran, "gridView1").FocusedRowHandle = 1;
+            Champ<GridView>(ecran, "gridView1").FocusedRowHandle = 1;
             Lancer(ecran, "gridControl1_Click");
             Assert.Equal(new object[] { "Assuré Deux", "Assuré Un" }, Colonne(ecran, "NomPrenom", "gridView2"));
 
@@ -350,7 +350,7 @@ namespace ValdaTia.Tests
             var liste = Ui.Ouvrir(new Distribution.TourneeListe());
             Form tournee = null;
             string numero = null;
-            var messages = Ui.Run(() => C<Button>(liste, "BtnNouvelle").PerformClick(), DialogResult.OK, f =>
+            var messages = Ui.Run(() => Champ<Button>(liste, "BtnNouvelle").PerformClick(), DialogResult.OK, f =>
             {
                 if (tournee != null || !(f is Distribution.Tournee)) { f.DialogResult = DialogResult.Cancel; return; }
                 tournee = f;
@@ -358,9 +358,9 @@ namespace ValdaTia.Tests
                 Choisir(f, "CboSecteur", "S1 : Centre");
                 Choisir(f, "CboCommercial", "V1 : Vendeur Un");
                 Choisir(f, "CboPdv", "10 : Camion 10");
-                C<DateTimePicker>(f, "TbxDateD").Value = new DateTime(2025, 5, 2);
+                Champ<DateTimePicker>(f, "TbxDateD").Value = new DateTime(2025, 5, 2);
                 // Posted, so that the timer answering the message boxes is free again when it shows.
-                f.BeginInvoke((Action)(() => C<Button>(f, "BtnValider").PerformClick()));
+                f.BeginInvoke((Action)(() => Champ<Button>(f, "BtnValider").PerformClick()));
             });
             Assert.Equal(new[] { "Nouvelle Tournée Enregistrée" }, messages);
             Assert.Equal(n.ToString(), numero);
@@ -375,7 +375,7 @@ namespace ValdaTia.Tests
             Assert.Contains(n, Colonne(cloture, "Numero"));
             Assert.Equal(new[] { "Confirmer la Clôture de cette Tournée ? " }, Ligne(cloture, "Numero", n, reponse: DialogResult.No));
             Assert.Equal(false, Valeur("SELECT Cloture FROM Tournee WHERE Numero = " + n));
-            C<DateTimePicker>(cloture, "TbxDate").Value = new DateTime(2025, 5, 9);
+            Champ<DateTimePicker>(cloture, "TbxDate").Value = new DateTime(2025, 5, 9);
             Assert.Equal(new[] { "Confirmer la Clôture de cette Tournée ? ", "Clôture Tournée Terminée." }, Ligne(cloture, "Numero", n));
             Assert.Equal(true, Valeur("SELECT Cloture FROM Tournee WHERE Numero = " + n));
             Assert.Equal(new DateTime(2025, 5, 9), Valeur("SELECT DateCloture FROM Tournee WHERE Numero = " + n));
@@ -423,8 +423,8 @@ namespace ValdaTia.Tests
             var ecran = Ecran<Distribution.SuiviCommercial>();
             Assert.Equal(new[] { "Veuillez choisir un commercial" }, Clic(ecran, "BtnGenerer"));
             Choisir(ecran, "CboCommercial", "V1 : Vendeur Un");
-            C<DateTimePicker>(ecran, "TbxDu").Value = new DateTime(2025, 1, 1);
-            C<DateTimePicker>(ecran, "TbxAu").Value = new DateTime(2025, 1, 31);
+            Champ<DateTimePicker>(ecran, "TbxDu").Value = new DateTime(2025, 1, 1);
+            Champ<DateTimePicker>(ecran, "TbxAu").Value = new DateTime(2025, 1, 31);
             Assert.Equal(new[] { "Lignes trouvées : 2" }, Clic(ecran, "BtnGenerer"));
             Assert.Equal(new object[] { "K2", "K1" }, Colonne(ecran, "CodeTier"));
             Assert.Equal(new object[] { 550m, 200m, 100m, 850m },

@@ -11,6 +11,7 @@ using ValdaTia.Codification;
 using ValdaTia.Fichiers;
 using ValdaTia.Stock;
 using Xunit;
+using static ValdaTia.Tests.Ui;
 
 namespace ValdaTia.Tests
 {
@@ -19,12 +20,9 @@ namespace ValdaTia.Tests
     public class FichiersTests
     {
         const BindingFlags Prive = BindingFlags.NonPublic | BindingFlags.Instance;
-        static T Champ<T>(object o, string nom) => (T)o.GetType().GetField(nom, Prive).GetValue(o);
         static void Lever(Control c, string evenement, EventArgs e) => typeof(Control).GetMethod(evenement, Prive).Invoke(c, new object[] { e });
         static object Sql(string qry) => ParametrageBase.ExecuteScalar(qry);
         static void Exec(string qry) => ParametrageBase.ExecuteNonQuery(qry);
-        static List<string> Cliquer(Form f, string bouton, DialogResult reponse = DialogResult.OK, Action<Form> dialogue = null)
-            => Ui.Run(() => Champ<SimpleButton>(f, bouton).PerformClick(), reponse, dialogue);
 
         /// <summary>Types into the fields and leaves each one, as the user tabs through them.</summary>
         static void Saisir(Form f, params (string Nom, string Valeur)[] champs)

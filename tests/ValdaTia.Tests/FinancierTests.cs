@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using ValdaTia.Financier;
 using Xunit;
+using static ValdaTia.Tests.Ui;
 
 namespace ValdaTia.Tests
 {
@@ -17,15 +18,12 @@ namespace ValdaTia.Tests
     [Collection("SqlServer")]
     public class FinancierTests
     {
-        static T Champ<T>(object o, string nom) => (T)o.GetType().GetField(nom, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
         static Dictionary<string, object> P((string, object)[] p) => p.ToDictionary(x => x.Item1, x => x.Item2);
         static void Exec(string qry, params (string, object)[] p) => ParametrageBase.ExecuteNonQuery(qry, P(p));
         static object Scalaire(string qry, params (string, object)[] p) => ParametrageBase.ExecuteScalar(qry, P(p));
         static DataTable Table(string qry, params (string, object)[] p) => ParametrageBase.ExecuteDataTable(qry, P(p));
 
-        static List<string> Cliquer(Form f, string bouton, DialogResult reponse = DialogResult.OK, Action<Form> dialogue = null)
-            => Ui.Run(() => Champ<Button>(f, bouton).PerformClick(), reponse, dialogue);
 
         /// <summary>Raises a control's event as the user's gesture does (OnDoubleClick, OnKeyDown, OnLeave).</summary>
         static List<string> Geste(Control c, string methode, EventArgs e, DialogResult reponse = DialogResult.OK)

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static ValdaTia.Tests.Ui;
 
 namespace ValdaTia.Tests
 {
@@ -15,11 +16,10 @@ namespace ValdaTia.Tests
     {
         const BindingFlags Prive = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        static T C<T>(object ecran, string nom) => (T)ecran.GetType().GetField(nom, Prive).GetValue(ecran);
 
-        static void Texte(Form ecran, string nom, string texte) => C<Control>(ecran, nom).Text = texte;
+        static void Texte(Form ecran, string nom, string texte) => Champ<Control>(ecran, nom).Text = texte;
 
-        static List<string> Clic(Form ecran, string bouton, DialogResult reponse = DialogResult.OK) => Ui.Run(() => C<Button>(ecran, bouton).PerformClick(), reponse);
+        static List<string> Clic(Form ecran, string bouton, DialogResult reponse = DialogResult.OK) => Ui.Run(() => Champ<Button>(ecran, bouton).PerformClick(), reponse);
 
         /// <summary>Raises a handler of the screen as its control does.</summary>
         static List<string> Lancer(Form ecran, string handler, EventArgs e = null, DialogResult reponse = DialogResult.OK)
@@ -28,8 +28,8 @@ namespace ValdaTia.Tests
         /// <summary>Double-clicks (or presses a key on) the grid row whose Code is the given one.</summary>
         static List<string> Ligne(Form ecran, string code, string handler = "gridControl1_DoubleClick", EventArgs e = null)
         {
-            C<Control>(ecran, "gridControl1").Focus();
-            var vue = C<GridView>(ecran, "gridView1");
+            Champ<Control>(ecran, "gridControl1").Focus();
+            var vue = Champ<GridView>(ecran, "gridView1");
             vue.FocusedRowHandle = vue.LocateByValue("Code", code);
             return Lancer(ecran, handler, e, DialogResult.Yes);
         }
@@ -47,13 +47,13 @@ namespace ValdaTia.Tests
             Texte(ecran, "txMp1", "p1");
             Texte(ecran, "txMp2", "p1");
             Texte(ecran, "cbType", "Caissier");
-            C<ComboBoxEdit>(ecran, "cbPvente").SelectedIndex = 0;
-            C<ComboBoxEdit>(ecran, "cbProfil").SelectedIndex = 0;
+            Champ<ComboBoxEdit>(ecran, "cbPvente").SelectedIndex = 0;
+            Champ<ComboBoxEdit>(ecran, "cbProfil").SelectedIndex = 0;
             Assert.Empty(Clic(ecran, "BtnValider"));
             Assert.Equal("Point de Vente Principal", Valeur("SELECT NomPvente FROM Utilisateur WHERE Code = 'U1'"));
 
             Ligne(ecran, "U1");
-            Assert.Equal("p1", C<Control>(ecran, "txMp2").Text);
+            Assert.Equal("p1", Champ<Control>(ecran, "txMp2").Text);
             Texte(ecran, "txNom", "Caissier 2");
             Assert.Empty(Clic(ecran, "BtnValider"));
             Assert.Equal("Caissier 2", Valeur("SELECT Libelle FROM Utilisateur WHERE Code = 'U1'"));
@@ -72,7 +72,7 @@ namespace ValdaTia.Tests
             Texte(ecran, "txMp1", "p1");
             Texte(ecran, "txMp2", "p2");
             Assert.Equal(new[] { "Vérifier Mot de Passe" }, Clic(ecran, "BtnValider"));
-            Assert.Equal("", C<Control>(ecran, "txMp1").Text);
+            Assert.Equal("", Champ<Control>(ecran, "txMp1").Text);
             Assert.Equal(0, Valeur("SELECT COUNT(*) FROM Utilisateur WHERE Code = 'U2'"));
             ecran.Dispose();
         }
@@ -89,7 +89,7 @@ namespace ValdaTia.Tests
 
             Texte(ecran, "txCode", "T7");
             Assert.Equal(new[] { "Enregistrement déja saisie ? " }, Lancer(ecran, "txCode_Leave"));
-            Assert.Equal("", C<Control>(ecran, "txCode").Text);
+            Assert.Equal("", Champ<Control>(ecran, "txCode").Text);
 
             Ligne(ecran, "T7");
             Texte(ecran, "txTva", "13");
@@ -124,11 +124,11 @@ namespace ValdaTia.Tests
             var ecran = Ecran("ModeReg");
             Texte(ecran, "txCode", "20");
             Texte(ecran, "txLibelle", "Virement");
-            C<CheckEdit>(ecran, "chTiroir").Checked = true;
+            Champ<CheckEdit>(ecran, "chTiroir").Checked = true;
             Clic(ecran, "BtnValider");
             Assert.Equal(true, Valeur("SELECT Tiroir FROM ModeReg WHERE Code = '20'"));
             Ligne(ecran, "20");
-            Assert.True(C<CheckEdit>(ecran, "chTiroir").Checked);
+            Assert.True(Champ<CheckEdit>(ecran, "chTiroir").Checked);
             Texte(ecran, "txLibelle", "Virement bancaire");
             Clic(ecran, "BtnValider");
             Assert.Equal("Virement bancaire", Valeur("SELECT Libelle FROM ModeReg WHERE Code = '20'"));
@@ -150,11 +150,11 @@ namespace ValdaTia.Tests
             var ecran = Ecran("Pointvente");
             Texte(ecran, "txCode", "02");
             Texte(ecran, "txLibelle", "Camion 1");
-            C<ComboBoxEdit>(ecran, "CboFamillePdv").SelectedIndex = 1;
+            Champ<ComboBoxEdit>(ecran, "CboFamillePdv").SelectedIndex = 1;
             Clic(ecran, "BtnValider");
             Assert.Equal("Moyen de Transport", Valeur("SELECT NomFamillePdv FROM PointVente WHERE Code = '02'"));
             Ligne(ecran, "02");
-            Assert.Equal(1, C<ComboBoxEdit>(ecran, "CboFamillePdv").SelectedIndex);
+            Assert.Equal(1, Champ<ComboBoxEdit>(ecran, "CboFamillePdv").SelectedIndex);
             Texte(ecran, "txVille", "Sfax");
             Clic(ecran, "BtnValider");
             Assert.Equal("Sfax", Valeur("SELECT Ville FROM PointVente WHERE Code = '02'"));
@@ -170,7 +170,7 @@ namespace ValdaTia.Tests
         {
             int courant = Compteur("CpServiceFrs");
             var ecran = Ecran("Compteurs");
-            Assert.Equal(courant.ToString(), C<Control>(ecran, "TbxoCpServf").Text);
+            Assert.Equal(courant.ToString(), Champ<Control>(ecran, "TbxoCpServf").Text);
             Texte(ecran, "TbxCpServf", (courant + 10).ToString());
             Assert.Empty(Clic(ecran, "BtnValider"));
             Assert.True(ecran.IsDisposed);
@@ -188,10 +188,10 @@ namespace ValdaTia.Tests
             var ecran = Ecran("Compteurs");
             Texte(ecran, "TbxAchat", "500");
             Lancer(ecran, "TbxAchat_KeyDown", new KeyEventArgs(Keys.Return));
-            Assert.Equal("500", C<Control>(ecran, "TbxCpRegF").Text);
-            Assert.Equal("0", C<Control>(ecran, "TbxCpDevis").Text);
+            Assert.Equal("500", Champ<Control>(ecran, "TbxCpRegF").Text);
+            Assert.Equal("0", Champ<Control>(ecran, "TbxCpDevis").Text);
             Lancer(ecran, "TbxAchat_KeyDown", new KeyEventArgs(Keys.Insert));
-            Assert.Equal(C<Control>(ecran, "TbxoCpRegF").Text, C<Control>(ecran, "TbxCpRegF").Text);
+            Assert.Equal(Champ<Control>(ecran, "TbxoCpRegF").Text, Champ<Control>(ecran, "TbxCpRegF").Text);
             ecran.Dispose();
         }
 
@@ -200,15 +200,15 @@ namespace ValdaTia.Tests
         {
             MyPub.vtitleForm = "Renseignements société et paramétrages";
             var ecran = Ecran("Coordonnee");
-            Assert.Equal(Valeur("SELECT Nom FROM Coordonnee"), C<Control>(ecran, "TbxNom").Text);
-            Assert.Equal("Bon de Chargement", C<Control>(ecran, "TbxLibChargement").Text);
-            Assert.True(C<CheckEdit>(ecran, "ChkHT").Checked);
+            Assert.Equal(Valeur("SELECT Nom FROM Coordonnee"), Champ<Control>(ecran, "TbxNom").Text);
+            Assert.Equal("Bon de Chargement", Champ<Control>(ecran, "TbxLibChargement").Text);
+            Assert.True(Champ<CheckEdit>(ecran, "ChkHT").Checked);
             Texte(ecran, "TbxNom", "Valda SARL");
             Texte(ecran, "TbxEmail", "contact@valda.tn");
             Texte(ecran, "TbxLibDevis", "Devis client");
-            C<CheckEdit>(ecran, "ChkHtC").Checked = true;
-            Assert.False(C<CheckEdit>(ecran, "ChkHT").Checked);
-            C<CheckedListBoxControl>(ecran, "checkedListBoxControl").SetItemChecked(0, true);
+            Champ<CheckEdit>(ecran, "ChkHtC").Checked = true;
+            Assert.False(Champ<CheckEdit>(ecran, "ChkHT").Checked);
+            Champ<CheckedListBoxControl>(ecran, "checkedListBoxControl").SetItemChecked(0, true);
             Assert.Empty(Clic(ecran, "BtnValider"));
             Assert.Equal("contact@valda.tn", Valeur("SELECT Email FROM Coordonnee"));
             Assert.Equal("Devis client", Valeur("SELECT LibDevis FROM Preference"));
@@ -239,7 +239,7 @@ namespace ValdaTia.Tests
             ParametrageBase.ExecuteNonQuery("INSERT INTO zCommissionDetail VALUES ('', '', 'CA1', 'Article 1', 10, 0), ('', '', 'CA2', 'Article 2', 20, 0)");
             MyPub.typeAction = 1;
             var ecran = Ecran("Commission");
-            var vue = C<GridView>(ecran, "gridView1");
+            var vue = Champ<GridView>(ecran, "gridView1");
             Texte(ecran, "TbxCode", "CM1");
             Texte(ecran, "TbxNom", "Commerciaux terrain");
             Texte(ecran, "CboBase", "C.A Réalisé");
@@ -261,11 +261,11 @@ namespace ValdaTia.Tests
             var ecran = Ecran("RemiseListe");
             Clic(ecran, "BtnNouveau");
             Texte(ecran, "TbxLibelle", libelle);
-            C<DateTimePicker>(ecran, "TbxDu").Value = DateTime.Today.AddDays(du);
-            C<DateTimePicker>(ecran, "TbxAu").Value = DateTime.Today.AddDays(au);
+            Champ<DateTimePicker>(ecran, "TbxDu").Value = DateTime.Today.AddDays(du);
+            Champ<DateTimePicker>(ecran, "TbxAu").Value = DateTime.Today.AddDays(au);
             Texte(ecran, "TbxRem", remise);
-            C<ComboBoxEdit>(ecran, "CboPdv").SelectedIndex = 1;
-            var vue = C<GridView>(ecran, "gridView2");
+            Champ<ComboBoxEdit>(ecran, "CboPdv").SelectedIndex = 1;
+            var vue = Champ<GridView>(ecran, "gridView2");
             foreach (string article in articles) vue.SelectRow(vue.LocateByValue("Code", article));
             return ecran;
         }
@@ -275,9 +275,9 @@ namespace ValdaTia.Tests
         {
             ParametrageBase.ExecuteNonQuery("INSERT INTO Article (Code, Libelle, PvTtc, CodeTva, TauxTva) VALUES ('RM1', 'Chemise', 120, 'T19', 20), ('RM2', 'Pantalon', 50, 'T19', 20)");
             var ecran = Remise("Soldes été", 0, 10, "25", "RM1");
-            string numero = C<Control>(ecran, "TbxNumero").Text;
+            string numero = Champ<Control>(ecran, "TbxNumero").Text;
             Assert.Empty(Clic(ecran, "BtnCalculer"));
-            var vue = C<GridView>(ecran, "gridView2");
+            var vue = Champ<GridView>(ecran, "gridView2");
             Assert.Equal(90m, vue.GetRowCellValue(vue.LocateByValue("Code", "RM1"), "Nv Prix TTC"));
             Assert.Equal(75m, vue.GetRowCellValue(vue.LocateByValue("Code", "RM1"), "Nv Prix HT"));
             Assert.Empty(Clic(ecran, "BtnValider"));
@@ -289,7 +289,7 @@ namespace ValdaTia.Tests
             Assert.Equal(new[] { "Il y a un Chevauchement entre les dates (Article : RM1), Opération Annulée" }, Clic(autre, "BtnCalculer"));
             autre.Dispose();
 
-            var liste = C<GridView>(ecran, "gridView1");
+            var liste = Champ<GridView>(ecran, "gridView1");
             liste.FocusedRowHandle = liste.LocateByValue("Numero", Convert.ToInt32(numero));
             Assert.Single(Lancer(ecran, "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete), DialogResult.Yes));
             Assert.Equal(0, Valeur("SELECT COUNT(*) FROM Solde WHERE Numero = " + numero));
@@ -301,7 +301,7 @@ namespace ValdaTia.Tests
         {
             var ecran = Remise("Ancienne", -2, 3, "25");
             Assert.Equal(new[] { "Vérifier les Dates, Opération Annulée" }, Clic(ecran, "BtnCalculer"));
-            C<DateTimePicker>(ecran, "TbxDu").Value = DateTime.Today;
+            Champ<DateTimePicker>(ecran, "TbxDu").Value = DateTime.Today;
             Texte(ecran, "TbxRem", "120");
             Assert.Equal(new[] { "Vérifier Taux de Remise (%), Opération Annulée" }, Clic(ecran, "BtnCalculer"));
             ecran.Dispose();
@@ -316,14 +316,14 @@ namespace ValdaTia.Tests
             Texte(ecran, "TbxMatFisc", "1234567a");
             Texte(ecran, "TbxRaisonSoc", "Valda SARL");
             Texte(ecran, "TbxTel", "71000000");
-            C<ComboBoxEdit>(ecran, "CbCategorie").SelectedIndex = 0;
-            C<ComboBoxEdit>(ecran, "CbTypeId").SelectedIndex = 0;
-            C<CheckEdit>(ecran, "ChkActif").Checked = true;
+            Champ<ComboBoxEdit>(ecran, "CbCategorie").SelectedIndex = 0;
+            Champ<ComboBoxEdit>(ecran, "CbTypeId").SelectedIndex = 0;
+            Champ<CheckEdit>(ecran, "ChkActif").Checked = true;
             Assert.Equal(new[] { "Paramètres déclarant enregistrés avec succès." }, Clic(ecran, "BtnValider"));
             Assert.Equal("PM", Valeur("SELECT CategorieContribuable FROM TEJParam WHERE IdentifiantFiscal = '1234567A'"));
 
             ecran = Ecran("TEJ");
-            Assert.Equal("Valda SARL", C<Control>(ecran, "TbxRaisonSoc").Text);
+            Assert.Equal("Valda SARL", Champ<Control>(ecran, "TbxRaisonSoc").Text);
             Texte(ecran, "TbxMatFisc", "123456A");
             Assert.Equal(new[] { "Matricule fiscal invalide.\nFormat attendu : 7 chiffres + 1 lettre." }, Clic(ecran, "BtnValider"));
             Texte(ecran, "TbxMatFisc", "1234567A");
@@ -376,8 +376,8 @@ namespace ValdaTia.Tests
             Texte(ecran, "TbxCode", "OP1");
             Texte(ecran, "TbxNom", "Promo eau");
             Texte(ecran, "BtnArt", "OA1 : Eau 1.5L");
-            C<ComboBoxEdit>(ecran, "CboRemise").SelectedIndex = 1;
-            var paliers = (System.Data.DataTable)C<BindingSource>(ecran, "customerInfoBindingSource").DataSource;
+            Champ<ComboBoxEdit>(ecran, "CboRemise").SelectedIndex = 1;
+            var paliers = (System.Data.DataTable)Champ<BindingSource>(ecran, "customerInfoBindingSource").DataSource;
             paliers.Rows.Add(6, 5);
             paliers.Rows.Add(12, 10);
             Assert.Empty(Clic(ecran, "BtnValider"));
@@ -386,18 +386,18 @@ namespace ValdaTia.Tests
             ecran.Dispose();
 
             ecran = Operation(2, "OP1");
-            Assert.Equal("Promo eau", C<Control>(ecran, "TbxNom").Text);
-            Assert.Equal(2, C<GridView>(ecran, "gridView").DataRowCount);
+            Assert.Equal("Promo eau", Champ<Control>(ecran, "TbxNom").Text);
+            Assert.Equal(2, Champ<GridView>(ecran, "gridView").DataRowCount);
             Texte(ecran, "TbxNom", "Promo eau minérale");
             Clic(ecran, "BtnValider");
             Assert.True(ecran.IsDisposed);
             Assert.Equal("Promo eau minérale", Valeur("SELECT Libelle FROM OperationComm WHERE Code = 'OP1'"));
 
             ecran = Operation(4, "OP1");
-            Assert.Equal("", C<Control>(ecran, "TbxCode").Text);
+            Assert.Equal("", Champ<Control>(ecran, "TbxCode").Text);
             Texte(ecran, "TbxCode", "OP2");
             Assert.Equal(new[] { "Liste de paramétrage des remises est Vide, opération annulée" }, Clic(ecran, "BtnValider"));
-            ((System.Data.DataTable)C<BindingSource>(ecran, "customerInfoBindingSource").DataSource).Rows.Add(24, 15);
+            ((System.Data.DataTable)Champ<BindingSource>(ecran, "customerInfoBindingSource").DataSource).Rows.Add(24, 15);
             Assert.Empty(Clic(ecran, "BtnValider"));
             Assert.Equal("OA1", Valeur("SELECT CodeArt FROM OperationComm WHERE Code = 'OP2'"));
             Assert.Equal(15, Valeur("SELECT RemiseQte FROM OperationCommDet WHERE Code = 'OP2'"));

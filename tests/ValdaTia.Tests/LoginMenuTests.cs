@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using Xunit;
+using static ValdaTia.Tests.Ui;
 
 namespace ValdaTia.Tests
 {
@@ -12,7 +13,6 @@ namespace ValdaTia.Tests
     [Collection("SqlServer")]
     public class LoginMenuTests
     {
-        static T Champ<T>(object o, string nom) => (T)o.GetType().GetField(nom, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
         static object Scalaire(string qry) => ParametrageBase.ExecuteScalar(qry, new Dictionary<string, object> { { "@P", MyPub.IdPoste + "TmpTva" } });
 

@@ -9,6 +9,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using Xunit;
+using static ValdaTia.Tests.Ui;
 
 namespace ValdaTia.Tests
 {
@@ -30,12 +31,9 @@ namespace ValdaTia.Tests
 
         const BindingFlags Prive = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
 
-        static T C<T>(object o, string nom) => (T)o.GetType().GetField(nom, Prive).GetValue(o);
 
-        static void Texte(Form ecran, string nom, string texte) => C<Control>(ecran, nom).Text = texte;
+        static void Texte(Form ecran, string nom, string texte) => Champ<Control>(ecran, nom).Text = texte;
 
-        static List<string> Clic(Form ecran, string bouton, DialogResult reponse = DialogResult.OK, Action<Form> dialogue = null)
-            => Ui.Run(() => C<Button>(ecran, bouton).PerformClick(), reponse, dialogue);
 
         /// <summary>Raises a handler of the screen as its control does.</summary>
         static List<string> Lancer(object ecran, string handler, EventArgs e = null, DialogResult reponse = DialogResult.OK, Action<Form> dialogue = null)
@@ -49,8 +47,8 @@ namespace ValdaTia.Tests
         /// <summary>Focuses the grid row whose column has the value, then raises the grid handler.</summary>
         static List<string> Ligne(Form ecran, string colonne, object valeur, string handler = "gridControl1_DoubleClick", EventArgs e = null, DialogResult reponse = DialogResult.Yes)
         {
-            C<Control>(ecran, "gridControl1").Focus();
-            var vue = C<GridView>(ecran, "gridView1");
+            Champ<Control>(ecran, "gridControl1").Focus();
+            var vue = Champ<GridView>(ecran, "gridView1");
             vue.FocusedRowHandle = vue.LocateByValue(colonne, valeur);
             return Lancer(ecran, handler, e, reponse);
         }
@@ -73,8 +71,8 @@ namespace ValdaTia.Tests
         /// <summary>Clicks a menu item and returns the screen it put in front of the panel.</summary>
         static T Ouvrir<T>(EasyMenu menu, string item, Action<Form> dialogue = null) where T : Form
         {
-            Ui.Run(() => C<BarItem>(menu, item).PerformClick(), DialogResult.OK, dialogue);
-            return (T)C<Control>(menu, "panelControl1").Controls[0];
+            Ui.Run(() => Champ<BarItem>(menu, item).PerformClick(), DialogResult.OK, dialogue);
+            return (T)Champ<Control>(menu, "panelControl1").Controls[0];
         }
 
         [Fact]
@@ -82,14 +80,14 @@ namespace ValdaTia.Tests
         {
             var menu = Menu();
             var ecran = Ouvrir<MultiForms>(menu, "sMnMarque");
-            Assert.Equal(new[] { "Code ou Libellé Vide, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Assert.Equal(new[] { "Code ou Libellé Vide, Opération Annulée" }, Cliquer(ecran, "BtnValider"));
             Texte(ecran, "TbxCode", "M1");
             Texte(ecran, "TbxLibelle", "Marque 1");
-            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Empty(Cliquer(ecran, "BtnValider"));
             Ligne(ecran, "Code", "M1");
-            Assert.Equal("Marque 1", C<Control>(ecran, "TbxLibelle").Text);
+            Assert.Equal("Marque 1", Champ<Control>(ecran, "TbxLibelle").Text);
             Texte(ecran, "TbxLibelle", "Marque Une");
-            Clic(ecran, "BtnValider");
+            Cliquer(ecran, "BtnValider");
             Assert.Equal("Marque Une", Valeur("SELECT Libelle FROM ArticleMarque WHERE Code = 'M1'"));
             Assert.Single(Ligne(ecran, "Code", "M1", "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete)));
             Assert.Equal(0, Valeur("SELECT COUNT(*) FROM ArticleMarque WHERE Code = 'M1'"));
@@ -106,7 +104,7 @@ namespace ValdaTia.Tests
             Ouvrir<MultiForms>(menu, "sMnCollection");
             Texte(marques, "TbxCode", "M2");
             Assert.Equal(new[] { "Enregistrement déja saisie ? " }, Lancer(marques, "TbxCode_Leave"));
-            Assert.Equal("", C<Control>(marques, "TbxCode").Text);
+            Assert.Equal("", Champ<Control>(marques, "TbxCode").Text);
             menu.Dispose();
         }
 
@@ -115,21 +113,21 @@ namespace ValdaTia.Tests
         {
             var menu = Menu();
             var ecran = Ouvrir<Department>(menu, "sMnDepartement");
-            var imprimantes = C<ComboBoxEdit>(ecran, "CbPrinter").Properties.Items.Cast<object>().Select(o => o.ToString()).ToList();
+            var imprimantes = Champ<ComboBoxEdit>(ecran, "CbPrinter").Properties.Items.Cast<object>().Select(o => o.ToString()).ToList();
             Assert.Equal(new[] { "", "**** Impriante Réseaux ****" }, imprimantes.Take(2));
             Assert.Contains("**** Impriante Locales ****", imprimantes);
-            Assert.Equal(new[] { "Code ou Libellé Vide, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Assert.Equal(new[] { "Code ou Libellé Vide, Opération Annulée" }, Cliquer(ecran, "BtnValider"));
             Texte(ecran, "TbxCode", "D1");
             Texte(ecran, "TbxLibelle", "Cuisine");
-            C<ComboBoxEdit>(ecran, "CbPdv").SelectedIndex = 0;
-            Assert.Empty(Clic(ecran, "BtnValider"));
+            Champ<ComboBoxEdit>(ecran, "CbPdv").SelectedIndex = 0;
+            Assert.Empty(Cliquer(ecran, "BtnValider"));
             Assert.Equal("Point de Vente Principal", Valeur("SELECT NomPdv FROM Departement WHERE Code = 'D1'"));
             Texte(ecran, "TbxCode", "D1");
             Assert.Equal(new[] { "Enregistrement déja saisie ? " }, Lancer(ecran, "TbxCode_Leave"));
             Ligne(ecran, "Code", "D1");
-            Assert.False(C<Control>(ecran, "TbxCode").Enabled);
+            Assert.False(Champ<Control>(ecran, "TbxCode").Enabled);
             Texte(ecran, "TbxLibelle", "Bar");
-            Clic(ecran, "BtnValider");
+            Cliquer(ecran, "BtnValider");
             Assert.Equal("Bar", Valeur("SELECT Libelle FROM Departement WHERE Code = 'D1'"));
             Assert.Single(Ligne(ecran, "Code", "D1", "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete)));
             Assert.Equal(0, Valeur("SELECT COUNT(*) FROM Departement WHERE Code = 'D1'"));
@@ -144,22 +142,22 @@ namespace ValdaTia.Tests
             var frs = Ouvrir<MultiForms>(menu, "sMnFrsTR");
             Texte(frs, "TbxCode", "TR1");
             Texte(frs, "TbxLibelle", "Emetteur TR");
-            Clic(frs, "BtnValider");
+            Cliquer(frs, "BtnValider");
             var ecran = Ouvrir<TypeTicketResto>(menu, "sMnParamTR");
-            int n = int.Parse(C<Control>(ecran, "TbxNumero").Text);
+            int n = int.Parse(Champ<Control>(ecran, "TbxNumero").Text);
             Assert.Equal(n - 1, Convert.ToInt32(Valeur("SELECT ISNULL(MAX(Numero), 0) FROM TicketRestoType")));
             Texte(ecran, "TbxCode", "T5");
-            Assert.Equal(new[] { "Code, Libellé ou Famille Vide, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Assert.Equal(new[] { "Code, Libellé ou Famille Vide, Opération Annulée" }, Cliquer(ecran, "BtnValider"));
             Texte(ecran, "txLibelle", "Ticket 5 DT");
-            var cbFrs = C<ComboBoxEdit>(ecran, "CbFrs");
+            var cbFrs = Champ<ComboBoxEdit>(ecran, "CbFrs");
             cbFrs.SelectedIndex = MyPub.CbFindString(cbFrs, "TR1");
             Texte(ecran, "TbxDeduction", "2");
-            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Empty(Cliquer(ecran, "BtnValider"));
             Assert.Equal("Emetteur TR", Valeur("SELECT NomFrs FROM TicketRestoType WHERE Numero = " + n));
-            Assert.Equal((n + 1).ToString(), C<Control>(ecran, "TbxNumero").Text);
+            Assert.Equal((n + 1).ToString(), Champ<Control>(ecran, "TbxNumero").Text);
             Ligne(ecran, "Numero", n);
             Texte(ecran, "txLibelle", "Ticket cinq");
-            Clic(ecran, "BtnValider");
+            Cliquer(ecran, "BtnValider");
             Assert.Equal("Ticket cinq", Valeur("SELECT Libelle FROM TicketRestoType WHERE Numero = " + n));
             Assert.Equal(1, Valeur("SELECT COUNT(*) FROM TicketRestoType WHERE Numero = " + n));
             Ligne(ecran, "Numero", n, "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete));
@@ -176,13 +174,13 @@ namespace ValdaTia.Tests
             {
                 if (!(f is Mpass m) || !m.Visible) return;
                 Texte(m, "TbxMpass", pass);
-                C<Button>(m, "BtnAccepter").PerformClick();
+                Champ<Button>(m, "BtnAccepter").PerformClick();
             };
-            var panel = C<Control>(menu, "panelControl1");
+            var panel = Champ<Control>(menu, "panelControl1");
             Assert.Equal(new[] { "Mot de passe de sécurité non conforme, Opération Annulée" },
-                Ui.Run(() => C<BarItem>(menu, "sMnUser").PerformClick(), DialogResult.OK, saisir("ADMIN")));
+                Ui.Run(() => Champ<BarItem>(menu, "sMnUser").PerformClick(), DialogResult.OK, saisir("ADMIN")));
             Assert.IsType<AcceuilEpv2026>(panel.Controls[0]);
-            Assert.Empty(Ui.Run(() => C<BarItem>(menu, "sMnUser").PerformClick(), DialogResult.OK, saisir("admin")));
+            Assert.Empty(Ui.Run(() => Champ<BarItem>(menu, "sMnUser").PerformClick(), DialogResult.OK, saisir("admin")));
             Assert.IsType<Initialisation.Utilisateur>(panel.Controls[0]);
             menu.Dispose();
         }
@@ -201,27 +199,27 @@ namespace ValdaTia.Tests
                     + "VALUES (@Code, '', 'Boutique', @Logo, 1, 0, 0, 0, 0, 0, 0, 0, 0, 'P', 'x', 7)", new SqlParameter("@Code", code), new SqlParameter("@Logo", chemin));
             ConfigCaisse ecran = null;
             Assert.Equal(new[] { "Fichier Logo Inexistant" }, Ui.Run(() => ecran = Ouvrir<ConfigCaisse>(menu, "sMnParamCaisse")));
-            Assert.Equal("C1 : Caisse 1", C<Control>(ecran, "CbCaisse").Text);
-            Assert.Equal("", C<Control>(ecran, "TbxCheminLogo").Text);
-            Assert.Null(C<PictureEdit>(ecran, "BmpLogo").Image);
-            C<ComboBoxEdit>(ecran, "CbCaisse").SelectedIndex = 1;
-            Assert.Equal("Boutique", C<Control>(ecran, "TbxNomMarque").Text);
-            Assert.True(C<RadioButton>(ecran, "RdPese").Checked);
-            Assert.Equal(logo, C<Control>(ecran, "TbxCheminLogo").Text);
-            Assert.NotNull(C<PictureEdit>(ecran, "BmpLogo").Image);
+            Assert.Equal("C1 : Caisse 1", Champ<Control>(ecran, "CbCaisse").Text);
+            Assert.Equal("", Champ<Control>(ecran, "TbxCheminLogo").Text);
+            Assert.Null(Champ<PictureEdit>(ecran, "BmpLogo").Image);
+            Champ<ComboBoxEdit>(ecran, "CbCaisse").SelectedIndex = 1;
+            Assert.Equal("Boutique", Champ<Control>(ecran, "TbxNomMarque").Text);
+            Assert.True(Champ<RadioButton>(ecran, "RdPese").Checked);
+            Assert.Equal(logo, Champ<Control>(ecran, "TbxCheminLogo").Text);
+            Assert.NotNull(Champ<PictureEdit>(ecran, "BmpLogo").Image);
             // Choosing the logo: the file dialog opens; cancelled, the logo stays.
-            Assert.Empty(Clic(ecran, "BtnLogo"));
-            Assert.Equal(logo, C<Control>(ecran, "TbxCheminLogo").Text);
+            Assert.Empty(Cliquer(ecran, "BtnLogo"));
+            Assert.Equal(logo, Champ<Control>(ecran, "TbxCheminLogo").Text);
 
             Texte(ecran, "TbxNomMarque", "Boutique Centre");
             Texte(ecran, "txMp1", "1234");
             Texte(ecran, "txMp2", "4321");
-            Assert.Equal(new[] { "Vérifier mot de passe, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Assert.Equal(new[] { "Vérifier mot de passe, Opération Annulée" }, Cliquer(ecran, "BtnValider"));
             Texte(ecran, "txMp2", "1234");
-            C<RadioButton>(ecran, "RdMontant").Checked = true;
-            C<CheckBox>(ecran, "ChTiroir").Checked = true;
+            Champ<RadioButton>(ecran, "RdMontant").Checked = true;
+            Champ<CheckBox>(ecran, "ChTiroir").Checked = true;
             Texte(ecran, "TbxTimer", "5");
-            Assert.Equal(new[] { "Paramètres Enregistrés" }, Clic(ecran, "BtnValider"));
+            Assert.Equal(new[] { "Paramètres Enregistrés" }, Cliquer(ecran, "BtnValider"));
             Assert.Equal(1, Valeur("SELECT COUNT(*) FROM CaissePDVParam WHERE CodeCaisse = 'C2'"));
             Assert.Equal("Boutique Centre|" + logo + "|M|1234|5|True", string.Join("|", ParametrageBase.ExecuteDataTable(
                 "SELECT NomMarque, CheminLogoTicket, PeseeMontant, Mpass, DureeTimer, Tiroir FROM CaissePDVParam WHERE CodeCaisse = 'C2'").Rows[0].ItemArray));
@@ -234,18 +232,18 @@ namespace ValdaTia.Tests
             var menu = Menu();
             MyPub.ExecQuery("DELETE FROM OptionBarcode");
             var ecran = Ouvrir<BarCodeOptions>(menu, "sMnBarcodeOptions");
-            Assert.Equal(new[] { "", "**** Impriante Réseaux ****" }, C<ComboBoxEdit>(ecran, "CbPrinter").Properties.Items.Cast<object>().Take(2).Select(o => o.ToString()));
+            Assert.Equal(new[] { "", "**** Impriante Réseaux ****" }, Champ<ComboBoxEdit>(ecran, "CbPrinter").Properties.Items.Cast<object>().Take(2).Select(o => o.ToString()));
             Texte(ecran, "CbCons", "ZEBRA");
             Texte(ecran, "CbPrinter", "Etiquettes");
             Texte(ecran, "TbxL", "50");
             Texte(ecran, "TbxEntete", "Ma Boutique");
-            C<CheckBox>(ecran, "ChVisible").Checked = true;
-            Assert.Equal(new[] { "Enregistrement des Paramètres Terminé ... " }, Clic(ecran, "BtnValider"));
-            Clic(ecran, "BtnValider");
+            Champ<CheckBox>(ecran, "ChVisible").Checked = true;
+            Assert.Equal(new[] { "Enregistrement des Paramètres Terminé ... " }, Cliquer(ecran, "BtnValider"));
+            Cliquer(ecran, "BtnValider");
             Assert.Equal(1, Valeur("SELECT COUNT(*) FROM OptionBarcode"));
             Assert.Equal("ZEBRA", MyParam.vImprimanteBC);
             var relu = Ouvrir<BarCodeOptions>(menu, "sMnBarcodeOptions");
-            Assert.Equal("Etiquettes|50|Ma Boutique|True", string.Join("|", new[] { "CbPrinter", "TbxL", "TbxEntete" }.Select(n => C<Control>(relu, n).Text)) + "|" + C<CheckBox>(relu, "ChVisible").Checked);
+            Assert.Equal("Etiquettes|50|Ma Boutique|True", string.Join("|", new[] { "CbPrinter", "TbxL", "TbxEntete" }.Select(n => Champ<Control>(relu, n).Text)) + "|" + Champ<CheckBox>(relu, "ChVisible").Checked);
             var touche = new KeyPressEventArgs('a');
             Lancer(relu, "TbxL_KeyPress", touche);
             Assert.True(touche.Handled);
@@ -277,45 +275,45 @@ namespace ValdaTia.Tests
             var menu = Menu();
             Donnees();
             var ecran = Ouvrir<SavReception>(menu, "sMnSavReception");
-            Assert.Equal(new[] { "Veuillez valider par ENTER le N° de Serie." }, Clic(ecran, "BtnEnregistrer"));
+            Assert.Equal(new[] { "Veuillez valider par ENTER le N° de Serie." }, Cliquer(ecran, "BtnEnregistrer"));
 
             Texte(ecran, "BtnTier", "C");
-            Ui.Run(() => C<ButtonEdit>(ecran, "BtnTier").PerformClick(null), DialogResult.OK, Choisir("C2"));
-            Assert.Equal("C2 : Client Deux", C<Control>(ecran, "BtnTier").Text);
+            Ui.Run(() => Champ<ButtonEdit>(ecran, "BtnTier").PerformClick(null), DialogResult.OK, Choisir("C2"));
+            Assert.Equal("C2 : Client Deux", Champ<Control>(ecran, "BtnTier").Text);
             Texte(ecran, "BtnTier", "C1");
             Lancer(ecran, "BtnTier_KeyDown", new KeyEventArgs(Keys.Return));
-            Assert.Equal("C1 : Client Un", C<Control>(ecran, "BtnTier").Text);
+            Assert.Equal("C1 : Client Un", Champ<Control>(ecran, "BtnTier").Text);
             Texte(ecran, "BtnArt", "6190000000011");
             Lancer(ecran, "BtnArt_KeyDown", new KeyEventArgs(Keys.Return));
-            Assert.Equal("6190000000011 : Telephone X", C<Control>(ecran, "BtnArt").Text);
+            Assert.Equal("6190000000011 : Telephone X", Champ<Control>(ecran, "BtnArt").Text);
             Texte(ecran, "BtnArt", "Charg");
             Lancer(ecran, "BtnArt_KeyDown", new KeyEventArgs(Keys.Return), DialogResult.OK, Choisir("A2"));
-            Assert.Equal("A2 : Chargeur", C<Control>(ecran, "BtnArt").Text);
+            Assert.Equal("A2 : Chargeur", Champ<Control>(ecran, "BtnArt").Text);
 
             Texte(ecran, "TbxSN", "SN1");
             Lancer(ecran, "TbxSN_KeyPress", Entree);
             Assert.Equal("C1 : Client Un|A1 : Telephone X|F1 : Grossiste|FACCLI|FACFOU|12", string.Join("|",
-                new[] { "BtnTier", "BtnArt", "LbFrs", "LbTypeDocV", "LbTypeDocA", "TbxGarantie" }.Select(n => C<Control>(ecran, n).Text)));
-            Assert.Single(Clic(ecran, "BtnEnregistrer"), m => m.StartsWith("Veuillez sélectionner le type de garantie"));
-            C<RadioButton>(ecran, "RdGarantie").Checked = true;
+                new[] { "BtnTier", "BtnArt", "LbFrs", "LbTypeDocV", "LbTypeDocA", "TbxGarantie" }.Select(n => Champ<Control>(ecran, n).Text)));
+            Assert.Single(Cliquer(ecran, "BtnEnregistrer"), m => m.StartsWith("Veuillez sélectionner le type de garantie"));
+            Champ<RadioButton>(ecran, "RdGarantie").Checked = true;
             Texte(ecran, "TbxPanne", "Ecran cassé");
             Texte(ecran, "TbxAccessoires", "Chargeur");
-            Assert.Empty(Clic(ecran, "BtnEnregistrer"));
+            Assert.Empty(Cliquer(ecran, "BtnEnregistrer"));
             var recu = ParametrageBase.ExecuteDataTable("SELECT Numero, CodeClient, CodeFournisseur, CodeArticle, MoisGarantieArticle, TypeGarantie, Statut, Etat FROM SavReception").Rows.Cast<System.Data.DataRow>().Single();
             Assert.Equal("1|C1|F1|A1|12|G|En Attente|R", string.Join("|", recu.ItemArray));
-            Assert.Equal("", C<Control>(ecran, "BtnTier").Text);
+            Assert.Equal("", Champ<Control>(ecran, "BtnTier").Text);
 
-            Clic(ecran, "BtnImprimer");
+            Cliquer(ecran, "BtnImprimer");
             Assert.Equal("RecuSav", XtraReport.LastCreated.Name);
             Assert.Contains("Reçu de dépôt SAV N° 1", XtraReport.LastCreated.PrintingSystem.Text);
             Assert.Contains("Client : C1 / Client Un", XtraReport.LastCreated.PrintingSystem.Text);
             Assert.Contains("Panne : Ecran cassé", XtraReport.LastCreated.PrintingSystem.Text);
 
             Assert.Equal(new[] { "Numéro de serie déja Reçu." }, Lancer(ecran, "TbxSN_KeyPress", Entree));
-            Assert.False(C<Control>(ecran, "TbxPanne").Enabled);
-            Assert.True(C<Control>(ecran, "TbxSN").Enabled);
-            Assert.Equal("Ecran cassé", C<Control>(ecran, "TbxPanne").Text);
-            Clic(ecran, "BtnPrintReport");
+            Assert.False(Champ<Control>(ecran, "TbxPanne").Enabled);
+            Assert.True(Champ<Control>(ecran, "TbxSN").Enabled);
+            Assert.Equal("Ecran cassé", Champ<Control>(ecran, "TbxPanne").Text);
+            Cliquer(ecran, "BtnPrintReport");
             Assert.Equal("RecuSavReport", XtraReport.LastCreated.Name);
             Assert.Contains("SN1", XtraReport.LastCreated.PrintingSystem.Text);
             menu.Dispose();
@@ -328,16 +326,16 @@ namespace ValdaTia.Tests
             Donnees();
             var ecran = Ouvrir<SavReception>(menu, "sMnSavReception");
             MyPub.typeAction = 3;
-            Clic(ecran, "BtnAddTier", DialogResult.OK, f =>
+            Cliquer(ecran, "BtnAddTier", DialogResult.OK, f =>
             {
                 if (!(f is Client.FicheClient fiche) || !f.Visible) return;
                 Texte(fiche, "TbxLibelle", "Client SAV");
-                C<Button>(fiche, "BtnValider").PerformClick();
+                Champ<Button>(fiche, "BtnValider").PerformClick();
                 fiche.Close();
             });
-            string code = MyPub.JibCodeText(C<ButtonEdit>(ecran, "BtnTier"));
+            string code = MyPub.JibCodeText(Champ<ButtonEdit>(ecran, "BtnTier"));
             Assert.Equal("Client SAV", Valeur("SELECT Libelle FROM Client WHERE Code = '" + code + "'"));
-            Assert.Equal(code + " : Client SAV", C<Control>(ecran, "BtnTier").Text);
+            Assert.Equal(code + " : Client SAV", Champ<Control>(ecran, "BtnTier").Text);
             menu.Dispose();
         }
 
@@ -349,11 +347,11 @@ namespace ValdaTia.Tests
             var ecran = Ouvrir<SavReception>(menu, "sMnSavReception");
             Texte(ecran, "TbxSN", "");
             Lancer(ecran, "TbxSN_KeyPress", Entree);
-            Assert.Equal(new[] { "Veuillez saisir le numéro de série." }, Clic(ecran, "BtnEnregistrer"));
-            C<RadioButton>(ecran, "RdAutre").Checked = true;
-            Assert.Equal(new[] { "Veuillez sélectionner un client." }, Clic(ecran, "BtnEnregistrer"));
+            Assert.Equal(new[] { "Veuillez saisir le numéro de série." }, Cliquer(ecran, "BtnEnregistrer"));
+            Champ<RadioButton>(ecran, "RdAutre").Checked = true;
+            Assert.Equal(new[] { "Veuillez sélectionner un client." }, Cliquer(ecran, "BtnEnregistrer"));
             Texte(ecran, "BtnTier", "C2 : Client Deux");
-            Assert.Empty(Clic(ecran, "BtnEnregistrer"));
+            Assert.Empty(Cliquer(ecran, "BtnEnregistrer"));
             Assert.Equal("R|", string.Join("|", ParametrageBase.ExecuteDataTable("SELECT TypeGarantie, CodeArticle FROM SavReception WHERE CodeClient = 'C2'").Rows[0].ItemArray));
             menu.Dispose();
         }
@@ -370,7 +368,7 @@ namespace ValdaTia.Tests
                 Ui.Run(() => ecran.ShowDialog(), DialogResult.OK, f =>
                 {
                     if (!f.Visible || EnChargement()) return;
-                    var vue = C<GridView>(f, "gridView1");
+                    var vue = Champ<GridView>(f, "gridView1");
                     int ligne = vue.LocateByValue("Code", "A1");
                     Assert.Equal(166.6m, Convert.ToDecimal(vue.GetRowCellValue(ligne, "PvTtc")));
                     Assert.Equal(5m, Convert.ToDecimal(vue.GetRowCellValue(ligne, "RF")));
@@ -405,28 +403,28 @@ namespace ValdaTia.Tests
             MyPub.TypeTier = "F"; MyPub.TableTier = "Fournisseur"; MyPub.typeAction = 1;
             var fiche = (Form)Ui.Ouvrir((Form)Activator.CreateInstance(type));
             Assert.Equal("Fiche Fournisseur", fiche.Text);
-            Assert.Equal(new[] { "Code ou Nom Vide, Opération Annulée" }, Clic(fiche, "BtnValider"));
+            Assert.Equal(new[] { "Code ou Nom Vide, Opération Annulée" }, Cliquer(fiche, "BtnValider"));
             Texte(fiche, "txCode", "F9");
             Texte(fiche, "txNom", "Grossiste Nord");
             Texte(fiche, "txEmail", "pas-une-adresse");
-            Assert.Equal(new[] { "Vérifier l'adresse Email ..." }, Clic(fiche, "BtnValider"));
+            Assert.Equal(new[] { "Vérifier l'adresse Email ..." }, Cliquer(fiche, "BtnValider"));
             Texte(fiche, "txEmail", "nord@grossiste.tn");
             Texte(fiche, "txVille", "Sousse");
-            C<ComboBoxEdit>(fiche, "cbActivite").SelectedIndex = 0;
-            Assert.Empty(Clic(fiche, "BtnValider"));
+            Champ<ComboBoxEdit>(fiche, "cbActivite").SelectedIndex = 0;
+            Assert.Empty(Cliquer(fiche, "BtnValider"));
             Assert.Equal("Grossiste Nord|Sousse|nord@grossiste.tn|COM|1.000", string.Join("|", ParametrageBase.ExecuteDataTable(
                 "SELECT Libelle, Ville, Email, CodeActivite, Timbre FROM Fournisseur WHERE Code = 'F9'").Rows[0].ItemArray.Select(v => v is decimal d ? d.ToString("0.000", System.Globalization.CultureInfo.InvariantCulture) : v.ToString())));
-            Assert.Equal("", C<Control>(fiche, "txCode").Text);
+            Assert.Equal("", Champ<Control>(fiche, "txCode").Text);
             Assert.True(fiche.Visible);
             fiche.Dispose();
 
             MyPub.typeAction = 2; MyPub.vCode = "F9";
             fiche = Ui.Ouvrir((Form)Activator.CreateInstance(type));
-            Assert.Equal("Grossiste Nord", C<Control>(fiche, "txNom").Text);
-            Assert.Equal("COM : Commerce", C<Control>(fiche, "cbActivite").Text);
-            Assert.False(C<Control>(fiche, "txCode").Enabled);
+            Assert.Equal("Grossiste Nord", Champ<Control>(fiche, "txNom").Text);
+            Assert.Equal("COM : Commerce", Champ<Control>(fiche, "cbActivite").Text);
+            Assert.False(Champ<Control>(fiche, "txCode").Enabled);
             Texte(fiche, "txNom", "Grossiste du Nord");
-            Clic(fiche, "BtnValider");
+            Cliquer(fiche, "BtnValider");
             Assert.Equal("Grossiste du Nord", Valeur("SELECT Libelle FROM Fournisseur WHERE Code = 'F9'"));
             Assert.Equal(1, Valeur("SELECT COUNT(*) FROM Fournisseur WHERE Code = 'F9'"));
             Assert.True(fiche.IsDisposed || !fiche.Visible);
@@ -434,8 +432,8 @@ namespace ValdaTia.Tests
 
             MyPub.typeAction = 3;
             fiche = Ui.Ouvrir((Form)Activator.CreateInstance(type));
-            Assert.False(C<Control>(fiche, "BtnValider").Enabled);
-            Assert.False(C<Control>(fiche, "txNom").Enabled);
+            Assert.False(Champ<Control>(fiche, "BtnValider").Enabled);
+            Assert.False(Champ<Control>(fiche, "txNom").Enabled);
             fiche.Dispose();
         }
 
@@ -482,18 +480,18 @@ namespace ValdaTia.Tests
         {
             using (var outil = Ui.Ouvrir(new Tools.EasyCrypDecryptcs()))
             {
-                Assert.Equal(new[] { "Veuillez entrer un texte à crypter." }, Clic(outil, "BtnCrypt"));
+                Assert.Equal(new[] { "Veuillez entrer un texte à crypter." }, Cliquer(outil, "BtnCrypt"));
                 Texte(outil, "TbxStrtoCrypt", "Mot de passe SMTP é");
-                Assert.Empty(Clic(outil, "BtnCrypt"));
-                string crypte = C<Control>(outil, "TbxStrtoDeCrypt").Text;
+                Assert.Empty(Cliquer(outil, "BtnCrypt"));
+                string crypte = Champ<Control>(outil, "TbxStrtoDeCrypt").Text;
                 Assert.NotEqual("Mot de passe SMTP é", crypte);
                 Texte(outil, "TbxStrtoCrypt", "");
-                Assert.Empty(Clic(outil, "BtnDeCrypt"));
-                Assert.Equal("Mot de passe SMTP é", C<Control>(outil, "TbxStrtoCrypt").Text);
+                Assert.Empty(Cliquer(outil, "BtnDeCrypt"));
+                Assert.Equal("Mot de passe SMTP é", Champ<Control>(outil, "TbxStrtoCrypt").Text);
                 Texte(outil, "TbxStrtoDeCrypt", "");
-                Assert.Equal(new[] { "Veuillez entrer un texte à décrypter." }, Clic(outil, "BtnDeCrypt"));
+                Assert.Equal(new[] { "Veuillez entrer un texte à décrypter." }, Cliquer(outil, "BtnDeCrypt"));
                 Texte(outil, "TbxStrtoDeCrypt", "pas du base64!");
-                Assert.StartsWith("Erreur lors du décryptage : ", Clic(outil, "BtnDeCrypt").Single());
+                Assert.StartsWith("Erreur lors du décryptage : ", Cliquer(outil, "BtnDeCrypt").Single());
             }
         }
 
@@ -510,7 +508,7 @@ namespace ValdaTia.Tests
             using (var outil = Ui.Ouvrir(new Tools.EasyCrypDecryptcs()))
             {
                 mail.SmtpPort = port;
-                try { Assert.Empty(Clic(outil, "BtnTestMail")); }
+                try { Assert.Empty(Cliquer(outil, "BtnTestMail")); }
                 finally { mail.SmtpPort = portRegle; }
                 var recu = serveur.ReceivedEmail.Single();
                 Assert.Equal(mail.SmtpUsername, recu.FromAddress.Address);
@@ -526,10 +524,10 @@ namespace ValdaTia.Tests
             var menu = Menu();
             MyPub.ExecQuery("INSERT INTO Historique (CodeUser, Tache, Dateacces) VALUES ('ADMIN', 'Ancienne tâche', '2020-01-01')");
             var ecran = Ouvrir<Tools.ShrinkDataBase>(menu, "sMnMaintenance");
-            Assert.Equal(SqlServerFixture.NomBase, C<Control>(ecran, "CbDataBase").Text);
-            Assert.Equal(new[] { "Optimisation Base de Données Terminé, Opération Réussie" }, Clic(ecran, "BtnBackup"));
-            Assert.Matches(@"^Taille avant : \d+ MB$", C<Control>(ecran, "LbFirst").Text);
-            Assert.Matches(@"^Taille après : \d+ MB$", C<Control>(ecran, "LbLast").Text);
+            Assert.Equal(SqlServerFixture.NomBase, Champ<Control>(ecran, "CbDataBase").Text);
+            Assert.Equal(new[] { "Optimisation Base de Données Terminé, Opération Réussie" }, Cliquer(ecran, "BtnBackup"));
+            Assert.Matches(@"^Taille avant : \d+ MB$", Champ<Control>(ecran, "LbFirst").Text);
+            Assert.Matches(@"^Taille après : \d+ MB$", Champ<Control>(ecran, "LbLast").Text);
             Assert.Equal(0, Valeur("SELECT COUNT(*) FROM Historique WHERE Tache = 'Ancienne tâche'"));
             menu.Dispose();
         }

@@ -49,6 +49,13 @@ namespace ValdaTia.Tests
             return messages;
         }
 
+        /// <summary>A private field of a screen (its controls are private, as the designer writes them).</summary>
+        public static T Champ<T>(object ecran, string nom) => (T)ecran.GetType().GetField(nom, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ecran);
+
+        /// <summary>Clicks a button of a screen, answering what opens meanwhile.</summary>
+        public static List<string> Cliquer(Form ecran, string bouton, DialogResult reponse = DialogResult.OK, Action<Form> dialogue = null)
+            => Run(() => Champ<Button>(ecran, bouton).PerformClick(), reponse, dialogue);
+
         /// <summary>Shows a screen as the menu does (inside a host form) and returns it loaded.</summary>
         public static T Ouvrir<T>(T ecran) where T : Form
         {

@@ -9,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using ValdaTia.Deployment;
 using Xunit;
+using static ValdaTia.Tests.Ui;
 
 namespace ValdaTia.Tests
 {
@@ -24,7 +25,6 @@ namespace ValdaTia.Tests
             _sftp.Vider();
         }
 
-        static T Champ<T>(object o, string nom) => (T)o.GetType().GetField(nom, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
         /// <summary>Starts the program's background update check and waits for the log line that ends it.</summary>
         static string VerificationAuDemarrage(string attendu)

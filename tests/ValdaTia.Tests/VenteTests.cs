@@ -10,6 +10,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using ValdaTia.Vente;
 using Xunit;
+using static ValdaTia.Tests.Ui;
 
 namespace ValdaTia.Tests
 {
@@ -55,7 +56,6 @@ namespace ValdaTia.Tests
                 Sql("IF OBJECT_ID('" + MyPub.IdPoste + t + "') IS NULL SELECT * INTO [" + MyPub.IdPoste + t + "] FROM [" + t + "] WHERE 1 = 0");
         }
 
-        static T Champ<T>(object form, string nom) => (T)form.GetType().GetField(nom, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         static void Clic(object form, string bouton) => Champ<SimpleButton>(form, bouton).PerformClick();
         static void Appel(object o, string methode, params object[] args) => o.GetType().GetMethod(methode, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
         /// <summary>Raises a control's event as the user's key or mouse does (OnKeyDown, OnKeyPress, OnDoubleClick, ...).</summary>

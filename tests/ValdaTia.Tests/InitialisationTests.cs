@@ -404,6 +404,23 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void OperationCommerciale_choisit_la_famille_de_clients_dans_la_liste()
+        {
+            Valeur("DELETE FROM DoubleTab WHERE Code = 'FC9'; INSERT INTO DoubleTab (CodeType, Code, Libelle) VALUES ('CLTFAM', 'FC9', 'Grossistes'), ('ARTFAM', 'FA9', 'Boissons')");
+            var ecran = Operation(1);
+            var bouton = Champ<ButtonEdit>(ecran, "BtnFamClient");
+            Ui.Run(() => bouton.PerformClick(bouton.Properties.Buttons[0]), dialogue: f =>
+            {
+                var vue = Champ<GridView>(f, "gridView1");
+                Assert.True(vue.LocateByValue("Code", "FA9") < 0);
+                vue.FocusedRowHandle = vue.LocateByValue("Code", "FC9");
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Champ<Control>(f, "gridControl1"), new object[] { EventArgs.Empty });
+            });
+            Assert.Equal("FC9 : Grossistes", bouton.Text);
+            ecran.Dispose();
+        }
+
+        [Fact]
         public void OperationCommerciale_refuse_remise_unitaire_nulle_et_code_existant()
         {
             ParametrageBase.ExecuteNonQuery("INSERT INTO OperationComm (Code, Libelle) VALUES ('OP9', 'Existante')");

@@ -866,14 +866,12 @@ public partial class EasyMenu : XtraForm
 
 	private void sMnEncaissementSaisie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 	{
-		MyPub.vTypeForm = "E";
 		MyPub.vtitleForm = "Saisie des Encaissements";
 		OuvrirEcran(new Financier.SaisieCaisse());
 	}
 
 	private void sMnDepenseSaisie_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 	{
-		MyPub.vTypeForm = "D";
 		MyPub.vtitleForm = "Saisie des Dépenses/Charges";
 		OuvrirEcran(new Financier.SaisieCaisse());
 	}
@@ -888,14 +886,12 @@ public partial class EasyMenu : XtraForm
 
 	private void sMnListeCaisseBen_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 	{
-		MyPub.vTypeForm = "B";
 		MyPub.vtitleForm = "Liste des Opérations Caisse par Bénéficiaire";
 		OuvrirEcran(new Financier.ListeOperationsCaisse());
 	}
 
 	private void sMnListeCaisseType_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 	{
-		MyPub.vTypeForm = "T";
 		MyPub.vtitleForm = "Liste des Opérations Caisse par Type";
 		OuvrirEcran(new Financier.ListeOperationsCaisse());
 	}

@@ -206,16 +206,14 @@ namespace ValdaTia
         /// <summary>Current identity value of a document counter table (CpDevisClient, ...).</summary>
         public static string DeterminerCompteur(string compteur)
         {
-            return Suivant("SELECT ISNULL(IDENT_CURRENT(@Compteur), 0)", null, null, compteur);
+            return Convert.ToInt64(ParametrageBase.ExecuteScalar("SELECT ISNULL(IDENT_CURRENT(@Compteur), 0)",
+                new Dictionary<string, object> { { "@Compteur", compteur } })).ToString();
         }
 
-        static string Suivant(string qry, SqlConnection cn, SqlTransaction tr, string compteur = null)
+        static string Suivant(string qry, SqlConnection cn, SqlTransaction tr)
         {
             if (cn == null)
-            {
-                var p = compteur == null ? null : new Dictionary<string, object> { { "@Compteur", compteur } };
-                return Convert.ToInt64(ParametrageBase.ExecuteScalar(qry, p)).ToString();
-            }
+                return Convert.ToInt64(ParametrageBase.ExecuteScalar(qry)).ToString();
             using (SqlCommand cmd = new SqlCommand(qry, cn, tr))
             {
                 return Convert.ToInt64(cmd.ExecuteScalar()).ToString();

@@ -256,6 +256,34 @@ namespace ValdaTia.Tests
             ecran.Dispose();
         }
 
+        [Fact]
+        public void Commission2_applique_un_taux_enregistre_et_recharge_le_bareme()
+        {
+            ParametrageBase.ExecuteNonQuery("INSERT INTO Article (Code, Libelle, PvTtc) VALUES ('SD1', 'Veste', 120), ('SD2', 'Robe', 80)");
+            MyPub.typeAction = 1;
+            var ecran = Ecran("Commission2");
+            var vue = Champ<GridView>(ecran, "gridView1");
+            Texte(ecran, "TbxCode", "SL1");
+            Texte(ecran, "TbxNom", "Soldes hiver");
+            Texte(ecran, "TbxTaux", "25");
+            vue.SelectRow(vue.LocateByValue("Code", "SD1"));
+            Assert.Empty(Clic(ecran, "BtnCalculer"));
+            Assert.Equal(90m, vue.GetRowCellValue(vue.LocateByValue("Code", "SD1"), "Prix 1ere Dem."));
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal(25, Valeur("SELECT Remise1 FROM SoldeEntete WHERE Code = 'SL1'"));
+            Assert.Equal(1, Valeur("SELECT COUNT(*) FROM SoldeDetail WHERE Code = 'SL1'"));
+            ecran.Dispose();
+
+            MyPub.typeAction = 2;
+            MyPub.vCode = "SL1";
+            ecran = Ecran("Commission2");
+            vue = Champ<GridView>(ecran, "gridView1");
+            Assert.Equal("Soldes hiver", Champ<Control>(ecran, "TbxNom").Text);
+            Assert.Equal(1, vue.RowCount);
+            Assert.Equal(90m, vue.GetRowCellValue(0, "Prix 1ere Dem."));
+            ecran.Dispose();
+        }
+
         static Form Remise(string libelle, int du, int au, string remise, params string[] articles)
         {
             var ecran = Ecran("RemiseListe");

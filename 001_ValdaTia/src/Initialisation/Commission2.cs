@@ -112,7 +112,7 @@ namespace ValdaTia.Initialisation
             {
                 SqlConnection sqlConnection = new SqlConnection(ParametrageBase.GetConnectionString());
                 sqlConnection.Open();
-                SqlCommand sqlCommand = new SqlCommand("SELECT * FROM Commission WHERE Code = @Code", sqlConnection);
+                SqlCommand sqlCommand = new SqlCommand("SELECT * FROM SoldeEntete WHERE Code = @Code", sqlConnection);
                 // A null code becomes an empty string so the parameter always carries a value.
                 sqlCommand.Parameters.AddWithValue("@Code", MyPub.vCode ?? "");
                 SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
@@ -144,7 +144,8 @@ namespace ValdaTia.Initialisation
             dataTable.Columns.Add("Code", typeof(string));
             dataTable.Columns.Add("Libelle", typeof(string));
             dataTable.Columns.Add("Prix TTC", typeof(decimal));
-            dataTable.Columns.Add("Taux", typeof(long));
+            foreach (string colonne in new[] { "Prix 1ere Dem.", "Prix 2eme Dem.", "Prix 3eme Dem.", "Prix 4eme Dem.", "Qte Stock" })
+                dataTable.Columns.Add(colonne, typeof(decimal)).DefaultValue = Decimal.Zero;
             this.gridView1.FocusRectStyle = DrawFocusRectStyle.RowFullFocus;
             this.gridView1.BestFitColumns();
             using (SqlConnection connection = new SqlConnection(ParametrageBase.GetConnectionString()))
@@ -157,7 +158,7 @@ namespace ValdaTia.Initialisation
                     SqlCommand sqlCommand = new SqlCommand();
                     // The constant condition drops blank article codes and lets every filter below
                     // be appended with AND.
-                    this.qry = "SELECT Code,Libelle,PvTtc AS [Prix TTC],0 AS Taux FROM Article WHERE Code != ''";
+                    this.qry = "SELECT Code,Libelle,PvTtc AS [Prix TTC] FROM Article WHERE Code != ''";
                     // An empty combo means no restriction. With a family and a collection chosen,
                     // the text becomes "... AND CodeSousFamille IN (...) AND CodeCollection =
                     // @CodeCollection ORDER BY Code". The family is matched through its
@@ -190,7 +191,7 @@ namespace ValdaTia.Initialisation
                 }
                 else
                 {
-                    this.qry = "SELECT Code,Libelle,PvTtc AS [Prix TTC],0 AS Taux FROM CommissionDetail WHERE Code = @Code";
+                    this.qry = "SELECT * FROM SoldeDetail WHERE Code = @Code";
                     this.qry += " ORDER BY CodeArticle";
                     // A CommandTimeout of 0 makes ADO.NET wait without limit.
                     SqlCommand sqlCommand = new SqlCommand(this.qry, connection) { CommandTimeout = 0 };
@@ -268,11 +269,11 @@ namespace ValdaTia.Initialisation
             {
                 // The existing header and lines for this code are deleted first, so saving under
                 // an existing code replaces that record instead of adding to it.
-                MyPub.DeleteRow("Solde", ((Control)this.TbxCode).Text.Trim(), "NoMessageConfirm");
+                MyPub.DeleteRow("SoldeEntete", ((Control)this.TbxCode).Text.Trim(), "NoMessageConfirm");
                 MyPub.DeleteRow("SoldeDetail", ((Control)this.TbxCode).Text.Trim(), "NoMessageConfirm");
                 // The rate is put into the SQL text as a whole number. Convert.ToInt32 throws on
                 // text such as "12.5".
-                this.qry = "INSERT INTO Solde VALUES(@Code,@Libelle,@CodeFamille,@LibFamille,@CodeSousFamille,@LibSousFamille,@CodeGamme,@LibGamme,@CodeCollection,@LibCollection," + System.Convert.ToInt32(((Control)this.TbxTaux).Text).ToString() + ")";
+                this.qry = "INSERT INTO SoldeEntete VALUES(@Code,@Libelle,@CodeFamille,@LibFamille,@CodeSousFamille,@LibSousFamille,@CodeGamme,@LibGamme,@CodeCollection,@LibCollection," + System.Convert.ToInt32(((Control)this.TbxTaux).Text).ToString() + ")";
                 MyPub.ExecQuery(this.qry, new SqlParameter[]
                 {
                     new SqlParameter("@Code", ((Control)this.TbxCode).Text),

@@ -711,7 +711,7 @@ namespace ValdaTia.Tests
             foreach (string fichier in System.IO.Directory.GetFiles(ParametrageBase.CheminEpv, "*" + nom + "*")) System.IO.File.Delete(fichier);
             foreach (string bouton in new[] { "BtnText", "BtnPdf", "BtnCsv" })
                 Assert.Equal(new[] { "Export des Données Terminé, Vérifier dossier (Comptabilite)" }, Ui.Run(() => Clic(f, bouton)));
-            return System.IO.Directory.GetFiles(ParametrageBase.CheminEpv, "*" + nom + "*").OrderBy(x => x).ToArray();
+            return System.IO.Directory.GetFiles(ParametrageBase.CheminEpv, "*" + nom + "*").OrderBy(System.IO.Path.GetExtension).ToArray();
         }
 
         [Fact]

@@ -81,7 +81,7 @@ namespace ValdaTia.BriveZa
 					{ "@DateD", TbxDateD.Text },
 					{ "@DateF", TbxDateF.Text }
 				};
-				qry = "SELECT SUM(QteCarbSortie) AS TQ, SUM(ValeurCarburant) AS TV FROM LigSession WHERE DateSession BETWEEN @DateD AND @DateF";
+				qry = "SELECT SUM(QteCarbSortie) AS TQ, SUM(ValeurCarburant) AS TV FROM LigSession WHERE TypeProduit = 'C' AND DateSession BETWEEN @DateD AND @DateF";
 				SqlDataReader sqlDataReader = MyPub.ExecuteReaderSelect(qry, parametres);
 				if (sqlDataReader.HasRows)
 				{

@@ -90,9 +90,9 @@ namespace ValdaTia.BriveZa
                 float sumvalCarburant1 = 0;
                 float sumvalCarburant2 = 0;
 
-                // These sums are the denominators for every fuel's share and are read over all of
-                // ligSession.
-                qry = $@"SELECT SUM(QteCarbSortie) AS QteVendue,SUM(ValeurCarburant) AS ValCarb FROM ligSession";
+                // These sums are the denominators for every fuel's share, read over the same rows
+                // as the lines below.
+                qry = $@"SELECT SUM(QteCarbSortie) AS QteVendue,SUM(ValeurCarburant) AS ValCarb FROM ligSession WHERE TypeProduit = 'C' AND DateSession BETWEEN '{DateSql(TbxDateD)}' AND '{DateSql(TbxDateF)}'";
                 SqlDataReader reader1 = MyPub.ExecuteReaderSelect(qry);
 
                 // An aggregate SELECT with no matching rows still returns one row of NULLs, so
@@ -115,9 +115,9 @@ namespace ValdaTia.BriveZa
                     }
 
                 }
-                // Fuel rows only (TypeProduit 'C'); both bounds are strict comparisons against
-                // midnight of the chosen dates.
-                qry = $@"SELECT CodeCarburant,NomCarburant,SUM(QteCarbSortie) AS QteVendue,SUM(ValeurCarburant) AS ValCarb FROM LigSession WHERE TypeProduit = 'C' AND DateSession > '{DateSql(TbxDateD)}' AND DateSession < '{DateSql(TbxDateF)}' GROUP BY CodeCarburant,NomCarburant";
+                // Fuel rows only (TypeProduit 'C'), from the first to the last chosen day, both
+                // included.
+                qry = $@"SELECT CodeCarburant,NomCarburant,SUM(QteCarbSortie) AS QteVendue,SUM(ValeurCarburant) AS ValCarb FROM LigSession WHERE TypeProduit = 'C' AND DateSession BETWEEN '{DateSql(TbxDateD)}' AND '{DateSql(TbxDateF)}' GROUP BY CodeCarburant,NomCarburant";
 
                 SqlDataReader reader = MyPub.ExecuteReaderSelect(qry);
 
@@ -226,7 +226,7 @@ namespace ValdaTia.BriveZa
         {
             if (TbxDateD.Text != "" && TbxDateF.Text != "")
             {
-                qry = $@"SELECT NomCarburant,SUM(ValeurCarburant) AS ValCarb FROM LigSession WHERE TypeProduit = 'A' AND DateSession > '{DateSql(TbxDateD)}' AND DateSession < '{DateSql(TbxDateF)}' GROUP BY NomCarburant";
+                qry = $@"SELECT NomCarburant,SUM(ValeurCarburant) AS ValCarb FROM LigSession WHERE TypeProduit = 'A' AND DateSession BETWEEN '{DateSql(TbxDateD)}' AND '{DateSql(TbxDateF)}' GROUP BY NomCarburant";
                 MyPub.ExecuteReader(qry, gridControl2);
             }
         }
@@ -237,7 +237,7 @@ namespace ValdaTia.BriveZa
         {
             if (TbxDateD.Text != "" && TbxDateF.Text != "")
             {
-                qry = $@"SELECT NomClient,SUM(Montant) as Mnt FROM RegSession WHERE ModeRegl = 'Credit' AND DateReg > '{DateSql(TbxDateD)}' AND DateReg < '{DateSql(TbxDateF)}' GROUP BY NomClient";
+                qry = $@"SELECT NomClient,SUM(Montant) as Mnt FROM RegSession WHERE ModeRegl = 'Credit' AND DateReg BETWEEN '{DateSql(TbxDateD)}' AND '{DateSql(TbxDateF)}' GROUP BY NomClient";
                 MyPub.ExecuteReader(qry, gridControl3);
             }
         }
@@ -248,7 +248,7 @@ namespace ValdaTia.BriveZa
         {
             if (TbxDateD.Text != "" && TbxDateF.Text != "")
             {
-                qry = $@"SELECT moderegl,SUM(montant) as mnt FROM regsession WHERE DateReg > '{DateSql(TbxDateD)}' AND DateReg < '{DateSql(TbxDateF)}' GROUP BY ModeRegl";
+                qry = $@"SELECT moderegl,SUM(montant) as mnt FROM regsession WHERE DateReg BETWEEN '{DateSql(TbxDateD)}' AND '{DateSql(TbxDateF)}' GROUP BY ModeRegl";
                 MyPub.ExecuteReader(qry, gridControl4);
             }
         }
@@ -324,7 +324,7 @@ namespace ValdaTia.BriveZa
             g += 1;
 
             // Requete pour Somme Totale du Litrage
-            qry = $@"SELECT SUM(QteCarbSortie) AS QteVendue,SUM(ValeurCarburant) AS ValCarb FROM LigSession WHERE TypeProduit = 'C' AND DateSession > '{DateSql(TbxDateD)}' AND DateSession < '{DateSql(TbxDateF)}'";
+            qry = $@"SELECT SUM(QteCarbSortie) AS QteVendue,SUM(ValeurCarburant) AS ValCarb FROM LigSession WHERE TypeProduit = 'C' AND DateSession BETWEEN '{DateSql(TbxDateD)}' AND '{DateSql(TbxDateF)}'";
 
             SqlDataReader reader = MyPub.ExecuteReaderSelect(qry);
 
@@ -343,7 +343,7 @@ namespace ValdaTia.BriveZa
                 g += 3;
 
                 // Requete pour Somme Totale des autres produits
-                qry = $@"SELECT SUM(ValeurCarburant) AS ValCarb FROM LigSession WHERE TypeProduit = 'A' AND DateSession > '{DateSql(TbxDateD)}' AND DateSession < '{DateSql(TbxDateF)}'";
+                qry = $@"SELECT SUM(ValeurCarburant) AS ValCarb FROM LigSession WHERE TypeProduit = 'A' AND DateSession BETWEEN '{DateSql(TbxDateD)}' AND '{DateSql(TbxDateF)}'";
 
                 SqlDataReader reader2 = MyPub.ExecuteReaderSelect(qry);
 
@@ -367,7 +367,7 @@ namespace ValdaTia.BriveZa
                 g += 7;
 
                 // Requete pour Somme Totale des credits clients
-                qry = $@"SELECT SUM(Montant) as Mnt FROM RegSession WHERE ModeRegl = 'Credit' AND DateReg > '{DateSql(TbxDateD)}' AND DateReg < '{DateSql(TbxDateF)}'";
+                qry = $@"SELECT SUM(Montant) as Mnt FROM RegSession WHERE ModeRegl = 'Credit' AND DateReg BETWEEN '{DateSql(TbxDateD)}' AND '{DateSql(TbxDateF)}'";
 
                 SqlDataReader reader3 = MyPub.ExecuteReaderSelect(qry);
 
@@ -385,7 +385,7 @@ namespace ValdaTia.BriveZa
                 gridView4.ExportToCsv(ParametrageBase.CheminReports + "EtatJournModeReg.Csv", csvOptions);
                 g += 11;
                 // Requete pour Somme Totale des reglements
-                qry = $@"SELECT SUM(montant) as mnt FROM regsession WHERE DateReg > '{DateSql(TbxDateD)}' AND DateReg < '{DateSql(TbxDateF)}'";
+                qry = $@"SELECT SUM(montant) as mnt FROM regsession WHERE DateReg BETWEEN '{DateSql(TbxDateD)}' AND '{DateSql(TbxDateF)}'";
 
                 SqlDataReader reader4 = MyPub.ExecuteReaderSelect(qry);
 

@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -293,60 +296,113 @@ namespace ValdaTia.Tests
             Fermer(f);
         }
 
-        static readonly string Jour = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 10).ToString("yyyy-MM-dd");
-
-        /// <summary>A saved shift of this month with a nozzle's sales, as the statements read them.</summary>
-        static void SessionDuMois(int numero, int pistolet, string carburant)
-        {
-            Sql($"DELETE FROM Session WHERE Numero = {numero}; DELETE FROM SessionLig WHERE Numero = {numero};"
-                + $" INSERT INTO Session (Numero, DateSession, Groupe) VALUES ({numero}, '{Jour}', '1');"
-                + $" INSERT INTO SessionLig (Numero, CodePistolet, NomPistolet, CodeCarburant, NomCarburant, LitrageNet, ValVteTTC) VALUES ({numero}, {pistolet}, 'Pistolet {pistolet}', 'BZ{pistolet}', '{carburant}', 100, 250)");
-        }
-
         [Fact]
-        public void EtatBonVal_calcule_les_bons_de_la_periode_et_les_imprime()
+        public void EtatBonVal_donne_les_reglements_d_une_session_par_mode_et_les_imprime()
         {
-            Sql("DELETE FROM RegSession WHERE NumeroSession = 9701; DELETE FROM ModereglCarb WHERE Code = 'BZB'; DELETE FROM Poste WHERE Code = '1';"
-                + " INSERT INTO ModereglCarb VALUES ('BZB', 'Bon Agil'); INSERT INTO Poste VALUES ('1', 'Groupe 1');"
-                + $" INSERT INTO RegSession VALUES ('{Jour}', 9701, 'Bon Agil', 10, 3, 30, 10, 'B', '')");
-            SessionDuMois(9701, 957, "Gasoil");
-            var f = Ouvrir(new EtatBonVal());
+            Sql("DELETE FROM ModereglCarb WHERE Code = 'BZB'; DELETE FROM Poste WHERE Code = '1'; INSERT INTO ModereglCarb VALUES ('BZB', 'Cheque'); INSERT INTO Poste VALUES ('1', 'Groupe 1')");
+            var f = Statistique(new EtatBonVal());
+            string num = SessionStation.Value;
+            Assert.Equal($"{num} Cheque 100.000; {num} Especes 300.000", Lignes(f, "gridView1", "NumeroSession", "ModeRegl", "Net"));
             Ui.Run(() =>
             {
                 Choisir(f, "CboBon", "BZB");
                 Choisir(f, "CboGroupe", "1");
             });
-            Assert.Equal(81m, Dec("SELECT Net FROM BonVal WHERE NumeroSession = 9701"));
+            Assert.Equal("Cheque 100.000", Lignes(f, "gridView1", "ModeRegl", "Net"));
             Ui.Run(() => Appel(f, "BtnPrint_Click", null, EventArgs.Empty));
-            Assert.Contains("Bon Agil", XtraReport.LastCreated.PrintingSystem.Text);
+            Assert.Contains("Cheque", XtraReport.LastCreated.PrintingSystem.Text);
             Fermer(f);
         }
 
         [Fact]
-        public void EtatDeVenteParPistolet_calcule_les_ventes_de_la_periode_choisie_et_les_imprime()
+        public void EtatDeVenteParPistolet_donne_les_parts_des_pistolets_d_une_session_et_les_imprime()
         {
-            SessionDuMois(9702, 958, "Gasoil 958");
-            var f = Ouvrir(new EtatDeVenteParPISTOLET());
-            Assert.Equal(100m, Dec("SELECT QteVendue FROM TmpEtatVentPist WHERE Pistolet = 958"));
+            var f = Statistique(new EtatDeVenteParPISTOLET());
+            Assert.Equal("951 100.000 50% 62.5%; 952 100.000 50% 37.5%", Lignes(f, "gridView1", "Pistolet", "QteVendue", "Marge", "PMarge"));
             Ui.Run(() => Appel(f, "BtnPrint_Click", null, EventArgs.Empty));
-            Assert.Contains("Gasoil 958", XtraReport.LastCreated.PrintingSystem.Text);
-            Ui.Run(() => Champ<DateEdit>(f, "TbxDateD").DateTime = DateTime.Today.AddMonths(1));
-            Assert.Equal(0, (int)Val("SELECT COUNT(*) FROM TmpEtatVentPist WHERE Pistolet = 958"));
+            Assert.Contains("P2 Sans Plomb", XtraReport.LastCreated.PrintingSystem.Text);
             Fermer(f);
         }
 
         [Fact]
-        public void EtatJournRecLitr_calcule_les_litres_et_recettes_du_mois_et_les_imprime()
+        public void EtatJournRecLitr_donne_carburants_autres_produits_credits_et_reglements_d_une_session_et_les_imprime()
         {
-            SessionDuMois(9703, 959, "Gasoil 959");
-            Sql($"DELETE FROM RegSession WHERE NumeroSession = 9703; INSERT INTO RegSession VALUES ('{Jour}', 9703, 'Credit', 0, 0, 40, 0, 'C', 'Client 9703')");
-            var f = Ouvrir(new EtatJournRecLitr());
-            Assert.Equal(100m, Dec("SELECT QteVendue FROM EtatPro1 WHERE NomCarburant = 'Gasoil 959'"));
-            Assert.True(Rang(Champ<GridView>(f, "gridView3"), "NomClient", "Client 9703") >= 0);
+            var f = Statistique(new EtatJournRecLitr());
+            Assert.Equal("Gasoil 250.000 50.00% 62.50%; Sans Plomb 150.000 50.00% 37.50%", Lignes(f, "gridView1", "NomCarburant", "ValCarb", "Marge", "PMarge"));
+            Assert.Equal("Huile 1L 15.000; Lavage 10.000", Lignes(f, "gridView2", "NomCarburant", "ValCarb"));
+            Assert.Equal("Transports Ben 55.000", Lignes(f, "gridView3", "NomClient", "Mnt"));
+            Assert.Equal("Cheque 100.000; Credit 55.000; Especes 300.000", Lignes(f, "gridView4", "moderegl", "mnt"));
             Ui.Run(() => Appel(f, "BtnPrint_Click", null, EventArgs.Empty));
-            Assert.Contains("Gasoil 959", XtraReport.LastCreated.PrintingSystem.Text);
+            Assert.Contains("Sans Plomb", XtraReport.LastCreated.PrintingSystem.Text);
             Fermer(f);
         }
+
+        /// <summary>A grid's rows, each as the fields' values joined by spaces, sorted.</summary>
+        static string Lignes(Form f, string vue, params string[] champs)
+        {
+            var v = Champ<GridView>(f, vue);
+            var lignes = new List<string>();
+            for (int i = 0; i < v.DataRowCount; i++) lignes.Add(string.Join(" ", champs.Select(c => Convert.ToString(v.GetRowCellValue(i, c), CultureInfo.InvariantCulture))));
+            lignes.Sort(StringComparer.Ordinal);
+            return string.Join("; ", lignes);
+        }
+
+        static readonly DateTime JourSession = new DateTime(2023, 12, 15);
+
+        /// <summary>Opens a station statement over the day of the shift saved once for them all.</summary>
+        static T Statistique<T>(T f) where T : Form
+        {
+            _ = SessionStation.Value;
+            Ouvrir(f);
+            Ui.Run(() =>
+            {
+                Champ<DateEdit>(f, "TbxDateD").DateTime = JourSession;
+                Champ<DateEdit>(f, "TbxDateF").DateTime = JourSession;
+            });
+            return f;
+        }
+
+        /// <summary>
+        /// A shift of 15/12/2023 saved through the screen: 100 L of gasoil at 2.5 and 100 L of unleaded at 1.5 on two
+        /// nozzles, 2 cans at 5 in cash and 1 on credit, a wash at 10, 20 L of gasoil on credit for the same client,
+        /// 300 handed over in cash and 100 by cheque, 60 paid back by the client on an earlier credit.
+        /// </summary>
+        static readonly Lazy<string> SessionStation = new Lazy<string>(() =>
+        {
+            Boutique();
+            Sql("DELETE FROM Article WHERE Code = 'BZV'; DELETE FROM ModeReg WHERE Code = 'BZQ';"
+                + " INSERT INTO Carburant (Code, Libelle, PATTC, PVTTC) VALUES ('BZ2', 'Sans Plomb', 1.2, 1.5); INSERT INTO Citerne VALUES ('BZT3', 'Citerne SP', 'BZ2', 'Sans Plomb', 20000, 500);"
+                + " INSERT INTO Pistolet VALUES (952, 'P2 Sans Plomb', 'Pompe 1', 'BZ2', 'Sans Plomb', 'BZT3', 'Citerne SP', '', '', 100, 0); INSERT INTO SessionIndex VALUES (952, 'P2 Sans Plomb', 500, 500);"
+                + " INSERT INTO Article (Code, Libelle, PvTtc, Stock) VALUES ('BZV', 'Lavage', 10, 0); INSERT INTO ModeReg (Code, Libelle) VALUES ('BZQ', 'Cheque')");
+            var f = Session(1);
+            string num = Champ<Control>(f, "TbxNumSession").Text;
+            Assert.Empty(Ui.Run(() =>
+            {
+                Texte(f, "TbxDate", "2023-12-15");
+                Choisir(f, "CbPoste", "1");
+                Choisir(f, "CboPompiste", "BZP");
+                Index(f, "1100");
+                Index(f, "600", 952);
+                VenteProduit(f, "2");
+                VenteProduit(f, "1", "BZCL");
+                VenteProduit(f, "1", "", "BZV");
+                VenteProduit(f, "20", "BZCL", "BZG");
+                Choisir(f, "CbRegl", "BZE");
+                Texte(f, "TbxMntReg", "300");
+                Bouton(f, "BtnSuivantReg");
+                Choisir(f, "CbRegl", "BZQ");
+                Texte(f, "TbxMntReg", "100");
+                Bouton(f, "BtnSuivantReg");
+                Code(f, "BtnTierReg", "BZCL");
+                Choisir(f, "CboModeRegCred", "BZE");
+                Texte(f, "TbxMontantReg", "60");
+                Entree(f, "TbxMontantReg_KeyPress", "TbxMontantReg");
+                Bouton(f, "BtnValiderReg");
+                Bouton(f, "BtnEnregistrer");
+            }));
+            Fermer(f);
+            return num;
+        });
 
         /// <summary>
         /// The data of a shift: the station, an oil can sold in the shop, a credit client who owes
@@ -385,10 +441,10 @@ namespace ValdaTia.Tests
 
         static void Bouton(Form f, string bouton) => Appel(f, bouton + "_Click", null, EventArgs.Empty);
 
-        static void Index(Form f, string index)
+        static void Index(Form f, string index, int pistolet = 951)
         {
             var v = Champ<GridView>(f, "gridView1");
-            v.SetRowCellValue(Rang(v, "Pistolet", 951), "IndexFin", index);
+            v.SetRowCellValue(Rang(v, "Pistolet", pistolet), "IndexFin", index);
         }
 
         /// <summary>Types a code in a search box and presses Enter.</summary>
@@ -398,9 +454,9 @@ namespace ValdaTia.Tests
             Touche(f, boite + "_KeyDown", Keys.Enter);
         }
 
-        static void VenteProduit(Form f, string qte, string client = "")
+        static void VenteProduit(Form f, string qte, string client = "", string article = "BZA")
         {
-            Code(f, "BtnArt", "BZA");
+            Code(f, "BtnArt", article);
             if (client != "") Code(f, "BtnTier", client);
             Texte(f, "TbxQte", qte);
             Entree(f, "TbxQte_KeyPress", "TbxQte");

@@ -299,7 +299,7 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
-        public void RemiseListe_calcule_enregistre_et_supprime_une_campagne()
+        public void RemiseListe_calcule_enregistre_modifie_et_supprime_une_campagne()
         {
             ParametrageBase.ExecuteNonQuery("INSERT INTO Article (Code, Libelle, PvTtc, CodeTva, TauxTva) VALUES ('RM1', 'Chemise', 120, 'T19', 20), ('RM2', 'Pantalon', 50, 'T19', 20)");
             var ecran = Remise("Soldes été", 0, 10, "25", "RM1");
@@ -318,6 +318,13 @@ namespace ValdaTia.Tests
             autre.Dispose();
 
             var liste = Champ<GridView>(ecran, "gridView1");
+            liste.FocusedRowHandle = liste.LocateByValue("Numero", Convert.ToInt32(numero));
+            Lancer(ecran, "gridControl1_DoubleClick");
+            Texte(ecran, "TbxRem", "30");
+            vue.SelectRow(vue.LocateByValue("Code", "RM1"));
+            Assert.Empty(Clic(ecran, "BtnCalculer"));
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal(84m, Valeur("SELECT PvTtcRemise FROM Solde WHERE Numero = " + numero + " AND Remise = 30"));
             liste.FocusedRowHandle = liste.LocateByValue("Numero", Convert.ToInt32(numero));
             Assert.Single(Lancer(ecran, "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete), DialogResult.Yes));
             Assert.Equal(0, Valeur("SELECT COUNT(*) FROM Solde WHERE Numero = " + numero));

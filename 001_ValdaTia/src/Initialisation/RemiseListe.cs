@@ -386,15 +386,14 @@ namespace ValdaTia.Initialisation
                     {
                         // Counts existing Solde rows for the same article where the new start date
                         // or the new end date falls inside a stored DateDebut–DateFin range. Only
-                        // those two endpoints are tested. The count is not narrowed by Numero or
-                        // outlet, so every stored set takes part, including the one reopened for
-                        // editing. The "/" in the format string is replaced by the current
-                        // culture's date separator.
-                        qry = "SELECT COUNT(*) AS nbRows FROM Solde WHERE CodeArticle = '" + MyPub.Str(vCodeArticle) + "' " +
+                        // those two endpoints are tested. The set in TbxNumero (the one reopened
+                        // for editing) is left out; the count is not narrowed by outlet. The "/"
+                        // in the format string is replaced by the current culture's date separator.
+                        qry = "SELECT COUNT(*) AS nbRows FROM Solde WHERE CodeArticle = '" + MyPub.Str(vCodeArticle) + "' AND Numero != @Numero " +
                               "AND ('" + TbxDu.Value.ToString("yyyy/MM/dd") + "' BETWEEN CONVERT(DATE, DateDebut) AND CONVERT(DATE, DateFin) " +
                               "OR '" + TbxAu.Value.ToString("yyyy/MM/dd") + "' BETWEEN CONVERT(DATE, DateDebut) AND CONVERT(DATE, DateFin))";
 
-                        SqlDataReader dr1 = MyPub.ExecuteReaderSelect(qry, null);
+                        SqlDataReader dr1 = MyPub.ExecuteReaderSelect(qry, new Dictionary<string, object> { { "@Numero", TbxNumero.Text } });
                         if (dr1.HasRows)
                         {
                             while (dr1.Read())

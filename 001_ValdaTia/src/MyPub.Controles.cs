@@ -165,7 +165,7 @@ namespace ValdaTia
             }
         }
 
-        /// <summary>Empties the editors of a form for a new entry; dates are kept.</summary>
+        /// <summary>Empties the editors of a form for a new entry; dates are kept, times go back to zero.</summary>
         public static void ClearForm(Form form)
         {
             foreach (Control c in Controles(form))
@@ -174,6 +174,8 @@ namespace ValdaTia
                     cbo.SelectedIndex = -1;
                 if (c is CheckEdit chk)
                     chk.Checked = false;
+                else if (c is TimeSpanEdit tm)
+                    tm.EditValue = System.TimeSpan.Zero;
                 else if (c is BaseEdit && !(c is DateEdit))
                     c.Text = "";
             }

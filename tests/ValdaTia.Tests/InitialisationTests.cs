@@ -405,7 +405,7 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
-        public void OperationCommerciale_cree_modifie_copie_une_operation()
+        public void OperationCommerciale_cree_deux_operations_modifie_copie_une_operation()
         {
             var ecran = Operation(1);
             Texte(ecran, "TbxCode", "OP1");
@@ -418,6 +418,12 @@ namespace ValdaTia.Tests
             Assert.Empty(Clic(ecran, "BtnValider"));
             Assert.Equal("OA1", Valeur("SELECT CodeArt FROM OperationComm WHERE Code = 'OP1'"));
             Assert.Equal(10, Valeur("SELECT RemiseQte FROM OperationCommDet WHERE Code = 'OP1' AND QteAchat = 12"));
+            Texte(ecran, "TbxCode", "OP3");
+            Texte(ecran, "TbxNom", "Promo jus");
+            Champ<ComboBoxEdit>(ecran, "CboRemise").SelectedIndex = 0;
+            Texte(ecran, "TbxRemise", "5");
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal("00:00:00|5", Valeur("SELECT HeureDu + '|' + CONVERT(VARCHAR, Remise) FROM OperationComm WHERE Code = 'OP3'"));
             ecran.Dispose();
 
             ecran = Operation(2, "OP1");

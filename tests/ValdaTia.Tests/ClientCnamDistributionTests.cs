@@ -87,7 +87,7 @@ namespace ValdaTia.Tests
         public void FicheClient_creation_propose_le_code_et_enregistre()
         {
             Sql("DELETE FROM Client WHERE ISNUMERIC(Code) = 1");
-            Sql("INSERT INTO DoubleTab VALUES ('CLTSEC', 'S1', 'Centre')");
+            Sql("INSERT INTO DoubleTabAutre VALUES ('CLTSEC', 'S1', 'Centre')");
             var ecran = Ecran<Client.FicheClient>(1);
             Assert.Equal("2500001", Lire(ecran, "TbxCode"));
             Assert.Equal("1.000", Lire(ecran, "txTimbre"));
@@ -344,8 +344,8 @@ namespace ValdaTia.Tests
         public void Tournee_nouvelle_depuis_la_liste_puis_cloture()
         {
             CommercialEtCamion("10");
-            Sql("DELETE FROM DoubleTab WHERE Code = 'S1'");
-            Sql("INSERT INTO DoubleTab VALUES ('CLTSEC', 'S1', 'Centre')");
+            Sql("DELETE FROM DoubleTabAutre WHERE Code = 'S1'");
+            Sql("INSERT INTO DoubleTabAutre VALUES ('CLTSEC', 'S1', 'Centre')");
             int n = Convert.ToInt32(Valeur("SELECT ISNULL(MAX(Numero), 0) + 1 FROM Tournee"));
             var liste = Ui.Ouvrir(new Distribution.TourneeListe());
             Form tournee = null;

@@ -447,7 +447,7 @@ namespace ValdaTia.Tests
         [Fact]
         public void OperationCommerciale_choisit_la_famille_de_clients_dans_la_liste()
         {
-            Valeur("DELETE FROM DoubleTab WHERE Code = 'FC9'; INSERT INTO DoubleTab (CodeType, Code, Libelle) VALUES ('CLTFAM', 'FC9', 'Grossistes'), ('ARTFAM', 'FA9', 'Boissons')");
+            Valeur("DELETE FROM DoubleTabAutre WHERE Code = 'FC9'; DELETE FROM ArticleFamille WHERE Code = 'FA9'; INSERT INTO DoubleTabAutre VALUES ('CLTFAM', 'FC9', 'Grossistes'); INSERT INTO ArticleFamille VALUES ('FA9', 'Boissons')");
             var ecran = Operation(1);
             var bouton = Champ<ButtonEdit>(ecran, "BtnFamClient");
             Ui.Run(() => bouton.PerformClick(bouton.Properties.Buttons[0]), dialogue: f =>

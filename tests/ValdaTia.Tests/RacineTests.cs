@@ -109,6 +109,25 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void MultiForms_famille_et_collection_offertes_par_les_filtres_des_remises()
+        {
+            var menu = Menu();
+            MyPub.ExecQuery("DELETE FROM ArticleFamille WHERE Code = 'FV'; DELETE FROM ArticleCollection WHERE Code = 'CE'");
+            foreach (var (item, code, libelle) in new[] { ("sMnFamArt", "FV", "Vêtements"), ("sMnCollection", "CE", "Été") })
+            {
+                var ecran = Ouvrir<MultiForms>(menu, item);
+                Texte(ecran, "TbxCode", code);
+                Texte(ecran, "TbxLibelle", libelle);
+                Assert.Empty(Cliquer(ecran, "BtnValider"));
+            }
+            var remises = Ui.Ouvrir(new Initialisation.RemiseListe());
+            Assert.Contains("FV : Vêtements", Champ<ComboBoxEdit>(remises, "CboFam").Properties.Items.Cast<object>());
+            Assert.Contains("CE : Été", Champ<ComboBoxEdit>(remises, "CboColl").Properties.Items.Cast<object>());
+            remises.Dispose();
+            menu.Dispose();
+        }
+
+        [Fact]
         public void Departement_liste_ajout_modification_suppression()
         {
             var menu = Menu();
@@ -381,8 +400,8 @@ namespace ValdaTia.Tests
         [Fact]
         public void Recherche_code_filtree_par_sous_table_et_liste_vide()
         {
-            MyPub.ExecQuery("DELETE FROM DoubleTab WHERE CodeType = 'CLTACT'");
-            MyPub.ExecQuery("INSERT INTO DoubleTab (CodeType, Code, Libelle) VALUES ('CLTACT', 'COM', 'Commerce')");
+            MyPub.ExecQuery("DELETE FROM DoubleTabAutre WHERE CodeType = 'CLTACT'");
+            MyPub.ExecQuery("INSERT INTO DoubleTabAutre (CodeType, Code, Libelle) VALUES ('CLTACT', 'COM', 'Commerce')");
             MyPub.varTable = "DoubleTab"; MyPub.varSousTable = "CodeType"; MyPub.TypeDoubleTab = "CLTACT"; MyPub.vCode = "CLTACT";
             using (var ecran = new SelectForm())
                 Ui.Run(() => ecran.ShowDialog(), DialogResult.OK, Choisir("COM"));
@@ -399,7 +418,7 @@ namespace ValdaTia.Tests
         public void Fiche_tiers_reduite_creation_puis_modification(Type type)
         {
             MyPub.ExecQuery("DELETE FROM Fournisseur WHERE Code = 'F9'");
-            MyPub.ExecQuery("DELETE FROM DoubleTab WHERE CodeType = 'CLTACT'; INSERT INTO DoubleTab (CodeType, Code, Libelle) VALUES ('CLTACT', 'COM', 'Commerce')");
+            MyPub.ExecQuery("DELETE FROM DoubleTabAutre WHERE CodeType = 'CLTACT'; INSERT INTO DoubleTabAutre (CodeType, Code, Libelle) VALUES ('CLTACT', 'COM', 'Commerce')");
             MyPub.TypeTier = "F"; MyPub.TableTier = "Fournisseur"; MyPub.typeAction = 1;
             var fiche = (Form)Ui.Ouvrir((Form)Activator.CreateInstance(type));
             Assert.Equal("Fiche Fournisseur", fiche.Text);

@@ -333,12 +333,13 @@ namespace ValdaTia.Tests
             Assert.Equal(300m, Valeur("SELECT Montant FROM CarteFournisseur WHERE Numero = 1 AND Carte = 'AGIL-0042' AND ModeRegl = 'Espèces'"));
             Assert.Equal("2", Champ<Control>(ecran, "TbxNumero").Text);
 
+            Champ<DateEdit>(ecran, "TbxDateOp").DateTime = new DateTime(2026, 3, 12);
             Ligne(ecran, "Numero", 1);
             Assert.Equal("M9 : Espèces", modes.Text);
             Assert.False(Champ<Control>(ecran, "TbxNumero").Enabled);
             Texte(ecran, "TbxMontant", "350");
             Cliquer(ecran, "BtnValider");
-            Assert.Equal(350m, Valeur("SELECT Montant FROM CarteFournisseur WHERE Numero = 1"));
+            Assert.Equal(350m, Valeur("SELECT Montant FROM CarteFournisseur WHERE Numero = 1 AND DateOp = '2026-03-02'"));
             Assert.Equal(1, Valeur("SELECT COUNT(*) FROM CarteFournisseur"));
 
             Texte(ecran, "TbxNumero", "1");

@@ -138,6 +138,7 @@ namespace ValdaTia.CarteFournisseur
             TbxNumero.Text = gridView1.GetFocusedRowCellValue("Numero").ToString();
             TbxCarte.Text = gridView1.GetFocusedRowCellValue("Carte").ToString();
             TbxClient.Text = gridView1.GetFocusedRowCellValue("Client").ToString();
+            TbxDateOp.Text = gridView1.GetFocusedRowCellValue("DateOp").ToString();
             TbxMontant.Text = gridView1.GetFocusedRowCellValue("Montant").ToString();
             TbxNote.Text = gridView1.GetFocusedRowCellValue("Note").ToString();
             // The payment mode is matched by its code, not its label.

@@ -299,7 +299,7 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
-        public void RemiseListe_calcule_enregistre_et_supprime_une_campagne()
+        public void RemiseListe_calcule_enregistre_modifie_et_supprime_une_campagne()
         {
             ParametrageBase.ExecuteNonQuery("INSERT INTO Article (Code, Libelle, PvTtc, CodeTva, TauxTva) VALUES ('RM1', 'Chemise', 120, 'T19', 20), ('RM2', 'Pantalon', 50, 'T19', 20)");
             var ecran = Remise("Soldes été", 0, 10, "25", "RM1");
@@ -318,6 +318,13 @@ namespace ValdaTia.Tests
             autre.Dispose();
 
             var liste = Champ<GridView>(ecran, "gridView1");
+            liste.FocusedRowHandle = liste.LocateByValue("Numero", Convert.ToInt32(numero));
+            Lancer(ecran, "gridControl1_DoubleClick");
+            Texte(ecran, "TbxRem", "30");
+            vue.SelectRow(vue.LocateByValue("Code", "RM1"));
+            Assert.Empty(Clic(ecran, "BtnCalculer"));
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal(84m, Valeur("SELECT PvTtcRemise FROM Solde WHERE Numero = " + numero + " AND Remise = 30"));
             liste.FocusedRowHandle = liste.LocateByValue("Numero", Convert.ToInt32(numero));
             Assert.Single(Lancer(ecran, "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete), DialogResult.Yes));
             Assert.Equal(0, Valeur("SELECT COUNT(*) FROM Solde WHERE Numero = " + numero));
@@ -398,7 +405,7 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
-        public void OperationCommerciale_cree_modifie_copie_une_operation()
+        public void OperationCommerciale_cree_deux_operations_modifie_copie_une_operation()
         {
             var ecran = Operation(1);
             Texte(ecran, "TbxCode", "OP1");
@@ -411,6 +418,12 @@ namespace ValdaTia.Tests
             Assert.Empty(Clic(ecran, "BtnValider"));
             Assert.Equal("OA1", Valeur("SELECT CodeArt FROM OperationComm WHERE Code = 'OP1'"));
             Assert.Equal(10, Valeur("SELECT RemiseQte FROM OperationCommDet WHERE Code = 'OP1' AND QteAchat = 12"));
+            Texte(ecran, "TbxCode", "OP3");
+            Texte(ecran, "TbxNom", "Promo jus");
+            Champ<ComboBoxEdit>(ecran, "CboRemise").SelectedIndex = 0;
+            Texte(ecran, "TbxRemise", "5");
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal("00:00:00|5", Valeur("SELECT HeureDu + '|' + CONVERT(VARCHAR, Remise) FROM OperationComm WHERE Code = 'OP3'"));
             ecran.Dispose();
 
             ecran = Operation(2, "OP1");
@@ -434,7 +447,7 @@ namespace ValdaTia.Tests
         [Fact]
         public void OperationCommerciale_choisit_la_famille_de_clients_dans_la_liste()
         {
-            Valeur("DELETE FROM DoubleTab WHERE Code = 'FC9'; INSERT INTO DoubleTab (CodeType, Code, Libelle) VALUES ('CLTFAM', 'FC9', 'Grossistes'), ('ARTFAM', 'FA9', 'Boissons')");
+            Valeur("DELETE FROM DoubleTabAutre WHERE Code = 'FC9'; DELETE FROM ArticleFamille WHERE Code = 'FA9'; INSERT INTO DoubleTabAutre VALUES ('CLTFAM', 'FC9', 'Grossistes'); INSERT INTO ArticleFamille VALUES ('FA9', 'Boissons')");
             var ecran = Operation(1);
             var bouton = Champ<ButtonEdit>(ecran, "BtnFamClient");
             Ui.Run(() => bouton.PerformClick(bouton.Properties.Buttons[0]), dialogue: f =>

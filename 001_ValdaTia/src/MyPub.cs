@@ -27,7 +27,8 @@ namespace ValdaTia
         public static string vCodeTarif = "";
         public static string vCodeClientLic = "";
         public static string vNomClientLic = "";
-        public static string CheminEpv = "";
+        // The program's folder, made at start; the exports read it from ParametrageBase.
+        public static string CheminEpv { get => ParametrageBase.CheminEpv; set => ParametrageBase.CheminEpv = value; }
         #endregion
 
         #region Préférences

@@ -14,7 +14,7 @@ namespace ValdaTia
     {
         public static readonly IConfiguration configuration;
         public static string ConnectionString { get; private set; }
-        public static string CheminEpv { get; private set; }
+        public static string CheminEpv { get; set; }
         public static string CheminDataBase { get; private set; }
         public static string CheminReports { get; private set; }
         public static string CheminExport { get; private set; }

@@ -1018,7 +1018,7 @@ public sealed class Session : ICatalog, IDisposable
         var name = Server.Existing(t[2].V) ?? throw new SqlError(911, $"Database '{t[2].V}' does not exist.");
         int eq = t.FindIndex(x => x.IsOp("=")); int end = t.FindIndex(eq, x => x.Is("WITH")); if (end < 0) end = t.Count;
         var path = MapPath(Funcs.Text(Eval(t.Skip(eq + 1).Take(end - eq - 1).ToList()).V));
-        Directory.CreateDirectory(Path.GetDirectoryName(path)); if (File.Exists(path)) File.Delete(path);
+        if (File.Exists(path)) File.Delete(path);
         using var s = name.Equals(DbName, StringComparison.OrdinalIgnoreCase) ? null : new Session(Server, name);
         (s ?? this).Query($"VACUUM INTO '{path.Replace("'", "''")}'", false);
         w.Message(false, 3014, 1, 0, $"BACKUP DATABASE successfully processed for database '{name}'.");

@@ -316,7 +316,6 @@ namespace ValdaTia.Tests
             Sql("DELETE FROM CNAMDoc");
             Bordereau(9, "2025-04-01", "FACT000000000000042", "0000012500", "V");
             Sql("INSERT INTO CNAMDoc (NumeroDocument, TypeDocument, Base0, Base7, Base19) VALUES (42, 'FACCLI', 0, 0, 10.504)");
-            Directory.CreateDirectory(ParametrageBase.CheminCnam);
             string fichier = Path.Combine(ParametrageBase.CheminCnam, "BORDEREAU CNAM 9.txt");
             File.Delete(fichier);
             MyParam.pCodeCNAM = "7788";

@@ -121,25 +121,24 @@ namespace ValdaTia.Tests
             menu.Dispose();
         }
 
+        /// <summary>Clicks the backup item and pumps messages until the backup has shown its message.</summary>
+        static List<string> Sauvegarde(EasyMenu menu)
+        {
+            var messages = Cliquer(menu, "sMnBackup");
+            for (var fin = DateTime.Now.AddSeconds(20); messages.Count == 0 && DateTime.Now < fin;)
+                messages = Ui.Run(() => System.Threading.Thread.Sleep(20));
+            return messages;
+        }
+
         [Fact]
-        public void Sauvegarde_de_la_base_sur_le_serveur()
+        public void Sauvegarde_de_la_base_sur_le_serveur_une_fois_par_jour()
         {
             var menu = Menu();
-            System.IO.Directory.CreateDirectory(ParametrageBase.CheminBackup);
-            foreach (string f in System.IO.Directory.GetFiles(ParametrageBase.CheminBackup, "*.bak")) System.IO.File.Delete(f);
-            MyPub.ExecQuery("DELETE FROM Historique WHERE Tache = 'Sauvegarde Programmée de la BD '");
+            foreach (string f in System.IO.Directory.GetFiles(ParametrageBase.CheminBackup, ParametrageBase.DataBaseName + "*.bak")) System.IO.File.Delete(f);
             MyPub.vTypeMachine = "SERVER";
-            // The backup ends after the click returns: messages are pumped until it has shown its message.
-            var messages = Ui.Run(() =>
-            {
-                Champ<BarItem>(menu, "sMnBackup").PerformClick();
-                var fin = DateTime.Now.AddSeconds(20);
-                while (DateTime.Now < fin && (int)ParametrageBase.ExecuteScalar("SELECT COUNT(*) FROM Historique WHERE Tache = 'Sauvegarde Programmée de la BD '") == 0)
-                    Application.DoEvents();
-                for (int i = 0; i < 20; i++, System.Threading.Thread.Sleep(20))
-                    Application.DoEvents();
-            });
-            Assert.StartsWith("Sauvegarde Terminée avec Succès", Assert.Single(messages));
+            Assert.StartsWith("Sauvegarde Terminée avec Succès", Assert.Single(Sauvegarde(menu)));
+            Assert.True(System.IO.File.Exists(ParametrageBase.CheminBackup + ParametrageBase.DataBaseName + DateTime.Now.ToString("_yyMMdd") + ".bak"));
+            Assert.Equal(new[] { "La Sauvegarde est déja effectuée ..." }, Sauvegarde(menu));
             menu.Dispose();
         }
 

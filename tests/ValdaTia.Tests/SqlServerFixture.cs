@@ -59,6 +59,8 @@ namespace ValdaTia.Tests
             File.WriteAllText(fichier, json.ToString());
             var configuration = new ConfigurationBuilder().SetBasePath(AppContext.BaseDirectory).AddJsonFile("appsettings.json").Build();
             ParametrageBase.Initialize(configuration);
+            // The program's folders, made as its start does after a valid licence.
+            typeof(ParametrageBase).Assembly.GetType("ValdaTia.Program").GetMethod("CreateAppDirectories", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
         }
 
         static string Racine()

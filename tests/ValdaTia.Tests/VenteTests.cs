@@ -704,14 +704,14 @@ namespace ValdaTia.Tests
             f.Close();
         }
 
-        /// <summary>Clicks the text, PDF and CSV exports; returns the files written in the accounting folder.</summary>
+        /// <summary>Clicks the text, PDF and CSV exports; returns the files written where the program's Windows path lands.</summary>
         static string[] Exporter(Form f, string nom)
         {
-            System.IO.Directory.CreateDirectory(ParametrageBase.CheminEpv);
-            foreach (string fichier in System.IO.Directory.GetFiles(ParametrageBase.CheminEpv, "*" + nom + "*")) System.IO.File.Delete(fichier);
+            string dossier = System.IO.Path.GetDirectoryName(ParametrageBase.CheminEpv + @"\Comptabilite\" + nom);
+            foreach (string fichier in System.IO.Directory.GetFiles(dossier, "*" + nom + "*")) System.IO.File.Delete(fichier);
             foreach (string bouton in new[] { "BtnText", "BtnPdf", "BtnCsv" })
                 Assert.Equal(new[] { "Export des Données Terminé, Vérifier dossier (Comptabilite)" }, Ui.Run(() => Clic(f, bouton)));
-            return System.IO.Directory.GetFiles(ParametrageBase.CheminEpv, "*" + nom + "*").OrderBy(System.IO.Path.GetExtension).ToArray();
+            return System.IO.Directory.GetFiles(dossier, "*" + nom + "*").OrderBy(System.IO.Path.GetExtension).ToArray();
         }
 
         [Fact]

@@ -26,8 +26,11 @@ public sealed class QueryInfo { public List<Col> Items = new(); public List<stri
 public sealed class Rewriter
 {
     readonly ICatalog cat; List<Tok> t; int p, end;
-    sealed class Src { public string Table, Alias, Kw; public List<Tok> Sub; public List<string> ColNames; public List<Col> Cols; public bool Busy; }
+    sealed class Src { public string Table, Alias, Kw; public List<Tok> Sub; public List<string> ColNames; public List<Col> Cols; public bool Busy; public int At = -1; }
     readonly List<Src> sources = new();
+    /// <summary>The SELECTs being rewritten, innermost first: the sources their FROM names and the aggregates of theirs met in a subquery.</summary>
+    sealed class Frame { public HashSet<string> Local; public List<string> Hoist = new(); }
+    readonly Stack<Frame> frames = new();
     int depthGuard;
     /// <summary>Variables assigned row by row in a SELECT @v = ...: read and written through the session while the query runs.</summary>
     public HashSet<string> Live;
@@ -90,7 +93,7 @@ public sealed class Rewriter
     int ScanSource(int j, string kw)
     {
         if (j >= t.Count) return j;
-        var s = new Src { Kw = kw };
+        var s = new Src { Kw = kw, At = j };
         if (t[j].IsOp("("))
         {
             int c = Close(j);
@@ -249,9 +252,28 @@ public sealed class Rewriter
         finally { p = sp; end = se; }
     }
 
+    /// <summary>The names (alias, else table) of the sources in the FROM clause of the SELECT at p.</summary>
+    HashSet<string> LocalNames()
+    {
+        int d = 0, from = -1, to = end;
+        for (int i = p; i < end && to == end; i++)
+        {
+            if (t[i].IsOp("(")) d++; else if (t[i].IsOp(")")) d--;
+            else if (d == 0 && from < 0 && t[i].Is("FROM")) from = i;
+            else if (d == 0 && from >= 0 && new[] { "WHERE", "GROUP", "HAVING", "ORDER", "UNION", "EXCEPT", "INTERSECT", "OPTION" }.Any(t[i].Is)) to = i;
+        }
+        return new(sources.Where(s => from >= 0 && s.At > from && s.At < to).Select(s => s.Alias ?? s.Table), StringComparer.OrdinalIgnoreCase);
+    }
+
     string Core(QueryInfo info, ref string limit)
     {
         if (!At("SELECT")) throw Syntax();
+        var fr = new Frame { Local = LocalNames() }; frames.Push(fr);
+        try { return Core(info, ref limit, fr); } finally { frames.Pop(); }
+    }
+
+    string Core(QueryInfo info, ref string limit, Frame fr)
+    {
         p++; var sb = new StringBuilder("SELECT ");
         if (At("DISTINCT")) { p++; sb.Append("DISTINCT "); } else if (At("ALL")) p++;
         if (At("TOP"))
@@ -269,10 +291,22 @@ public sealed class Rewriter
             break;
         }
         if (At("INTO")) { p++; info.Into = NameParts()[^1]; }
-        if (At("FROM")) { p++; sb.Append(" FROM ").Append(FromList()); }
-        if (At("WHERE")) { p++; sb.Append(" WHERE ").Append(Expr().S); }
-        if (At("GROUP") && At("BY", 1)) { p += 2; sb.Append(" GROUP BY ").Append(string.Join(", ", ExprList().Select(e => e.S))); }
-        if (At("HAVING")) { p++; sb.Append(" HAVING ").Append(Expr().S); }
+        string from = null, where = null, group = null, having = null;
+        if (At("FROM")) { p++; from = FromList(); }
+        if (At("WHERE")) { p++; where = Expr().S; }
+        if (At("GROUP") && At("BY", 1)) { p += 2; group = string.Join(", ", ExprList().Select(e => e.S)); }
+        if (At("HAVING")) { p++; having = Expr().S; }
+        if (fr.Hoist.Count > 0)
+        {
+            // This query's aggregates met in its subqueries (SQLite has none of an outer query): each is
+            // a column beside the rows of its one source, computed over the group they fall in.
+            var over = string.Join(", ", fr.Hoist.Select((h, i) => $"{h} OVER ({(group != null ? "PARTITION BY " + group : "")}) AS {Q("__h" + i)}"));
+            from = $"(SELECT *, {over} FROM {from}{(where != null ? " WHERE " + where : "")}) AS {Q(fr.Local.Single())}"; where = null;
+        }
+        if (from != null) sb.Append(" FROM ").Append(from);
+        if (where != null) sb.Append(" WHERE ").Append(where);
+        if (group != null) sb.Append(" GROUP BY ").Append(group);
+        if (having != null) sb.Append(" HAVING ").Append(having);
         return sb.ToString();
     }
 
@@ -613,8 +647,9 @@ public sealed class Rewriter
         }
         bool distinct = false;
         if (At("DISTINCT")) { p++; distinct = true; }
+        int a0 = p;
         List<E> args = AtOp(")") ? new List<E>() : ExprList();
-        Expect(")");
+        int a1 = p; Expect(")");
         if (At("WITHIN") && At("GROUP", 1)) p = Close(p + 2) + 1;
         string d = distinct ? "DISTINCT " : "";
         string A(int i) => args[i].S;
@@ -669,6 +704,10 @@ public sealed class Rewriter
                 else r = new E($"{name}({d}{all})", null);
                 break;
         }
+        if (up is "MIN" or "MAX" or "SUM" or "AVG" or "COUNT" && !At("OVER") && Outer(a0, a1, out var q) is Frame o)
+        {
+            o.Hoist.Add(r.S); return new E($"{Q(q)}.{Q("__h" + (o.Hoist.Count - 1))}", r.T);
+        }
         if (At("OVER") && AtOp("(", 1))
         {
             p++; int c = Close(p); int se = end; p++; end = c; var sb = new StringBuilder(" OVER (");
@@ -677,6 +716,16 @@ public sealed class Rewriter
             end = se; p = c + 1; r.S += sb.Append(')').ToString();
         }
         return r;
+    }
+
+    /// <summary>As in SQL Server, an aggregate whose columns all belong to an enclosing SELECT (of one source) is that SELECT's.</summary>
+    Frame Outer(int a0, int a1, out string q)
+    {
+        var names = Enumerable.Range(a0, a1 - a0).Where(i => i + 1 < a1 && t[i].K == K.Id && t[i + 1].IsOp(".")).Select(i => t[i].V).ToList();
+        q = names.FirstOrDefault();
+        if (q == null || frames.Count < 2 || names.Any(frames.Peek().Local.Contains)) return null;
+        var o = frames.Skip(1).FirstOrDefault(x => names.All(x.Local.Contains));
+        return o?.Local.Count == 1 ? o : null;
     }
 
     static TType StrOf(TType t) => t != null && t.IsString ? new TType(t.Name is "char" ? "varchar" : t.Name is "nchar" or "ntext" ? "nvarchar" : t.Name == "text" ? "varchar" : t.Name, t.Len) : TType.NVarChar;

@@ -576,8 +576,44 @@ namespace ValdaTia.Tests
             Assert.Equal(358m, Convert.ToDecimal(Scalar("SELECT Montant FROM ServiceClient WHERE TypeDocument = 'FACCLI' AND NumeroDocument = " + facture)));
             Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM DevisClient WHERE Transfert = 1 AND Numero IN (" + n + ", " + n2 + ")")));
             Assert.Equal(facture, Convert.ToInt32(Scalar("SELECT NumeroDocCible FROM TransfertDocument WHERE CodeTier = 'TD1'")));
-            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM TransfertDocumentLig WHERE NumeroDocCible = " + facture)));
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM TransfertDocumentLig WHERE TypeSource = 'DEVCLI' AND NumeroDocCible = " + facture)));
             Assert.Equal(0, vue.DataRowCount);
+            f.Close();
+        }
+
+        [Fact]
+        public void TransfertDocDoc_transfere_un_ticket_de_caisse_en_bon_de_livraison()
+        {
+            Poste("TmpTransfertDoc", "TransfertDocumentLig", "BlivClient", "BlivClientLig", "BlivClientTaxe", "TmpTva");
+            Sql("INSERT INTO Client (Code, Libelle) VALUES ('TK1', 'Client Ticket')");
+            int n = Convert.ToInt32(Scalar("SELECT ISNULL(MAX(Numero), 0) + 1 FROM CaisseTicket"));
+            string date = DateTime.Today.ToString("yyyy/MM/dd");
+            Sql("INSERT INTO CaisseTicket (UnId, Numero, DateVente, NomClient, NomCaissier, BrutHt, NetHt, MontantTva, NetTtc) VALUES (NEWID(), " + n + ", '" + date + "', '', 'Caissier', 300, 300, 57, 357)");
+            Sql("INSERT INTO CaisseJournal (Numero, Ordre, DateVente, CodeArticle, Libelle, PvHt, Qte, TotalHt, TotalNetHt, MontantTva, TotalNetTtc, CodeTva, Tva) VALUES"
+                + " (" + n + ", 1, '" + date + "', 'K1', 'Article K1', 100, 1, 100, 100, 19, 119, '19', '19'), (" + n + ", 2, '" + date + "', 'K2', 'Article K2', 100, 2, 200, 200, 38, 238, '19', '19')");
+            MyPub.TypeDocSourceTrans = "TICCAI";
+            MyPub.TypeTier = "C";
+            MyPub.TableTier = "Client";
+            MyPub.TableEnteteTran = "CaisseTicket";
+            var f = Ui.Ouvrir(new TransfertDocDoc());
+            var dest = Champ<ComboBoxEdit>(f, "CboDest");
+            dest.SelectedIndex = MyPub.CbFindString(dest, "BLVCLI");
+            var tier = Champ<ButtonEdit>(f, "BtnTier");
+            tier.Text = "TK1";
+            Evenement(tier, "OnKeyDown", new KeyEventArgs(Keys.Return));
+            var vue = Champ<GridView>(f, "gridView1");
+            vue.SelectRow(Ligne(vue, "Numero", n));
+            bool vu = false;
+            var messages = Ui.Run(() => Clic(f, "BtnValider"), dialogue: d =>
+            {
+                if (!(d is Documents doc)) d.DialogResult = DialogResult.Cancel;
+                else if (!vu) { vu = true; doc.BeginInvoke((Action)(() => Clic(doc, "BtnValider"))); }
+            });
+            Assert.Equal(new[] { "Transfert Documents Terminé" }, messages);
+            int bl = MyPub.vLastNumero;
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM BlivClientLig WHERE Numero = " + bl)));
+            Assert.Equal(57m, Convert.ToDecimal(Scalar("SELECT SUM(MontantTva) FROM BlivClientTaxe WHERE NumeroDocument = " + bl)));
+            Assert.True(Convert.ToBoolean(Scalar("SELECT Transfert FROM CaisseTicket WHERE Numero = " + n)));
             f.Close();
         }
 

@@ -94,7 +94,7 @@ public sealed class Session : ICatalog, IDisposable
         conn = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = file, Pooling = false, DefaultTimeout = 60 }.ToString());
         conn.Open(); db = conn.Handle;
         Funcs.Register(conn, this);
-        foreach (var p in new[] { "PRAGMA journal_mode=WAL", "PRAGMA busy_timeout=60000", "PRAGMA synchronous=NORMAL",
+        foreach (var p in new[] { "PRAGMA journal_mode=WAL", "PRAGMA busy_timeout=60000", "PRAGMA synchronous=NORMAL", "PRAGMA foreign_keys=ON",
             "CREATE TABLE IF NOT EXISTS __identity (tbl TEXT PRIMARY KEY COLLATE NOCASE, col TEXT, seed INTEGER, incr INTEGER, cur INTEGER, used INTEGER)",
             "CREATE TABLE IF NOT EXISTS __tsql (name TEXT PRIMARY KEY COLLATE NOCASE, kind TEXT, parent TEXT, body TEXT)" })
             Sql(p);
@@ -185,6 +185,7 @@ public sealed class Session : ICatalog, IDisposable
         if (msg.Contains("NOT NULL constraint failed")) { var c = Tail("failed:").Split('.'); return new SqlError(515, $"Cannot insert the value NULL into column '{c[^1]}', table '{c[0]}'; column does not allow nulls. INSERT fails."); }
         if (msg.Contains("values were supplied") || msg.Contains("values for") && msg.Contains("columns")) return new SqlError(213, "Column name or number of supplied values does not match table definition.");
         if (msg.Contains("already exists")) return new SqlError(2714, $"There is already an object named '{msg.Split(' ')[1].Trim('"', '`')}' in the database.");
+        if (msg.Contains("FOREIGN KEY constraint failed")) return new SqlError(547, "The statement conflicted with a FOREIGN KEY constraint.");
         if (msg.Contains("CHECK constraint failed")) return new SqlError(547, $"The statement conflicted with the CHECK constraint \"{Tail("failed:")}\".");
         if (msg.Contains("syntax error")) return new SqlError(102, "Incorrect syntax: " + msg);
         if (msg.Contains("database is locked")) return new SqlError(1222, "Lock request time out period exceeded.");
@@ -704,7 +705,9 @@ public sealed class Session : ICatalog, IDisposable
             }
             else if (x.Is("REFERENCES") || x.Is("FOREIGN"))
             {
-                i++; while (i < d.Count && !(d[i].Is("NOT") || d[i].Is("DEFAULT") || d[i].Is("CONSTRAINT") || d[i].Is("CHECK") || d[i].Is("UNIQUE"))) i++;
+                if (x.Is("FOREIGN")) i += 2;
+                int r = i; i++; while (i < d.Count && !(d[i].Is("NOT") || d[i].Is("DEFAULT") || d[i].Is("CONSTRAINT") || d[i].Is("CHECK") || d[i].Is("UNIQUE"))) i++;
+                extra.Append(' ').Append(Fk(d.Skip(r).Take(i - r)));
             }
             else throw new SqlError(102, $"Incorrect syntax near '{x.V}' in the definition of column '{name}'.");
         }
@@ -733,7 +736,8 @@ public sealed class Session : ICatalog, IDisposable
                 cons.Add((h.Is("PRIMARY") ? "PRIMARY KEY" : "UNIQUE") + " (" + string.Join(", ", SplitCommas(def, o + 1, c).Select(x => Rewriter.Q(x[0].V))) + ")");
             }
             else if (h.Is("CHECK")) { rwd.Pos = start + j + 1; rwd.End = start + def.Count; cons.Add("CHECK (" + rwd.Standalone(out _) + ")"); }
-            else if (h.Is("FOREIGN") || h.Is("INDEX")) { }
+            else if (h.Is("FOREIGN")) { if (!temp) cons.Add(Fk(def)); }
+            else if (h.Is("INDEX")) { }
             else
             {
                 var c = ColumnDef(def, rwd, start);
@@ -757,6 +761,7 @@ public sealed class Session : ICatalog, IDisposable
             {
                 if (t[i].Is("CONSTRAINT") && t.Skip(i).Any(x => x.Is("FOREIGN")))
                 {
+                    AddForeignKey(name, Fk(t.Skip(i)));
                     var c = conn.CreateCommand(); c.CommandText = "INSERT OR REPLACE INTO __tsql VALUES ($n, 'F', $p, $b)";
                     c.Parameters.AddWithValue("$n", t[i + 1].V); c.Parameters.AddWithValue("$p", name); c.Parameters.AddWithValue("$b", Tok.Join(t)); c.ExecuteNonQuery();
                 }
@@ -793,6 +798,31 @@ public sealed class Session : ICatalog, IDisposable
         else if (t[i].Is("NOCHECK") || t[i].Is("CHECK") || t[i].Is("ENABLE") || t[i].Is("DISABLE")) return;
         else throw new SqlError(102, $"Incorrect syntax near '{t[i].V}'.");
         Dirty(); Triggers(name);
+    }
+
+    /// <summary>A foreign key clause as SQLite takes it: the same words (ON DELETE/UPDATE CASCADE, SET NULL, NO ACTION) less the referenced table's schema.</summary>
+    static string Fk(IEnumerable<Tok> clause) { var x = clause.ToList(); return Tok.Join(x.Where((y, k) => !y.IsOp(".") && !(k + 1 < x.Count && x[k + 1].IsOp(".")))); }
+
+    /// <summary>SQLite adds no constraint to a table: it is made again from its own definition and the foreign key, keeping its rows,
+    /// indexes and triggers (the views that name it are left as they are); rows the key refuses undo it, as SQL Server refuses the constraint.</summary>
+    void AddForeignKey(string table, string fk)
+    {
+        string tq = table.Replace("'", "''"), q = Rewriter.Q(table), tmp = Rewriter.Q("__rebuild_" + table);
+        var def = (string)Query($"SELECT sql FROM sqlite_master WHERE type = 'table' AND name = '{tq}'", false).Rows[0][0];
+        var idx = Query($"SELECT sql FROM sqlite_master WHERE type = 'index' AND tbl_name = '{tq}' AND sql IS NOT NULL", false).Rows.Select(r => (string)r[0]).ToList();
+        Sql("PRAGMA foreign_keys=OFF"); Sql("PRAGMA legacy_alter_table=ON"); Sql("SAVEPOINT __fk");
+        try
+        {
+            Sql($"CREATE TABLE {tmp} {def[def.IndexOf('(')..^1]}, {fk})");
+            Sql($"INSERT INTO {tmp} SELECT * FROM {q}");
+            Sql($"DROP TABLE {q}"); Sql($"ALTER TABLE {tmp} RENAME TO {q}");
+            foreach (var s in idx) Sql(s);
+            Triggers(table);
+            if (Query($"SELECT 1 FROM pragma_foreign_key_check('{tq}')", false).Rows.Count > 0) throw Map("FOREIGN KEY constraint failed", fk);
+            Sql("RELEASE __fk");
+        }
+        catch { Sql("ROLLBACK TO __fk"); Sql("RELEASE __fk"); throw; }
+        finally { Sql("PRAGMA foreign_keys=ON"); Sql("PRAGMA legacy_alter_table=OFF"); }
     }
 
     /// <summary>Recreates a table with one column's declared type changed, keeping its rows and indexes.</summary>

@@ -518,6 +518,7 @@ namespace ValdaTia.Tests
             messages = Ui.Run(() => Clic(f, "BtnSupprimer"), DialogResult.Yes);
             Assert.Equal("1 certificat(s) supprimé(s) avec succès.", messages.Last());
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM TEJ_RecapitulatifRS WHERE IdRecapRS = " + id)));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM TEJ_CertifRS WHERE IdRecapRS = " + id)));
             Assert.Equal(-1, Ligne(vue, "IdRecapRS", id));
             f.Close();
         }

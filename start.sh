@@ -12,8 +12,10 @@ dotnet build stubs/SqlServer -c Release -nologo -v q
 mkdir -p "$data"
 out=001_ValdaTia/bin/Debug/net48
 sed -i "s/\"SqlInstanceName\": *\"[^\"]*\"/\"SqlInstanceName\": \"127.0.0.1,$port\"/" $out/appsettings.json
+# As an install attaches the program's database, the stand-in makes the one the settings name.
+db=$(sed -n 's/.*"DatabaseName": *"\([^"]*\)".*/\1/p' $out/appsettings.json)
 dotnet stubs/SqlServer/bin/Release/net10.0/SqlServer.dll --port "$port" --data "$data" \
-    --schema "$root/001_ValdaTia/Database" --parent $$ &
+    --schema "$root/001_ValdaTia/Database" --parent $$ --database "$db" &
 # The update server: Debian's sshd serving SFTP on 127.0.0.1, as appsettings.json's Sftp section says.
 s=/tmp/valdatia-sshd; d=/tmp/valdatia-sftp/EasyTransfert/EPV/
 mkdir -p $s /run/sshd $d

@@ -997,6 +997,8 @@ public sealed class Session : ICatalog, IDisposable
                 {
                     var n = Funcs.Text(A(0, "@dbname").Value);
                     if (Server.Existing(n) != null) throw new SqlError(1801, $"Database '{n}' already exists. Choose a different database name.");
+                    var f = Funcs.Text((A(1, "@filename1") ?? A(1, "@physname"))?.Value);
+                    if (f == null || !File.Exists(MapPath(f))) throw new SqlError(5120, $"Unable to open the physical file \"{f}\". Operating system error 2: \"2(The system cannot find the file specified.)\".");
                     Server.Create(n); return outs;
                 }
             case "sp_detach_db": case "sp_reset_connection": case "sp_configure": case "sp_updatestats": return outs;

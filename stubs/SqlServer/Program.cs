@@ -9,11 +9,13 @@ public static class Program
 {
     public static int Main(string[] args)
     {
-        int port = 1433, parent = 0; string data = "data", schema = null;
+        int port = 1433, parent = 0; string data = "data", schema = null, database = null;
         for (int i = 0; i + 1 < args.Length; i++)
-            switch (args[i]) { case "--port": port = int.Parse(args[++i]); break; case "--data": data = args[++i]; break; case "--schema": schema = args[++i]; break; case "--parent": parent = int.Parse(args[++i]); break; }
+            switch (args[i]) { case "--port": port = int.Parse(args[++i]); break; case "--data": data = args[++i]; break; case "--schema": schema = args[++i]; break; case "--parent": parent = int.Parse(args[++i]); break; case "--database": database = args[++i]; break; }
         schema ??= FindSchema();
         var server = new Server(Path.GetFullPath(data), schema);
+        // The database the program's settings name is there from the start, as an install attaches it.
+        if (database != null) server.Connect(database).Dispose();
         if (parent > 0)
             new Thread(() => { try { System.Diagnostics.Process.GetProcessById(parent).WaitForExit(); } catch (ArgumentException) { } Environment.Exit(0); }) { IsBackground = true }.Start();
         var listener = new TcpListener(IPAddress.Loopback, port);

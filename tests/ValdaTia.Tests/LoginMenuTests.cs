@@ -17,9 +17,10 @@ namespace ValdaTia.Tests
         static object Scalaire(string qry) => ParametrageBase.ExecuteScalar(qry, new Dictionary<string, object> { { "@P", MyPub.IdPoste + "TmpTva" } });
 
         /// <summary>Logs in from a new EasyLogin as a user does; returns the messages shown.</summary>
-        static List<string> Connexion(string code, string pass)
+        static List<string> Connexion(string code, string pass, string nomBase = null)
         {
             var login = Ui.Ouvrir(new EasyLogin());
+            if (nomBase != null) login.Controls.Find("CbDataBase", true)[0].Text = nomBase;
             login.Controls.Find("TbxCode", true)[0].Text = code;
             login.Controls.Find("TbxPass", true)[0].Text = pass;
             return Ui.Run(() => ((Button)login.Controls.Find("BtnConnexion", true)[0]).PerformClick());
@@ -57,6 +58,19 @@ namespace ValdaTia.Tests
             foreach (var m in Application.OpenForms.OfType<EasyMenu>().ToList()) m.Dispose();
             Assert.Equal(new[] { message }, Connexion(code, pass));
             Assert.Empty(Application.OpenForms.OfType<EasyMenu>());
+        }
+
+        [Fact]
+        public void Login_refuse_une_base_sans_fichier_mdf()
+        {
+            foreach (var m in Application.OpenForms.OfType<EasyMenu>().ToList()) m.Dispose();
+            try
+            {
+                Assert.StartsWith("Base de Données SansFichier non disponible : Unable to open the physical file", Assert.Single(Connexion("ADMIN", "admin", "SansFichier")));
+                Assert.False(ParametrageBase.IsDataBaseExist("SansFichier"));
+                Assert.Empty(Application.OpenForms.OfType<EasyMenu>());
+            }
+            finally { ParametrageBase.DataBaseName = SqlServerFixture.NomBase; }
         }
 
         [Fact]

@@ -18,8 +18,8 @@ namespace ValdaTia.Tests
     /// <summary>
     /// Starts the SQL Server stand-in (stubs/SqlServer) on a free loopback port with an empty data
     /// folder, points appsettings.json next to the tests at it, initialises ParametrageBase with
-    /// that configuration and stops the server at the end. The first login creates the database
-    /// from 001_ValdaTia/Database.
+    /// that configuration and stops the server at the end. The server makes the database the
+    /// settings name from 001_ValdaTia/Database at its start, as ./start.sh asks it to.
     /// </summary>
     public sealed class SqlServerFixture : IDisposable
     {
@@ -48,7 +48,7 @@ namespace ValdaTia.Tests
             libre.Stop();
             donnees = Path.Combine(Path.GetTempPath(), "valdatia-sql-" + Guid.NewGuid().ToString("N"));
             string dll = Path.Combine(projet, "bin", "Release", "net10.0", "SqlServer.dll");
-            serveur = Lancer($"\"{dll}\" --port {Port} --data \"{donnees}\" --schema \"{Path.Combine(racine, "001_ValdaTia", "Database")}\" --parent {Process.GetCurrentProcess().Id}", racine);
+            serveur = Lancer($"\"{dll}\" --port {Port} --data \"{donnees}\" --schema \"{Path.Combine(racine, "001_ValdaTia", "Database")}\" --parent {Process.GetCurrentProcess().Id} --database {NomBase}", racine);
             Attendre();
 
             string fichier = Path.Combine(AppContext.BaseDirectory, "appsettings.json");

@@ -80,14 +80,7 @@ namespace ValdaTia.Tests
         {
             Assert.True(ParametrageBase.IsDataBaseExist(SqlServerFixture.NomBase));
             Assert.False(ParametrageBase.IsDataBaseExist("BaseAbsente"));
-            string nom = ParametrageBase.DataBaseName;
-            try
-            {
-                ParametrageBase.DataBaseName = "BaseAttachee";
-                Assert.Equal("OK", ParametrageBase.AttachDatabase());
-                Assert.True(ParametrageBase.IsDataBaseExist("BaseAttachee"));
-            }
-            finally { ParametrageBase.DataBaseName = nom; }
+            Assert.Equal("OK", ParametrageBase.AttachDatabase());
         }
 
         [Fact]

@@ -227,6 +227,17 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void Parametres_caisse_sans_caisse_liste_les_imprimantes()
+        {
+            var menu = Menu();
+            MyPub.ExecQuery("DELETE FROM CaissePDV");
+            var ecran = Ouvrir<ConfigCaisse>(menu, "sMnParamCaisse");
+            Assert.Equal("", Champ<Control>(ecran, "CbCaisse").Text);
+            Assert.Equal(new[] { "", "**** Impriante Réseaux ****" }, Champ<ComboBoxEdit>(ecran, "CbPrinter").Properties.Items.Cast<object>().Take(2).Select(o => o.ToString()));
+            menu.Dispose();
+        }
+
+        [Fact]
         public void Options_codes_barres_imprimantes_chargement_et_enregistrement()
         {
             var menu = Menu();

@@ -37,12 +37,18 @@ namespace DevExpress.XtraEditors
                 {
                     editValue = value;
                     int i = value == null ? -1 : Items.IndexOf(value);
-                    SelectedIndex = i;
+                    base.SelectedIndex = i;
                     if (i < 0) base.Text = value == null || value is DBNull ? "" : value.ToString();
                 }
                 finally { setting = false; }
                 OnEditValueChanged();
             }
+        }
+        // An index outside the items chooses none and empties the edit box, as DevExpress does.
+        public new int SelectedIndex
+        {
+            get => base.SelectedIndex;
+            set { if (value >= 0 && value < Items.Count) base.SelectedIndex = value; else EditValue = null; }
         }
         // Empties the editor: its items and its value.
         public void Clear() { Properties.Items.Clear(); EditValue = null; }
@@ -82,7 +88,7 @@ namespace DevExpress.XtraEditors
                 Items.AddRange(p.Items.ToArray());
                 MaxDropDownItems = Math.Max(1, p.DropDownRows);
                 int i = keep == null ? -1 : Items.IndexOf(keep);
-                SelectedIndex = i;
+                base.SelectedIndex = i;
                 if (i < 0) base.Text = keep?.ToString() ?? "";
             }
             finally { setting = false; }

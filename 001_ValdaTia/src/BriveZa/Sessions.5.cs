@@ -260,12 +260,12 @@ namespace ValdaTia.BriveZa
         /// <summary>
         /// Rebuilds one delivery note per credit client from the sale lines: lines with their VAT,
         /// the VAT table, the header and the client's open document. A client keeps the number
-        /// its note already had, so reopening and saving again replaces the same notes.
+        /// its note already had, so reopening and saving again replaces the same notes; a new note
+        /// takes the next number of the delivery notes' counter, as the document screens do.
         /// </summary>
         private void CalculerBliv()
         {
             DataTable anciens = MyPub.GetDataTable("SELECT CodeTier, Numero FROM " + vTempBliv);
-            int vNum = Math.Max(Convert.ToInt32(MyPub.DeterminerNum("BlivClient")), Convert.ToInt32(MyPub.DeterminerNum(vTempBliv)));
             int vNumServ = Convert.ToInt32(MyPub.DeterminerNum("ServiceClient"));
             MyPub.ExecQuery($"TRUNCATE TABLE {vTempBliv}; TRUNCATE TABLE {vTempBlivLig}; TRUNCATE TABLE {vTempBlivTaxe}; TRUNCATE TABLE {vTempServiceClient};");
             string ht = "(1 + ISNULL(A.TauxTva, K.TauxTva) / 100.0)";
@@ -293,7 +293,7 @@ namespace ValdaTia.BriveZa
                     INSERT INTO {vTempServiceClient} SELECT @NumServ, @Numero, 'BLVCLI', @Date, @CodeTier, @NomTier, NetTtc, 0, @CodePvente, @NomPvente, '', ''
                     FROM {vTempBliv} WHERE Numero = @Numero;",
                     new SqlParameter("@UnId", Guid.NewGuid().ToString()),
-                    new SqlParameter("@Numero", ancien != null ? Convert.ToInt32(ancien["Numero"]) : vNum++),
+                    new SqlParameter("@Numero", ancien != null ? Convert.ToInt32(ancien["Numero"]) : Vente.Documents.Compteur("CpBlivClient")),
                     new SqlParameter("@NumServ", vNumServ++),
                     new SqlParameter("@Reference", "Session : " + TbxNumSession.Text),
                     new SqlParameter("@NumSession", TbxNumSession.Text),

@@ -87,7 +87,7 @@ namespace ValdaTia.Vente
         }
 
         /// <summary>Next number of a counter table (CpFactureClient, CpServiceClient, ...).</summary>
-        static int Compteur(string table)
+        internal static int Compteur(string table)
         {
             return Convert.ToInt32(ParametrageBase.ExecuteScalar("INSERT INTO " + table + " DEFAULT VALUES; SELECT SCOPE_IDENTITY()"));
         }

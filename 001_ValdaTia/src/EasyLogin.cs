@@ -24,7 +24,7 @@ namespace ValdaTia
             "AvanceClientLig", "AvanceFrsLig", "CertifRs", "TmpTransfertDoc", "TransfertDocumentLig",
             "BcClient", "BcClientLig", "BcClientTaxe", "FactureClient", "FactureClientLig", "FactureClientTaxe",
             "RetourClient", "RetourClientLig", "RetourClientTaxe", "FactureFrs", "FactureFrsLig", "FactureFrsTaxe",
-            "TmpTva", "SerialNumber"
+            "AvoirClient", "AvoirClientLig", "AvoirClientTaxe", "TmpTva", "SerialNumber"
         };
 
         private LabelControl LbTitre;

@@ -125,7 +125,7 @@ public partial class EasyMenu : XtraForm
 		MyPub.TypeDocSourceTrans = "RETCLI";
 		MyPub.TypeTier = "C";
 		MyPub.TableTier = "Client";
-		MyPub.TableEnteteTran = "BrecClient";
+		MyPub.TableEnteteTran = "RetourClient";
 		MyPub.vtitleForm = "Transfert Bon de Retour Clients";
 		Vente.TransfertDocDoc transfertDocDoc = new Vente.TransfertDocDoc();
 		transfertDocDoc.TopLevel = false;

@@ -82,6 +82,19 @@ namespace ValdaTia.Tests
             };
         }
 
+        /// <summary>Logs in as ADMIN, clicks the menu items in turn and returns the screen the last one put in front.</summary>
+        static T Menu<T>(params string[] items) where T : Form
+        {
+            foreach (var m in Application.OpenForms.OfType<EasyMenu>().ToList()) m.Dispose();
+            var login = Ui.Ouvrir(new EasyLogin());
+            login.Controls.Find("TbxCode", true)[0].Text = "ADMIN";
+            login.Controls.Find("TbxPass", true)[0].Text = "admin";
+            Ui.Run(() => ((Button)login.Controls.Find("BtnConnexion", true)[0]).PerformClick());
+            var menu = Application.OpenForms.OfType<EasyMenu>().Single();
+            foreach (string item in items) Ui.Run(() => Champ<DevExpress.XtraBars.BarItem>(menu, item).PerformClick());
+            return (T)Champ<Control>(menu, "panelControl1").Controls[0];
+        }
+
         [Fact]
         public void SoldeTier_calcule_les_soldes_des_clients_et_imprime()
         {
@@ -576,7 +589,7 @@ namespace ValdaTia.Tests
             Assert.Equal(358m, Convert.ToDecimal(Scalar("SELECT Montant FROM ServiceClient WHERE TypeDocument = 'FACCLI' AND NumeroDocument = " + facture)));
             Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM DevisClient WHERE Transfert = 1 AND Numero IN (" + n + ", " + n2 + ")")));
             Assert.Equal(facture, Convert.ToInt32(Scalar("SELECT NumeroDocCible FROM TransfertDocument WHERE CodeTier = 'TD1'")));
-            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM TransfertDocumentLig WHERE NumeroDocCible = " + facture)));
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM TransfertDocumentLig WHERE TypeSource = 'DEVCLI' AND NumeroDocCible = " + facture)));
             Assert.Equal(0, vue.DataRowCount);
             f.Close();
         }
@@ -592,6 +605,36 @@ namespace ValdaTia.Tests
             var f = Ui.Ouvrir(new TransfertDocDoc());
             Assert.Equal(new[] { "Veuillez affecter un client au transfert, opération abandonnée" }, Ui.Run(() => Clic(f, "BtnValider")));
             f.Close();
+        }
+
+        [Fact]
+        public void TransfertDocDoc_du_menu_transfere_un_bon_de_retour_en_avoir()
+        {
+            Sql("INSERT INTO Client (Code, Libelle) VALUES ('TR1', 'Client Retour')");
+            int n = Compteur("CpRetourClient");
+            Sql("INSERT INTO RetourClient (UnId, Numero, DateDocument, CodeTier, NomTier, NetHt, MontantTva, NetTtc, Transfert) VALUES (NEWID(), "
+                + n + ", '" + DateTime.Today.ToString("yyyy/MM/dd") + "', 'TR1', 'Client Retour', 100, 19, 119, 0)");
+            Sql("INSERT INTO RetourClientLig (UnId, Numero, Ordre, CodeArticle, NomArticle, PuHt, Qte, TotalBrutHt, TotalNetHt, PuNetTtc, TotalNetTtc, CodeTva, TauxTva, Transfert)"
+                + " VALUES (NEWID(), " + n + ", 1, 'R1', 'Article R1', 100, 1, 100, 100, 119, 119, '19', 19, 0)");
+            var f = Menu<TransfertDocDoc>("sMnbonRetour");
+            var tier = Champ<ButtonEdit>(f, "BtnTier");
+            tier.Text = "TR1";
+            Evenement(tier, "OnKeyDown", new KeyEventArgs(Keys.Return));
+            var vue = Champ<GridView>(f, "gridView1");
+            vue.SelectRow(Ligne(vue, "Numero", n));
+            bool valide = false;
+            var messages = Ui.Run(() => Clic(f, "BtnValider"), dialogue: d =>
+            {
+                if (!(d is Documents doc)) { d.DialogResult = DialogResult.Cancel; return; }
+                if (!valide) doc.BeginInvoke((Action)(() => Clic(doc, "BtnValider")));
+                valide = true;
+            });
+            Assert.Equal(new[] { "Transfert Documents Terminé" }, messages);
+            int avoir = MyPub.vLastNumero;
+            Assert.Equal(119m, Convert.ToDecimal(Scalar("SELECT NetTtc FROM AvoirClient WHERE CodeTier = 'TR1' AND Numero = " + avoir)));
+            Assert.Equal("R1", Scalar("SELECT CodeArticle FROM AvoirClientLig WHERE Numero = " + avoir));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM RetourClient WHERE Transfert = 1 AND Numero = " + n)));
+            f.TopLevelControl.Dispose();
         }
 
         /// <summary>Types a serial number and presses Enter; returns the messages shown.</summary>

@@ -393,7 +393,9 @@ namespace ValdaTia.Vente
                     break;
 
                 case "AVRCLI":
-                    vTabLigDest = "RetourClientLig";
+                    vTabEntDest = "AvoirClient";
+                    vTabTaxeDest = "AvoirClientTaxe";
+                    vTabLigDest = "AvoirClientLig";
                     break;
 
                 case "FACFOU":

@@ -506,10 +506,9 @@ namespace ValdaTia
 
         private void sMnchatnoteristourne_ItemClick(object sender, ItemClickEventArgs e)
         {
+            MyPub.TableTier = "Fournisseur";
             MyPub.vtitleForm = "Notes de Ristourne Fournisseurs";
 
-            // Only the title is set for this screen. TypeDoc, TypeTier and vSens keep whatever the
-            // last handler stored.
             NoteRistourne frm = new NoteRistourne()
             {
                 TopLevel = false,

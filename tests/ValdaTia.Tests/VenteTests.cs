@@ -207,6 +207,21 @@ namespace ValdaTia.Tests
             f.Close();
         }
 
+        [Fact]
+        public void NoteRistourne_des_achats_prend_un_fournisseur_apres_les_notes_des_clients()
+        {
+            Sql("INSERT INTO Fournisseur (Code, Libelle, MatFiscal) VALUES ('NF1', 'Ristourne Frs', '7777777N')");
+            var f = Menu<NoteRistourne>("sMnNoteRistClient", "sMnchatnoteristourne");
+            string numero = Champ<TextEdit>(f, "TbxNumero").Text;
+            var tier = Champ<ButtonEdit>(f, "BtnTier");
+            tier.Text = "NF1";
+            Evenement(tier, "OnKeyDown", new KeyEventArgs(Keys.Return));
+            Champ<TextEdit>(f, "TbxMontant").Text = "80.000";
+            Assert.Empty(Ui.Run(() => Clic(f, "BtnValider")));
+            Assert.Equal("7777777N", Scalar("SELECT MatFiscal FROM RistourneFrs WHERE Numero = " + numero));
+            f.TopLevelControl.Dispose();
+        }
+
         /// <summary>A client with an invoice of 1 000.000 (400.000 paid), a delivery note of 700.000 and an advance of 300.000.</summary>
         static void ClientDu(string code)
         {

@@ -739,8 +739,16 @@ namespace ValdaTia.Tests
             Assert.Equal("FS1", Scalar("SELECT CodeFournisseur FROM SerialNumber WHERE SN = 'SS-1'"));
             Assert.Equal(12, Convert.ToInt32(Scalar("SELECT MoisGarantieArticle FROM SerialNumber WHERE SN = 'SS-1'")));
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SerialNumber WHERE SN = 'SS-2'")));
-            Champ<ButtonEdit>(f, "BtnTier").Text = "FS1 : Grossiste";
-            Champ<ButtonEdit>(f, "BtnArt").Text = "SS1 : Imprimante";
+            // The codes typed and confirmed by Enter are looked up as the pickers do.
+            Ui.Run(() =>
+            {
+                foreach (var (bouton, code) in new[] { ("BtnTier", "FS1"), ("BtnArt", "SS1") })
+                {
+                    Champ<ButtonEdit>(f, bouton).Text = code;
+                    Evenement(Champ<ButtonEdit>(f, bouton), "OnKeyDown", new KeyEventArgs(Keys.Return));
+                }
+            });
+            Assert.Equal("FS1 : Grossiste|SS1 : Imprimante|12", string.Join("|", new[] { "BtnTier", "BtnArt", "TbxGarantie" }.Select(c => Champ<Control>(f, c).Text)));
             Champ<ComboBoxEdit>(f, "CboTypeDoc").SelectedIndex = 1;
             Assert.Equal(new[] { "SN déja saisie." }, Serie(f, "SS-1"));
             f.Close();

@@ -135,7 +135,7 @@ namespace ValdaTia.Sav
         {
             if (e.KeyCode == Keys.Return)
             {
-                if (!string.IsNullOrEmpty(MyPub.vCode))
+                if (!string.IsNullOrEmpty(MyPub.JibCodeText(BtnArt)))
                 {
                     SqlDataReader q = MyPub.ExecuteReaderSelect(
                         "SELECT * FROM Article WHERE Code = @Code AND Serialise = '1'",
@@ -143,7 +143,10 @@ namespace ValdaTia.Sav
                     if (q.HasRows)
                     {
                         while (q.Read())
-                            BtnArt.Text = MyPub.vCode + " : " + q["Libelle"].ToString();
+                        {
+                            BtnArt.Text = q["Code"].ToString() + " : " + q["Libelle"].ToString();
+                            TbxGarantie.Text = q["GarantieMois"].ToString();
+                        }
                         return;
                     }
                     else
@@ -163,12 +166,12 @@ namespace ValdaTia.Sav
         {
             if (e.KeyCode == Keys.Return)
             {
-                if (!string.IsNullOrEmpty(MyPub.vCode))
+                if (!string.IsNullOrEmpty(MyPub.JibCodeText(BtnTier)))
                 {
                     using (SqlConnection cnx = new SqlConnection(ParametrageBase.GetConnectionString()))
                     {
                         cnx.Open();
-                        SqlCommand q = new SqlCommand("SELECT * FROM " + MyPub.TableTier + " WHERE Code = @Code ", cnx);
+                        SqlCommand q = new SqlCommand("SELECT * FROM Fournisseur WHERE Code = @Code ", cnx);
                         q.Parameters.AddWithValue("@Code", MyPub.Str(BtnTier.Text));
                         SqlDataReader rd = q.ExecuteReader();
                         while (rd.Read())

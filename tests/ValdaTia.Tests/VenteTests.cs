@@ -430,6 +430,7 @@ namespace ValdaTia.Tests
 
             // The certificate opens again from the list, and its invoices are no longer offered.
             bool ouvert = false;
+            string taux = null, montantRs = null;
             Ui.Run(() => Clic(liste, "BtnModifier"), dialogue: f =>
             {
                 if (!(f is CertifRsSaisie s)) { f.DialogResult = DialogResult.Cancel; return; }
@@ -437,6 +438,8 @@ namespace ValdaTia.Tests
                 ouvert = true;
                 s.BeginInvoke((Action)(() =>
                 {
+                    taux = Champ<TextEdit>(s, "TbxRs").Text;
+                    montantRs = Champ<LabelControl>(s, "LbRs").Text.Trim();
                     Assert.Equal(numero, Champ<LabelControl>(s, "LbNumero").Text);
                     Assert.Equal("CR1 : Client Rs", Champ<ButtonEdit>(s, "TbxSociete").Text);
                     Assert.Equal(-1, Ligne(Champ<GridView>(s, "gridView1"), "Numero", n));
@@ -444,6 +447,9 @@ namespace ValdaTia.Tests
                 }));
             });
             Assert.True(ouvert);
+            // The saved rate and amount, not those of a new certificate.
+            Assert.Equal(1.5m, Convert.ToDecimal(taux));
+            Assert.Equal("19.500", montantRs);
             liste.Close();
         }
 

@@ -62,9 +62,10 @@ namespace ValdaTia.Vente
                     }
                 }
             }
-            // This runs after the edit-mode load too, so the rate always starts at 1.00. Changing
-            // the text raises TbxRs_EditValueChanged, which recomputes the amounts.
-            this.TbxRs.Text = "1.00";
+            else
+                // A new certificate starts at 1.00. Changing the text raises
+                // TbxRs_EditValueChanged, which recomputes the amounts.
+                this.TbxRs.Text = "1.00";
             this.BtnFacture.Focus();
         }
 

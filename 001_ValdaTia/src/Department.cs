@@ -102,6 +102,7 @@ namespace ValdaTia
                 this.TbxCode.Text = gridView1.GetFocusedRowCellValue("Code").ToString();
                 this.TbxLibelle.Text = gridView1.GetFocusedRowCellValue("Libelle").ToString();
                 this.CbPrinter.Text = gridView1.GetFocusedRowCellValue("Imprimante").ToString();
+                this.CbPdv.SelectedIndex = MyPub.CbFindString(CbPdv, gridView1.GetFocusedRowCellValue("CodePdv").ToString());
                 // The code is locked while editing, so the save replaces this row and the
                 // duplicate check on leaving the code box does not clear it.
                 TbxCode.Enabled = false;

@@ -129,6 +129,7 @@ namespace ValdaTia.Tests
             Texte(ecran, "TbxLibelle", "Bar");
             Cliquer(ecran, "BtnValider");
             Assert.Equal("Bar", Valeur("SELECT Libelle FROM Departement WHERE Code = 'D1'"));
+            Assert.Equal("Point de Vente Principal", Valeur("SELECT NomPdv FROM Departement WHERE Code = 'D1'"));
             Assert.Single(Ligne(ecran, "Code", "D1", "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete)));
             Assert.Equal(0, Valeur("SELECT COUNT(*) FROM Departement WHERE Code = 'D1'"));
             menu.Dispose();

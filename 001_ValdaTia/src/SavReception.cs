@@ -16,7 +16,7 @@ namespace ValdaTia
         int vNumSAV;
 
 		/// <summary>
-		/// "0" means no receipt has been saved or loaded yet, and both print buttons do nothing
+		/// "0" means no receipt has been saved or loaded yet, and the print and PDF buttons do nothing
 		/// while it holds. Saving or scanning a serial number already on file sets it.
 		/// </summary>
 		string vNumero = "0", vReport = "";
@@ -246,8 +246,8 @@ namespace ValdaTia
             PrintSav();
         }
 
-        // Impression et affichage du document Sav
-        private void PrintSav()
+        // Impression et affichage du document Sav, ou son export en PDF dans vPdf
+        private void PrintSav(string vPdf = null)
         {
             try
             {
@@ -283,6 +283,14 @@ namespace ValdaTia
                         rpt.Parameters["Telephone"].Value = MyParam.pTelephone;
                         rpt.Parameters["Mail"].Value = MyParam.pEmail;
 
+                        if (vPdf != null)
+                        {
+                            rpt.CreateDocument();
+                            rpt.PrintingSystem.ExportToPdf(vPdf);
+                            XtraMessageBox.Show("Document PDF généré : " + vPdf, "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            continue;
+                        }
+
                         // Création du ReportPrintTool
                         ReportPrintTool pt = new ReportPrintTool(rpt, false);
 
@@ -301,6 +309,13 @@ namespace ValdaTia
 
 		private void BtnPDF_Click(object sender, EventArgs e)
 		{
+            if (vNumero == "0") return;
+
+            // Les PDF des reçus vont dans le sous-dossier SAV du dossier d'export.
+            string vDossier = System.IO.Path.Combine(ParametrageBase.CheminExport, "SAV");
+            System.IO.Directory.CreateDirectory(vDossier);
+            vReport = "RecuSav.Repx";
+            PrintSav(System.IO.Path.Combine(vDossier, "RecuSav " + vNumero + ".pdf"));
 		}
 
 		private void BtnRep_CheckedChanged(object sender, EventArgs e)

@@ -317,6 +317,10 @@ namespace ValdaTia.Tests
             Cliquer(ecran, "BtnPrintReport");
             Assert.Equal("RecuSavReport", XtraReport.LastCreated.Name);
             Assert.Contains("SN1", XtraReport.LastCreated.PrintingSystem.Text);
+            string pdf = System.IO.Path.Combine(ParametrageBase.CheminExport, "SAV", "RecuSav 1.pdf");
+            if (System.IO.File.Exists(pdf)) System.IO.File.Delete(pdf);
+            Assert.Equal(new[] { "Document PDF généré : " + pdf }, Cliquer(ecran, "BtnPDF"));
+            Assert.Contains("Client Un", System.IO.File.ReadAllText(pdf));
             menu.Dispose();
         }
 

@@ -148,6 +148,7 @@ namespace ValdaTia.Tests
             Texte(ecran, "TbxLibelle", "Bar");
             Cliquer(ecran, "BtnValider");
             Assert.Equal("Bar", Valeur("SELECT Libelle FROM Departement WHERE Code = 'D1'"));
+            Assert.Equal("Point de Vente Principal", Valeur("SELECT NomPdv FROM Departement WHERE Code = 'D1'"));
             Assert.Single(Ligne(ecran, "Code", "D1", "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete)));
             Assert.Equal(0, Valeur("SELECT COUNT(*) FROM Departement WHERE Code = 'D1'"));
             menu.Dispose();
@@ -346,6 +347,10 @@ namespace ValdaTia.Tests
             Cliquer(ecran, "BtnPrintReport");
             Assert.Equal("RecuSavReport", XtraReport.LastCreated.Name);
             Assert.Contains("SN1", XtraReport.LastCreated.PrintingSystem.Text);
+            string pdf = System.IO.Path.Combine(ParametrageBase.CheminExport, "SAV", "RecuSav 1.pdf");
+            if (System.IO.File.Exists(pdf)) System.IO.File.Delete(pdf);
+            Assert.Equal(new[] { "Document PDF généré : " + pdf }, Cliquer(ecran, "BtnPDF"));
+            Assert.Contains("Client Un", System.IO.File.ReadAllText(pdf));
             menu.Dispose();
         }
 

@@ -82,6 +82,19 @@ namespace ValdaTia.Tests
             };
         }
 
+        /// <summary>Logs in as ADMIN, clicks the menu items in turn and returns the screen the last one put in front.</summary>
+        static T Menu<T>(params string[] items) where T : Form
+        {
+            foreach (var m in Application.OpenForms.OfType<EasyMenu>().ToList()) m.Dispose();
+            var login = Ui.Ouvrir(new EasyLogin());
+            login.Controls.Find("TbxCode", true)[0].Text = "ADMIN";
+            login.Controls.Find("TbxPass", true)[0].Text = "admin";
+            Ui.Run(() => ((Button)login.Controls.Find("BtnConnexion", true)[0]).PerformClick());
+            var menu = Application.OpenForms.OfType<EasyMenu>().Single();
+            foreach (string item in items) Ui.Run(() => Champ<DevExpress.XtraBars.BarItem>(menu, item).PerformClick());
+            return (T)Champ<Control>(menu, "panelControl1").Controls[0];
+        }
+
         [Fact]
         public void SoldeTier_calcule_les_soldes_des_clients_et_imprime()
         {
@@ -192,6 +205,21 @@ namespace ValdaTia.Tests
             var messages = Ui.Run(() => Clic(f, "BtnValider"));
             Assert.Contains("Merci de vérifier les données fournis, Opération Annulée", messages);
             f.Close();
+        }
+
+        [Fact]
+        public void NoteRistourne_des_achats_prend_un_fournisseur_apres_les_notes_des_clients()
+        {
+            Sql("INSERT INTO Fournisseur (Code, Libelle, MatFiscal) VALUES ('NF1', 'Ristourne Frs', '7777777N')");
+            var f = Menu<NoteRistourne>("sMnNoteRistClient", "sMnchatnoteristourne");
+            string numero = Champ<TextEdit>(f, "TbxNumero").Text;
+            var tier = Champ<ButtonEdit>(f, "BtnTier");
+            tier.Text = "NF1";
+            Evenement(tier, "OnKeyDown", new KeyEventArgs(Keys.Return));
+            Champ<TextEdit>(f, "TbxMontant").Text = "80.000";
+            Assert.Empty(Ui.Run(() => Clic(f, "BtnValider")));
+            Assert.Equal("7777777N", Scalar("SELECT MatFiscal FROM RistourneFrs WHERE Numero = " + numero));
+            f.TopLevelControl.Dispose();
         }
 
         /// <summary>A client with an invoice of 1 000.000 (400.000 paid), a delivery note of 700.000 and an advance of 300.000.</summary>
@@ -402,6 +430,7 @@ namespace ValdaTia.Tests
 
             // The certificate opens again from the list, and its invoices are no longer offered.
             bool ouvert = false;
+            string taux = null, montantRs = null;
             Ui.Run(() => Clic(liste, "BtnModifier"), dialogue: f =>
             {
                 if (!(f is CertifRsSaisie s)) { f.DialogResult = DialogResult.Cancel; return; }
@@ -409,6 +438,8 @@ namespace ValdaTia.Tests
                 ouvert = true;
                 s.BeginInvoke((Action)(() =>
                 {
+                    taux = Champ<TextEdit>(s, "TbxRs").Text;
+                    montantRs = Champ<LabelControl>(s, "LbRs").Text.Trim();
                     Assert.Equal(numero, Champ<LabelControl>(s, "LbNumero").Text);
                     Assert.Equal("CR1 : Client Rs", Champ<ButtonEdit>(s, "TbxSociete").Text);
                     Assert.Equal(-1, Ligne(Champ<GridView>(s, "gridView1"), "Numero", n));
@@ -416,6 +447,9 @@ namespace ValdaTia.Tests
                 }));
             });
             Assert.True(ouvert);
+            // The saved rate and amount, not those of a new certificate.
+            Assert.Equal(1.5m, Convert.ToDecimal(taux));
+            Assert.Equal("19.500", montantRs);
             liste.Close();
         }
 
@@ -631,6 +665,36 @@ namespace ValdaTia.Tests
             f.Close();
         }
 
+        [Fact]
+        public void TransfertDocDoc_du_menu_transfere_un_bon_de_retour_en_avoir()
+        {
+            Sql("INSERT INTO Client (Code, Libelle) VALUES ('TR1', 'Client Retour')");
+            int n = Compteur("CpRetourClient");
+            Sql("INSERT INTO RetourClient (UnId, Numero, DateDocument, CodeTier, NomTier, NetHt, MontantTva, NetTtc, Transfert) VALUES (NEWID(), "
+                + n + ", '" + DateTime.Today.ToString("yyyy/MM/dd") + "', 'TR1', 'Client Retour', 100, 19, 119, 0)");
+            Sql("INSERT INTO RetourClientLig (UnId, Numero, Ordre, CodeArticle, NomArticle, PuHt, Qte, TotalBrutHt, TotalNetHt, PuNetTtc, TotalNetTtc, CodeTva, TauxTva, Transfert)"
+                + " VALUES (NEWID(), " + n + ", 1, 'R1', 'Article R1', 100, 1, 100, 100, 119, 119, '19', 19, 0)");
+            var f = Menu<TransfertDocDoc>("sMnbonRetour");
+            var tier = Champ<ButtonEdit>(f, "BtnTier");
+            tier.Text = "TR1";
+            Evenement(tier, "OnKeyDown", new KeyEventArgs(Keys.Return));
+            var vue = Champ<GridView>(f, "gridView1");
+            vue.SelectRow(Ligne(vue, "Numero", n));
+            bool valide = false;
+            var messages = Ui.Run(() => Clic(f, "BtnValider"), dialogue: d =>
+            {
+                if (!(d is Documents doc)) { d.DialogResult = DialogResult.Cancel; return; }
+                if (!valide) doc.BeginInvoke((Action)(() => Clic(doc, "BtnValider")));
+                valide = true;
+            });
+            Assert.Equal(new[] { "Transfert Documents Terminé" }, messages);
+            int avoir = MyPub.vLastNumero;
+            Assert.Equal(119m, Convert.ToDecimal(Scalar("SELECT NetTtc FROM AvoirClient WHERE CodeTier = 'TR1' AND Numero = " + avoir)));
+            Assert.Equal("R1", Scalar("SELECT CodeArticle FROM AvoirClientLig WHERE Numero = " + avoir));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM RetourClient WHERE Transfert = 1 AND Numero = " + n)));
+            f.TopLevelControl.Dispose();
+        }
+
         /// <summary>Types a serial number and presses Enter; returns the messages shown.</summary>
         static System.Collections.Generic.List<string> Serie(Form f, string sn)
         {
@@ -718,8 +782,16 @@ namespace ValdaTia.Tests
             Assert.Equal("FS1", Scalar("SELECT CodeFournisseur FROM SerialNumber WHERE SN = 'SS-1'"));
             Assert.Equal(12, Convert.ToInt32(Scalar("SELECT MoisGarantieArticle FROM SerialNumber WHERE SN = 'SS-1'")));
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SerialNumber WHERE SN = 'SS-2'")));
-            Champ<ButtonEdit>(f, "BtnTier").Text = "FS1 : Grossiste";
-            Champ<ButtonEdit>(f, "BtnArt").Text = "SS1 : Imprimante";
+            // The codes typed and confirmed by Enter are looked up as the pickers do.
+            Ui.Run(() =>
+            {
+                foreach (var (bouton, code) in new[] { ("BtnTier", "FS1"), ("BtnArt", "SS1") })
+                {
+                    Champ<ButtonEdit>(f, bouton).Text = code;
+                    Evenement(Champ<ButtonEdit>(f, bouton), "OnKeyDown", new KeyEventArgs(Keys.Return));
+                }
+            });
+            Assert.Equal("FS1 : Grossiste|SS1 : Imprimante|12", string.Join("|", new[] { "BtnTier", "BtnArt", "TbxGarantie" }.Select(c => Champ<Control>(f, c).Text)));
             Champ<ComboBoxEdit>(f, "CboTypeDoc").SelectedIndex = 1;
             Assert.Equal(new[] { "SN déja saisie." }, Serie(f, "SS-1"));
             f.Close();

@@ -445,6 +445,24 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void OperationCommerciale_enregistre_une_seconde_operation_apres_la_remise_a_zero()
+        {
+            var ecran = Operation(1);
+            Texte(ecran, "TbxCode", "OP5");
+            Texte(ecran, "TbxNom", "Promo unité");
+            Champ<ComboBoxEdit>(ecran, "CboRemise").SelectedIndex = 0;
+            Texte(ecran, "TbxRemise", "7");
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Texte(ecran, "TbxCode", "OP4");
+            Texte(ecran, "TbxNom", "Promo quantité");
+            Champ<ComboBoxEdit>(ecran, "CboRemise").SelectedIndex = 1;
+            ((System.Data.DataTable)Champ<BindingSource>(ecran, "customerInfoBindingSource").DataSource).Rows.Add(5, 3);
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal("Remise par quantité|0|3", Valeur("SELECT o.TypeOpComm + '|' + CONVERT(VARCHAR, o.Remise) + '|' + CONVERT(VARCHAR, d.RemiseQte) FROM OperationComm o JOIN OperationCommDet d ON d.Code = o.Code WHERE o.Code = 'OP4' AND d.QteAchat = 5"));
+            ecran.Dispose();
+        }
+
+        [Fact]
         public void OperationCommerciale_choisit_la_famille_de_clients_dans_la_liste()
         {
             Valeur("DELETE FROM DoubleTabAutre WHERE Code = 'FC9'; DELETE FROM ArticleFamille WHERE Code = 'FA9'; INSERT INTO DoubleTabAutre VALUES ('CLTFAM', 'FC9', 'Grossistes'); INSERT INTO ArticleFamille VALUES ('FA9', 'Boissons')");

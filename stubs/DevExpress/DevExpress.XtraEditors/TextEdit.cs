@@ -1,4 +1,4 @@
-// Stand-in for DevExpress TextEdit: a text editor on a WinForms TextBox; EditValue holds the typed value (a decimal under a numeric mask) and Text its display.
+// Stand-in for DevExpress TextEdit: a text editor on a WinForms TextBox; EditValue holds the typed value (a decimal under a numeric mask) and Text its display; a numeric mask with allowNull=False shows 0 when emptied.
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -40,6 +40,12 @@ namespace DevExpress.XtraEditors
         {
             base.OnTextChanged(e);
             if (setting) return;
+            // A numeric mask that allows no null shows 0 when it is emptied.
+            if (Text.Length == 0 && Properties.NumericDigits >= 0 && (Properties.MaskSettings.Get("MaskManagerSignature") as string ?? "").Contains("allowNull=False"))
+            {
+                setting = true;
+                try { base.Text = "0"; } finally { setting = false; }
+            }
             editValue = Properties.Parse(Text);
             OnEditValueChanged();
         }

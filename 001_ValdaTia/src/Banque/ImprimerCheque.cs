@@ -56,9 +56,9 @@ namespace ValdaTia.Banque
 
         private void TbxMontant_EditValueChanged(object sender, EventArgs e)
         {
-            decimal S8 = Convert.ToDecimal(this.TbxMontant.Text.ToString());
+            decimal vMontant = Convert.ToDecimal(this.TbxMontant.Text.ToString());
             var t = new List<string>();
-            t.Add(ToLetter.ToLettres(Convert.ToDouble(S8.ToString()), Pays.Tunisie, Devise.Dinars));
+            t.Add(ToLetter.ToLettres(Convert.ToDouble(vMontant.ToString()), Pays.Tunisie, Devise.Dinars));
             // The words are read from MyPub.MyLetter after the conversion call.
             TbxLettre.Text = MyPub.MyLetter;
         }

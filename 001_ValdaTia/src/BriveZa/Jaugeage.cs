@@ -92,7 +92,7 @@ namespace ValdaTia.BriveZa
                     // record.
                     string numeroJauge = MyPub.DeterminerNum("HistJauge", null, null);
                     string numeroStock = MyPub.DeterminerNum("StockCarb", null, null);
-                    string numeroStockCarburantEh = MyPub.DeterminerNum("StockCarbH", null, null);
+                    string numeroStockH = MyPub.DeterminerNum("StockCarbH", null, null);
 
                     // This must run before the StockCarb insert below. It matches every row with
                     // this CodeCiterne, so running it after would also delete the new row. The
@@ -141,11 +141,11 @@ namespace ValdaTia.BriveZa
                         cmd.ExecuteNonQuery();
                     }
 
-                    string sqlInsertStockCarburantEh = @"
+                    string sqlInsertStockCarbH = @"
                         INSERT INTO [StockCarbH] VALUES (@NumeroStockH, @NumeroJaugeH, 'JAUGEA', 'Jaugeage citerne ', @DateOperationH, '', '', @CodeCiterneH, @LibCiterneH, @CodeCarbH, @LibCarbH, 'E', @QuantiteH);";
-                    using (SqlCommand cmd = new SqlCommand(sqlInsertStockCarburantEh, con, transaction))
+                    using (SqlCommand cmd = new SqlCommand(sqlInsertStockCarbH, con, transaction))
                     {
-                        cmd.Parameters.AddWithValue("@NumeroStockH", numeroStockCarburantEh);
+                        cmd.Parameters.AddWithValue("@NumeroStockH", numeroStockH);
                         cmd.Parameters.AddWithValue("@NumeroJaugeH", numeroJauge);
                         cmd.Parameters.AddWithValue("@DateOperationH", Convert.ToDateTime(TbxDateJ.Text));
                         cmd.Parameters.AddWithValue("@CodeCiterneH", _codeCiterne);

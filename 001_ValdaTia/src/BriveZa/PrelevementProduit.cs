@@ -166,9 +166,9 @@ namespace ValdaTia.BriveZa
 			// This recomputes only on Enter, and only when both index boxes hold text.
 			if (e.KeyChar == '\r' && !string.IsNullOrEmpty(TbxIndexDebut.Text) && !string.IsNullOrEmpty(TbxIndexFin.Text))
 			{
-				int vIndefin2 = Convert.ToInt32(TbxIndexDebut.Text);
-				int vIndefin2_ = Convert.ToInt32(TbxIndexFin.Text);
-				vLitrage = vIndefin2_ - vIndefin2;
+				int vIndexDebut = Convert.ToInt32(TbxIndexDebut.Text);
+				int vIndexFin = Convert.ToInt32(TbxIndexFin.Text);
+				vLitrage = vIndexFin - vIndexDebut;
 				// "### ###" groups digits, e.g. 15250 - 12000 = 3250 gives "3 250". Zero gives an
 				// empty string, which Valider then rejects.
 				TbxLitrage.Text = vLitrage.ToString("### ###");
@@ -179,9 +179,9 @@ namespace ValdaTia.BriveZa
 		{
 			if (e.KeyChar == '\r' && !string.IsNullOrEmpty(TbxIndexDebut.Text) && !string.IsNullOrEmpty(TbxIndexFin.Text))
 			{
-				int vIndefin2 = Convert.ToInt32(TbxIndexDebut.Text.Replace(" ", ""));
-				int vIndefin2_ = Convert.ToInt32(TbxIndexFin.Text.Replace(" ", ""));
-				vLitrage = vIndefin2_ - vIndefin2 - 1;
+				int vIndexDebut = Convert.ToInt32(TbxIndexDebut.Text.Replace(" ", ""));
+				int vIndexFin = Convert.ToInt32(TbxIndexFin.Text.Replace(" ", ""));
+				vLitrage = vIndexFin - vIndexDebut - 1;
 				TbxLitrage.Text = vLitrage.ToString("### ###");
 			}
 		}
@@ -190,11 +190,11 @@ namespace ValdaTia.BriveZa
 		{
 			if (!string.IsNullOrEmpty(TbxIndexDebut.Text) && !string.IsNullOrEmpty(TbxIndexFin.Text))
 			{
-				int vIndefin2 = Convert.ToInt32(TbxIndexDebut.Text.Replace(" ", ""));
-				int vIndefin2_ = Convert.ToInt32(TbxIndexFin.Text.Replace(" ", ""));
+				int vIndexDebut = Convert.ToInt32(TbxIndexDebut.Text.Replace(" ", ""));
+				int vIndexFin = Convert.ToInt32(TbxIndexFin.Text.Replace(" ", ""));
 				// This recomputes on every change to the end index. Spaces are stripped so grouped
 				// text such as "15 250" still parses.
-				vLitrage = vIndefin2_ - vIndefin2;
+				vLitrage = vIndexFin - vIndexDebut;
 				TbxLitrage.Text = vLitrage.ToString("### ###");
 			}
 		}

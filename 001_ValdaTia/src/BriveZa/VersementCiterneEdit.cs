@@ -49,11 +49,11 @@ namespace ValdaTia.BriveZa
                 // Must run before the parameters are built, since CodeProd and LibProd come from
                 // the chosen tank's fuel.
                 CodeLibProd(MyPub.JibCode(CboCiterne));
-                decimal Jlit;
+                decimal vLitrage;
                 // Parsed with the invariant culture, so the decimal mark is a dot: "1250.5" gives
                 // 1250.5 on any machine. Text that is not a number throws here, before anything is
                 // written.
-                Jlit = Convert.ToDecimal(TbxLitrage.Text, System.Globalization.CultureInfo.InvariantCulture);
+                vLitrage = Convert.ToDecimal(TbxLitrage.Text, System.Globalization.CultureInfo.InvariantCulture);
                 // Delete then insert keyed on Numero, so saving a reopened entry replaces its row.
                 // The StockCarb line is inserted every time, under a fresh number, as an incoming
                 // ('E') movement of the litres.
@@ -80,7 +80,7 @@ namespace ValdaTia.BriveZa
                 new SqlParameter("@NumStock", (object)MyPub.DeterminerNum("StockCarb") ?? DBNull.Value),
                 new SqlParameter("@CodeProd", (object)CodeProd ?? ""),
                 new SqlParameter("@LibProd", (object)LibProd ?? ""),
-                new SqlParameter("@Quantite", Jlit));
+                new SqlParameter("@Quantite", vLitrage));
                 btnAnnuler.Visible = false;
                 btnQuitter.BringToFront();
                 MyPub.ClearForm(this);

@@ -214,7 +214,7 @@ namespace ValdaTia
             ((DevExpress.XtraBars.BarItem)sMnListeCliAff).Caption = "Liste des Clients Affiliés";
             ((DevExpress.XtraBars.BarItem)sMnListeCliAff).Id = 900;
             ((DevExpress.XtraBars.BarItem)sMnListeCliAff).Name = "sMnListeCliAff";
-            ((DevExpress.XtraBars.BarItem)sMnListeCliAff).ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.sMnListeCliAff_ItemClick);
+            sMnListeCliAff.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.sMnListeCliAff_ItemClick);
             ((DevExpress.XtraBars.BarItem)sMnListeEtab).Caption = "Liste des Ets Payeurs";
             ((DevExpress.XtraBars.BarItem)sMnListeEtab).Id = 901;
             ((DevExpress.XtraBars.BarItem)sMnListeEtab).Name = "sMnListeEtab";

@@ -203,7 +203,7 @@ namespace ValdaTia
             base.Dispose(disposing);
         }
         #endregion
-        #region XWinForm Désigner 
+        #region Windows Form Désigner 
         private System.ComponentModel.IContainer components;
 
         [System.Diagnostics.DebuggerStepThrough()]

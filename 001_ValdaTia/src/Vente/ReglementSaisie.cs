@@ -748,7 +748,7 @@ namespace ValdaTia.Vente
             // Echeance is the CheckState as a byte: 0 unchecked, 1 checked, 2 indeterminate.
             MyPub.ExecQuery(qry,
                 new SqlParameter("@Guid", guid.ToString()),
-                new SqlParameter("@Numero", (object)(MyPub.typeAction == 2 ? Convert.ToInt32(MyPub.vNumero) : 0)),
+                new SqlParameter("@Numero", MyPub.typeAction == 2 ? Convert.ToInt32(MyPub.vNumero) : 0),
                 new SqlParameter("@DateReg", TbxDate.Value.ToString("yyyy/MM/dd")),
                 new SqlParameter("@CodeTier", MyPub.vCode ?? ""),
                 new SqlParameter("@NomTier", MyPub.vLibelle ?? ""),

@@ -104,21 +104,21 @@ namespace ValdaTia.Vente
                 MyPub.ExecQuery(this.qry, new SqlParameter[] { new SqlParameter("@Numero", this.LbNumero.Text), new SqlParameter("@TypeTier", MyPub.TypeTier) });
                 // The number is drawn again after the delete, so the saved Numero can differ from
                 // the one shown before saving.
-                string str1 = MyPub.DeterminerNum("CertifRs");
+                string numero = MyPub.DeterminerNum("CertifRs");
                 // BtnPrint prints MyPub.vNumero. Selecting invoices also overwrites it.
                 MyPub.vNumero = this.BtnFacture.Text;
-                this.LbNumero.Text = str1;
-                string text = this.LbRef.Text;
+                this.LbNumero.Text = numero;
+                string reference = this.LbRef.Text;
                 // This is a positional INSERT, so the parameter order must match the CertifRs
                 // column order. Montant receives TbxMontantNet, the amount after credits, which is
                 // the base the rate was applied to.
                 this.qry = "INSERT INTO CertifRs VALUES(@Numero,@Facture,@TypeTier,@Reference,@CodeTier,@NomTier,@Adresse,@Ville,@MatFiscal,@Montant,@TauxRs,@MontantRs,@MontantNet,@DateRs,@RefAutreAvoir,@MontantAutreAvoir)";
                 MyPub.ExecQuery(this.qry, new SqlParameter[]
                 {
-                    new SqlParameter("@Numero", str1),
+                    new SqlParameter("@Numero", numero),
                     new SqlParameter("@Facture", this.BtnFacture.Text),
                     new SqlParameter("@TypeTier", MyPub.TypeTier),
-                    new SqlParameter("@Reference", text),
+                    new SqlParameter("@Reference", reference),
                     new SqlParameter("@CodeTier", MyPub.JibCodeText(this.TbxSociete)),
                     new SqlParameter("@NomTier", MyPub.JibLibText(this.TbxSociete)),
                     new SqlParameter("@Adresse", this.TbxAdresse.Text),
@@ -138,9 +138,9 @@ namespace ValdaTia.Vente
                 {
                     if (this.gridView1.IsRowSelected(rowHandle))
                     {
-                        int num = Convert.ToInt32(this.gridView1.GetRowCellValue(rowHandle, "Numero").ToString());
+                        int numeroDocument = Convert.ToInt32(this.gridView1.GetRowCellValue(rowHandle, "Numero").ToString());
                         this.qry = "INSERT INTO CertifRsFacture VALUES(@Numero,@NumeroDocument,@TypeTier)";
-                        MyPub.ExecQuery(this.qry, new SqlParameter[] { new SqlParameter("@Numero", str1), new SqlParameter("@NumeroDocument", num), new SqlParameter("@TypeTier", MyPub.TypeTier) });
+                        MyPub.ExecQuery(this.qry, new SqlParameter[] { new SqlParameter("@Numero", numero), new SqlParameter("@NumeroDocument", numeroDocument), new SqlParameter("@TypeTier", MyPub.TypeTier) });
                     }
                 }
                 // Linked credit notes are likewise excluded from the list built in
@@ -149,9 +149,9 @@ namespace ValdaTia.Vente
                 {
                     if (this.gridView2.IsRowSelected(rowHandle))
                     {
-                        int num = Convert.ToInt32(this.gridView2.GetRowCellValue(rowHandle, "Numero").ToString());
+                        int numeroDocument = Convert.ToInt32(this.gridView2.GetRowCellValue(rowHandle, "Numero").ToString());
                         this.qry = "INSERT INTO CertifRsAvoir VALUES(@Numero,@NumeroDocument,@TypeTier)";
-                        MyPub.ExecQuery(this.qry, new SqlParameter[] { new SqlParameter("@Numero", str1), new SqlParameter("@NumeroDocument", num), new SqlParameter("@TypeTier", MyPub.TypeTier) });
+                        MyPub.ExecQuery(this.qry, new SqlParameter[] { new SqlParameter("@Numero", numero), new SqlParameter("@NumeroDocument", numeroDocument), new SqlParameter("@TypeTier", MyPub.TypeTier) });
                     }
                 }
                 MyPub.ClearForm((Form)this);
@@ -206,10 +206,10 @@ namespace ValdaTia.Vente
                 return;
             // Convert.ToDecimal parses with the current culture and throws on text that is not a
             // number.
-            decimal num = Convert.ToDecimal(this.TbxMontantNet.Text);
+            decimal montantNet = Convert.ToDecimal(this.TbxMontantNet.Text);
             this.vTauxRs = Convert.ToDecimal(this.TbxRs.Text);
-            this.vMntRs = Math.Round(num * (this.vTauxRs / 100M), 3);
-            this.vMntNet = num - this.vMntRs;
+            this.vMntRs = Math.Round(montantNet * (this.vTauxRs / 100M), 3);
+            this.vMntNet = montantNet - this.vMntRs;
             this.LbRs.Text = this.vMntRs.ToString("### ###.000");
             this.LbNet.Text = this.vMntNet.ToString("### ###.000");
         }
@@ -225,16 +225,16 @@ namespace ValdaTia.Vente
         /// </summary>
         private void gridView1_SelectionChanged(object sender, DevExpress.Data.SelectionChangedEventArgs e)
         {
-            Decimal num1 = new Decimal();
-            string str1 = "";
-            string str2 = "";
+            Decimal total = new Decimal();
+            string references = "";
+            string numeros = "";
             for (int rowHandle = 0; rowHandle < this.gridView1.DataRowCount; ++rowHandle)
             {
                 if (this.gridView1.IsRowSelected(rowHandle))
                 {
-                    num1 += Convert.ToDecimal(this.gridView1.GetRowCellValue(rowHandle, "NetTtc").ToString());
-                    str1 = str1 + this.gridView1.GetRowCellValue(rowHandle, "Reference").ToString() + "/";
-                    str2 = str2 + this.gridView1.GetRowCellValue(rowHandle, "Numero").ToString() + "/";
+                    total += Convert.ToDecimal(this.gridView1.GetRowCellValue(rowHandle, "NetTtc").ToString());
+                    references = references + this.gridView1.GetRowCellValue(rowHandle, "Reference").ToString() + "/";
+                    numeros = numeros + this.gridView1.GetRowCellValue(rowHandle, "Numero").ToString() + "/";
                 }
             }
             // Any selection change resets the rate. TbxMontantNet is set to the plain total below,
@@ -276,10 +276,10 @@ namespace ValdaTia.Vente
                 }
                 // These lines overwrite the amount, reference and number read from the focused
                 // invoice with the totals of the whole selection.
-                this.TbxMontant.Text = num1.ToString();
-                this.TbxMontantNet.Text = num1.ToString();
-                this.LbRef.Text = str1;
-                this.BtnFacture.Text = str2;
+                this.TbxMontant.Text = total.ToString();
+                this.TbxMontantNet.Text = total.ToString();
+                this.LbRef.Text = references;
+                this.BtnFacture.Text = numeros;
             }
             this.CalculerRs();
         }
@@ -291,18 +291,18 @@ namespace ValdaTia.Vente
         /// </summary>
         private void CalculAvoirGrid()
         {
-            Decimal num = new Decimal();
+            Decimal montantAvoirs = new Decimal();
             this.TbxMontantNet.Text = this.TbxMontant.Text;
             this.TbxMontantAvoir.Text = "0.000";
             for (int rowHandle = 0; rowHandle < this.gridView2.DataRowCount; ++rowHandle)
             {
                 if (this.gridView2.IsRowSelected(rowHandle))
-                    num += (Decimal)this.gridView2.GetRowCellValue(rowHandle, "NetTtc");
+                    montantAvoirs += (Decimal)this.gridView2.GetRowCellValue(rowHandle, "NetTtc");
             }
             if (!string.IsNullOrEmpty(this.TbxAutreAvoir.Text))
-                num += Convert.ToDecimal(this.TbxAutreAvoir.Text);
-            this.TbxMontantAvoir.Text = num.ToString();
-            this.TbxMontantNet.Text = (Convert.ToDecimal(this.TbxMontant.Text) - num).ToString();
+                montantAvoirs += Convert.ToDecimal(this.TbxAutreAvoir.Text);
+            this.TbxMontantAvoir.Text = montantAvoirs.ToString();
+            this.TbxMontantNet.Text = (Convert.ToDecimal(this.TbxMontant.Text) - montantAvoirs).ToString();
         }
 
         /// <summary>
@@ -311,14 +311,14 @@ namespace ValdaTia.Vente
         /// </summary>
         private void gridControl1_Click(object sender, EventArgs e)
         {
-            string str1 = this.gridView1.GetFocusedRowCellValue("CodeTier").ToString();
+            string codeTier = this.gridView1.GetFocusedRowCellValue("CodeTier").ToString();
             this.gridControl2.DataSource = (object)null;
             using (SqlConnection sqlConnection = new SqlConnection(ParametrageBase.GetConnectionString()))
             {
                 sqlConnection.Open();
                 this.qry = "SELECT Numero,NumDocAnnexe,DateDocument,CodeTier,NomTier,NetTtc FROM " + this.vArtTableAvoir + " WHERE CodeTier = @CodeTier AND Numero NOT IN (SELECT NumeroDocument FROM CertifRsAvoir WHERE TypeTier = @TypeTier) ORDER BY Numero DESC";
                 SqlCommand sqlCommand = new SqlCommand(this.qry, sqlConnection);
-                sqlCommand.Parameters.AddWithValue("@CodeTier", str1);
+                sqlCommand.Parameters.AddWithValue("@CodeTier", codeTier);
                 sqlCommand.Parameters.AddWithValue("@TypeTier", MyPub.TypeTier);
                 SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
                 if (sqlDataReader.HasRows)

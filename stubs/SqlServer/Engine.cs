@@ -922,7 +922,7 @@ public sealed class Session : ICatalog, IDisposable
         var res = new List<(string, TType, List<Tok>, bool)>();
         foreach (var d in SplitCommas(t, from, to))
         {
-            var x = d.Where(y => !y.IsOp("(") || true).ToList();
+            var x = d.ToList();
             if (x.Count == 0) continue;
             if (x[0].IsOp("(")) x.RemoveAt(0);
             if (x.Count > 0 && x[^1].IsOp(")") && x.Count(y => y.IsOp("(")) < x.Count(y => y.IsOp(")"))) x.RemoveAt(x.Count - 1);
@@ -1033,7 +1033,7 @@ public sealed class Session : ICatalog, IDisposable
     {
         if (!t[1].Is("CHECKIDENT")) return;
         var a = SplitCommas(t, 3, t.FindLastIndex(x => x.IsOp(")")));
-        var table = Funcs.ObjName(Funcs.Text(a[0][0].K == K.Str ? a[0][0].V : a[0][0].V)); var tq = table.Replace("'", "''");
+        var table = Funcs.ObjName(Funcs.Text(a[0][0].V)); var tq = table.Replace("'", "''");
         var row = Query($"SELECT cur, used FROM __identity WHERE tbl = '{tq}'", false).Rows.FirstOrDefault() ?? throw new SqlError(7997, $"'{table}' does not contain an identity column.");
         if (a.Count > 1 && a[1][0].Is("RESEED"))
         {

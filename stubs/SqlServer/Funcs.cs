@@ -291,7 +291,7 @@ public static class Funcs
         if (t.Name == "bit") return (long)Bit(v) != 0;
         if (t.IsExact) { if (v is long l) return (decimal)l; if (TryNum(v, out var d)) return (decimal)d; throw new SqlError(8114, $"Error converting '{v}' to numeric."); }
         if (t.Name is "float" or "real") return TryNum(v, out var f) ? f : throw new SqlError(8114, $"Error converting '{v}' to float.");
-        if (t.IsDate) return t.Name == "time" ? ToDate(v) : ToDate(v);
+        if (t.IsDate) return ToDate(v);
         if (t.Name == "uniqueidentifier") return v is byte[] b && b.Length == 16 ? new Guid(b) : Guid.Parse(Text(v));
         if (t.Name is "varbinary" or "binary" or "image") return v is byte[] ? v : Encoding.UTF8.GetBytes(Text(v));
         var s = Text(v);

@@ -203,7 +203,7 @@ sealed class Connection
         if (ps >= 512 && ps <= 32767) packetSize = ps;
         w.EnvChange(1, session.DbName, "master");
         w.Message(false, 5701, 2, 0, $"Changed database context to '{session.DbName}'.");
-        w.EnvChangeBytes(7, new byte[] { 0x09, 0x04, 0xD0, 0x00, 0x34 }, Array.Empty<byte>());
+        w.EnvChangeBytes(7, TdsWriter.Collation, Array.Empty<byte>());
         w.EnvChange(2, "us_english", "");
         w.LoginAck(w.TdsVersion);
         w.EnvChange(4, packetSize.ToString(), "4096");

@@ -130,7 +130,7 @@ public sealed class Rewriter
             else if (s.Sub != null)
             {
                 var sub = new Rewriter(cat, s.Sub, depthGuard + 1);
-                if (s.Sub[0].IsOp("(")) { sub.p = 0; var rows = sub.ValuesTypes(); s.Cols = rows; }
+                if (s.Sub[0].IsOp("(")) { sub.p = 0; s.Cols = sub.ValuesTypes(); }
                 else { var info = new QueryInfo(); try { sub.Query(info); } catch (SqlError) { } s.Cols = info.Items; }
             }
             else s.Cols = new List<Col>();
@@ -547,7 +547,7 @@ public sealed class Rewriter
             if (list.Count == 1) return new E("(" + list[0].S + ")", list[0].T) { Null = list[0].Null, Lit = list[0].Lit };
             return new E("(" + string.Join(", ", list.Select(e => e.S)) + ")", null);
         }
-        if (x.IsOp("-") || x.IsOp("+") || x.IsOp("~")) { var e = Expr(7); return new E($"{(x.V == "~" ? "~" : x.V)}{e.S}", e.T) { Lit = e.Lit }; }
+        if (x.IsOp("-") || x.IsOp("+") || x.IsOp("~")) { var e = Expr(7); return new E($"{x.V}{e.S}", e.T) { Lit = e.Lit }; }
         if (x.IsOp("*")) return new E("*", null);
         if (x.K != K.Id) throw new SqlError(102, $"Incorrect syntax near '{x.V}'.");
         if (!x.Q)

@@ -71,7 +71,7 @@ public sealed class TdsWriter
     public readonly MemoryStream Buf = new();
     readonly BinaryWriter w;
     public uint TdsVersion = 0x74000004;
-    static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
+    internal static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
     public TdsWriter() { w = new BinaryWriter(Buf, Encoding.Unicode); }
 
     public void Byte(byte b) => w.Write(b);

@@ -42,7 +42,7 @@ namespace DevExpress.XtraEditors.Repository
         }
         internal object Parse(string text)
         {
-            if (NumericDigits >= 0) return decimal.TryParse(text, out decimal v) ? v : (object)(text.Length == 0 ? 0m : (object)text);
+            if (NumericDigits >= 0) return decimal.TryParse(text, out decimal v) ? v : text.Length == 0 ? 0m : (object)text;
             return text;
         }
     }

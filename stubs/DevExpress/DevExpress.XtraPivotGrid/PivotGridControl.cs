@@ -77,8 +77,8 @@ namespace DevExpress.XtraPivotGrid
                 result.Rows.Add(values.ToArray());
             }
             foreach (var g in rows.GroupBy(r => Key(r, rowFields)).OrderBy(g => g.Key).Where(g => rowFields.Count > 0))
-                AddRow(rowFields.Select(f => (object)Convert.ToString(g.First()[DataHelper.FindColumn(table, f.ColumnName)])), g.ToList());
-            AddRow(rowFields.Select((f, i) => (object)(i == 0 ? "Total général" : "")), rows);
+                AddRow(rowFields.Select(f => Convert.ToString(g.First()[DataHelper.FindColumn(table, f.ColumnName)])), g.ToList());
+            AddRow(rowFields.Select((f, i) => i == 0 ? "Total général" : ""), rows);
             return result;
         }
     }

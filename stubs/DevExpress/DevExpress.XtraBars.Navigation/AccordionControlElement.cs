@@ -18,7 +18,7 @@ namespace DevExpress.XtraBars.Navigation
         public bool Expanded { get; set; }
         public bool Visible { get => visible; set { visible = value; OwnerControl?.Rebuild(); } }
         public bool Enabled { get; set; } = true;
-        public AccordionElementImageOptions ImageOptions { get; } = new AccordionElementImageOptions();
+        public AccordionControlImageOptions ImageOptions { get; } = new AccordionControlImageOptions();
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public event EventHandler Click;
 

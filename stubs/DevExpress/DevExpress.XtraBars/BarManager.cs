@@ -15,7 +15,7 @@ namespace DevExpress.XtraBars
         public BarManager() { }
         public BarManager(IContainer container) { container?.Add(this); }
         public Bars Bars { get; } = new Bars();
-        public BarManagerItems Items { get; } = new BarManagerItems();
+        public BarItems Items { get; } = new BarItems();
         public DevExpress.XtraGrid.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraGrid.RepositoryItemCollection();
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
         public Control Form { get; set; }

@@ -14,7 +14,7 @@ namespace DevExpress.XtraEditors.Repository
         public char PasswordChar { get => passwordChar; set { passwordChar = value; Changed?.Invoke(); } }
         public bool UseSystemPasswordChar { get => useSystemPasswordChar; set { useSystemPasswordChar = value; Changed?.Invoke(); } }
         public DefaultBoolean UseAdvancedMode { get; set; }
-        public AdvancedModeOptions AdvancedModeOptions { get; } = new AdvancedModeOptions();
+        public TextEditAdvancedModeOptions AdvancedModeOptions { get; } = new TextEditAdvancedModeOptions();
         public MaskProperties Mask { get; } = new MaskProperties();
         public DevExpress.Data.Mask.Internal.MaskSettings<MaskType> MaskSettings { get; } = new DevExpress.Data.Mask.Internal.MaskSettings<MaskType>();
         public HorzAlignment TextAlignment { get; set; }

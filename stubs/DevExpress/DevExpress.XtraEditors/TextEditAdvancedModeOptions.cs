@@ -1,11 +1,11 @@
-// Stand-in for DevExpress AdvancedModeOptions: animation options of a text editor (stored only).
+// Stand-in for DevExpress TextEditAdvancedModeOptions: animation options of a text editor (stored only).
 using System;
 using System.Windows.Forms;
 using DevExpress.Utils;
 
-namespace DevExpress.XtraEditors.Repository
+namespace DevExpress.XtraEditors
 {
-    public class AdvancedModeOptions
+    public class TextEditAdvancedModeOptions
     {
         public DefaultBoolean AllowCaretAnimation { get; set; }
         public DefaultBoolean AllowSelectionAnimation { get; set; }

@@ -55,7 +55,7 @@ namespace ValdaTia.Tests
 
         static object Valeur(string qry) => ParametrageBase.ExecuteScalar(qry);
 
-        static KeyPressEventArgs Entree => new KeyPressEventArgs((char)13);
+        static KeyPressEventArgs Entree => new KeyPressEventArgs((char)Keys.Return);
 
         /// <summary>Logs in as ADMIN through the login window and returns the main menu.</summary>
         static EasyMenu Menu()

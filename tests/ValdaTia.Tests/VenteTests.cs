@@ -66,7 +66,7 @@ namespace ValdaTia.Tests
                 if (Equals(vue.GetRowCellValue(i, champ)?.ToString(), valeur?.ToString())) return i;
             return -1;
         }
-        static void Entree(Control c) => Evenement(c, "OnKeyPress", new KeyPressEventArgs((char)13));
+        static void Entree(Control c) => Evenement(c, "OnKeyPress", new KeyPressEventArgs((char)Keys.Return));
 
         /// <summary>Picks a code in the SelectForm the screen opens, once it is shown; other dialogs are closed.</summary>
         static Action<Form> Choisir(string code)

@@ -65,10 +65,7 @@ namespace ValdaTia.Acceuil
 
             qry = $"SELECT * FROM TmpStat ORDER BY NbrMois,NomDocument";
             rd = MyPub.ExecuteReaderSelect(qry);
-            if (rd.HasRows && rd.Read())
-            {
-                pGridview1.DataSource = rd;
-            }
+            rd.Close();
 
             ChartControl chartControl = new ChartControl
             {

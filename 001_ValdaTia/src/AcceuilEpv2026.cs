@@ -48,6 +48,7 @@ namespace ValdaTia
                 if (this.Controls.Count > 0 && mainPanel != null)
                 {
                     mainPanel.SuspendLayout();
+                    Panel oldPanel = mainPanel;
                     // Every resize throws away the whole screen and rebuilds it from scratch.
                     // Cards are recreated and replay their delayed appearance each time.
                     this.Controls.Clear();
@@ -55,11 +56,26 @@ namespace ValdaTia
                     // CreateWelcomeScreen has reassigned mainPanel, so this resumes the newly
                     // built panel, not the one suspended above.
                     mainPanel.ResumeLayout();
+                    ReleaseChildResources(oldPanel);
+                    oldPanel.Dispose();
                 }
             }
             finally
             {
                 isResizing = false;
+            }
+        }
+
+        private static void ReleaseChildResources(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                ReleaseChildResources(child);
+                PictureBox pictureBox = child as PictureBox;
+                if (pictureBox != null && pictureBox.Image != null)
+                    pictureBox.Image.Dispose();
+                if (!ReferenceEquals(child.Font, parent.Font))
+                    child.Font.Dispose();
             }
         }
 
@@ -253,6 +269,7 @@ namespace ValdaTia
             
             // Affichage différé avec timer
             Timer timer = new Timer { Interval = delay };
+            card.Disposed += (s, e) => timer.Dispose();
             timer.Tick += (s, e) =>
             {
                 card.Visible = true;
@@ -271,12 +288,14 @@ namespace ValdaTia
                     else
                     {
                         fadeTimer.Stop();
+                        fadeTimer.Dispose();
                     }
                 };
                 fadeTimer.Start();
                 
                 // Stopping inside Tick makes the delay fire only once.
                 timer.Stop();
+                timer.Dispose();
             };
             timer.Start();
         }

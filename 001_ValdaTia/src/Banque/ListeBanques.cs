@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -44,10 +45,9 @@ namespace ValdaTia.Banque
                 cn.Open();
                 SqlCommand cmd = new SqlCommand(qry, cn);
                 SqlDataReader dr = cmd.ExecuteReader();
-                if (dr.HasRows)
-                {
-                   gridControl1.DataSource = dr;
-                }
+                DataTable dt = new DataTable();
+                dt.Load(dr);
+                gridControl1.DataSource = dt;
                 dr.Close();
                 cn.Close();
             }
@@ -88,7 +88,7 @@ namespace ValdaTia.Banque
             // Saving always deletes the row with this code first and then inserts it again, so
             // creating and editing follow the same path. The code box is locked while editing, so
             // the delete and insert act on the same row.
-            MyPub.DeleteRow("Banque", TbxCode.Text.Trim(), "NoMessageConfirm");
+            MyPub.DeleteRow("Banque", TbxCode.Text, "NoMessageConfirm");
 
             // The insert gives no column list, so the Banque columns must stay in the order Code,
             // Libelle, LibelleLong, BIC, IBAN. The short-name box fills Libelle and the long-name
@@ -128,6 +128,8 @@ namespace ValdaTia.Banque
 
         private void gridControl1_DoubleClick(object sender, EventArgs e)
         {
+            if (gridView1.GetFocusedRowCellValue("Code") == null)
+                return;
             btnAnnuler.Visible = true;
             btnAnnuler.BringToFront();
 

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace ValdaTia.Banque
@@ -124,7 +125,10 @@ namespace ValdaTia.Banque
                 System.Data.SqlClient.SqlDataReader dr = cmd.ExecuteReader();
                 if (dr.HasRows)
                 {
-                    gridControl1.DataSource = dr;
+                    DataTable dtTarif = new DataTable();
+                    dtTarif.Load(dr);
+                    gridControl1.DataMember = "";
+                    gridControl1.DataSource = dtTarif;
                 }
                 dr.Close();
                 NewConn.Close();
@@ -137,8 +141,7 @@ namespace ValdaTia.Banque
 
         /// <summary>
         /// Loads the operation by its number into the controls. When several rows share that
-        /// number, each read overwrites the fields, so the values shown come from the last row
-        /// returned.
+        /// number, fee rows are skipped, so the values shown come from the operation row.
         /// </summary>
         private void RemplirForm()
         {
@@ -153,6 +156,7 @@ namespace ValdaTia.Banque
                 {
                     while (DrM.Read())
                     {
+                        if (DrM["TypeDocument"].ToString() == "FRABAN") continue;
                         BtnBen.Text = DrM["CodeTier"].ToString() + " : " + DrM["NomTier"];
                         CbTypeBen.Text = DrM["TypeTier"].ToString();
                         TbxReference.Text = DrM["NumeroPiece"].ToString();
@@ -168,10 +172,12 @@ namespace ValdaTia.Banque
                         if (Convert.ToDecimal(DrM["Debit"].ToString()) != 0)
                         {
                             TbxMontant.Text = DrM["Debit"].ToString();
+                            CbDebitCredit.Text = "Debit";
                         }
                         else
                         {
                             TbxMontant.Text = DrM["Credit"].ToString();
+                            CbDebitCredit.Text = "Credit";
                         }
 
                         ChEch.Checked = Convert.ToBoolean(DrM["Echeance"]);
@@ -238,8 +244,9 @@ namespace ValdaTia.Banque
             }
 
             // The beneficiary must be non-empty and the amount greater than zero.
-            // Convert.ToDecimal throws on text it cannot parse.
-            if (string.IsNullOrEmpty(BtnBen.Text) || Convert.ToDecimal(TbxMontant.Text) <= 0)
+            // Amount text that cannot be parsed is refused.
+            decimal vMontant;
+            if (string.IsNullOrEmpty(BtnBen.Text) || !decimal.TryParse(TbxMontant.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out vMontant) || vMontant <= 0)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Vérifier les informations fournis, Opération Annulée", Application.CompanyName, MessageBoxButtons.OK);
                 return;
@@ -286,7 +293,7 @@ namespace ValdaTia.Banque
                     "@NomTier," +
                     "@CodeNature," +
                     "@LibNature," +
-                    Convert.ToDecimal(TbxMontant.Text).ToString() + "," +
+                    vMontant.ToString(CultureInfo.InvariantCulture) + "," +
                     "0," +
                     "@NumeroPiece," +
                     Convert.ToByte(ChEch.CheckState).ToString() + "," +
@@ -318,7 +325,7 @@ namespace ValdaTia.Banque
                     "@CodeNature," +
                     "@LibNature," +
                     "0," +
-                    Convert.ToDecimal(TbxMontant.Text).ToString() + "," +
+                    vMontant.ToString(CultureInfo.InvariantCulture) + "," +
                     "@NumeroPiece," +
                     Convert.ToByte(ChEch.CheckState).ToString() + "," +
                     "'" + TbxDateEcheance.Value.ToString("yyyy/MM/dd") + "'," +
@@ -375,7 +382,7 @@ namespace ValdaTia.Banque
                         "@NomTier," +
                         "'88'," +
                         "'Prelevement Compte'," +
-                        Convert.ToDecimal(vMontFrais).ToString() + "," +
+                        Convert.ToDecimal(vMontFrais).ToString(CultureInfo.InvariantCulture) + "," +
                         "0," +
                         "@NumeroPiece," +
                         Convert.ToByte(ChEch.CheckState).ToString() + "," +

@@ -169,7 +169,7 @@ namespace ValdaTia
                 new SqlParameter("@CodeVisible", Convert.ToByte(ChVisible.CheckState).ToString()));
 
             //Renseigner le nom de l'imprimante à utiliser
-            MyParam.vImprimanteBC = CbCons.Text;
+            MyParam.vImprimanteBC = CbPrinter.Text;
 
             XtraMessageBox.Show("Enregistrement des Paramètres Terminé ... ", Application.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 

@@ -44,12 +44,12 @@ namespace ValdaTia.BonsPrepayes
         
 
         /// <summary>
-        /// Stores one row per loop pass; only empty fields are checked, so non-numeric text makes
-        /// Convert.ToInt32 throw FormatException.
+        /// Stores one row per loop pass; empty or non-numeric fields show the validation message.
         /// </summary>
         private void BtnValider_Click(object sender, EventArgs e)
         {
-            if (TbxSerie.Text != string.Empty && TbxPCarn.Text != string.Empty && TbxNbrCar.Text != string.Empty && TbxPBon.Text != string.Empty && TbxNbrCarn.Text != string.Empty && TbxValBon.Text != string.Empty)
+            int n;
+            if (TbxSerie.Text != string.Empty && int.TryParse(TbxPCarn.Text, out n) && int.TryParse(TbxNbrCar.Text, out n) && int.TryParse(TbxPBon.Text, out n) && int.TryParse(TbxNbrCarn.Text, out n) && int.TryParse(TbxValBon.Text, out n))
             {
                 int PCarn = Convert.ToInt32(TbxPCarn.Text);
                 int NbrCar = Convert.ToInt32(TbxNbrCar.Text);

@@ -202,7 +202,8 @@ namespace ValdaTia.BriveZa
             _codeCarb = gridView1.GetFocusedRowCellValue("CodeCarburant")?.ToString();
             _libCarb = gridView1.GetFocusedRowCellValue("NomCarburant")?.ToString();
 
-            _litrageTheo = GetLitreTheorique(_codeCarb);
+            TbxNbreLitreJ.Enabled = true;
+            _litrageTheo = GetLitreTheorique(_codeCiterne);
             TbxNbLiTh.Text = _litrageTheo.ToString();
             // Stored for the HistJauge insert. It is read once per selection.
             _prixUnitaireTTC = GetPuTTC_Carburant(_codeCarb);
@@ -212,18 +213,18 @@ namespace ValdaTia.BriveZa
         }
 
         /// <summary>
-        /// Returns QteJauge from the HistJauge row with the highest Numero for this fuel code, or 0
+        /// Returns QteJauge from the HistJauge row with the highest Numero for this tank code, or 0
         /// when there is no row or the value is NULL.
         /// </summary>
-        private decimal GetLitreTheorique(string codeCarb)
+        private decimal GetLitreTheorique(string codeCiterne)
         {
             decimal litreTheorique = 0;
-            string sql = "SELECT TOP 1 QteJauge FROM HistJauge WHERE CodeCarb = @CodeCarb ORDER BY Numero DESC";
+            string sql = "SELECT TOP 1 QteJauge FROM HistJauge WHERE CodeCiterne = @CodeCiterne ORDER BY Numero DESC";
 
             using (SqlConnection con = new SqlConnection(ParametrageBase.GetConnectionString()))
             using (SqlCommand cmd = new SqlCommand(sql, con))
             {
-                cmd.Parameters.AddWithValue("@CodeCarb", codeCarb);
+                cmd.Parameters.AddWithValue("@CodeCiterne", codeCiterne);
                 con.Open();
                 object result = cmd.ExecuteScalar();
                 if (result != DBNull.Value && result != null)

@@ -76,7 +76,7 @@ namespace ValdaTia.BriveZa
             // Saving always deletes any row with this code before inserting, without asking. This
             // is how an edit replaces the row it was loaded from, since the code box is locked
             // during an edit.
-            MyPub.DeleteRow("Citerne", TbxCode.Text.Trim(), "NoMessageConfirm");
+            MyPub.DeleteRow("Citerne", TbxCode.Text, "NoMessageConfirm");
             qry = "INSERT INTO Citerne(Code,Libelle,CodeCarburant,NomCarburant,Capacite,Seuil) VALUES(@Code,@Libelle,@CodeCarburant,@NomCarburant,@Capacite,@Seuil)";
             MyPub.ExecQuery(qry, new SqlParameter[]
             {
@@ -105,6 +105,8 @@ namespace ValdaTia.BriveZa
 
         private void gridControl1_DoubleClick(object sender, EventArgs e)
         {
+            if (gridView1.GetFocusedRowCellValue("Code") == null)
+                return;
             // Entering edit mode puts Annuler over Quitter at the shared location.
             btnAnnuler.Visible = true;
             btnAnnuler.BringToFront();
@@ -144,7 +146,7 @@ namespace ValdaTia.BriveZa
 
         private void gridControl1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Delete)
+            if (e.KeyCode == Keys.Delete && gridView1.GetFocusedRowCellValue("Code") != null)
             {
                 // Unlike the delete in Valider, this one asks for confirmation.
                 MyPub.DeleteRow("Citerne", gridView1.GetFocusedRowCellValue("Code").ToString(), "MessageConfirm");

@@ -84,7 +84,7 @@ namespace ValdaTia.BriveZa
 
             // Saving deletes any row with this code and inserts a fresh one, so the same button
             // both creates a product and overwrites one loaded from the grid.
-            MyPub.DeleteRow("Carburant", TbxCode.Text.Trim(), "NoMessageConfirm");
+            MyPub.DeleteRow("Carburant", TbxCode.Text, "NoMessageConfirm");
 
             // PaHTM3 and PaTtcM3 are always written as 0 from this screen.
             qry = "INSERT INTO Carburant (Code,Libelle,PAHT,PVHT,CodeTva,TauxTva,PATTC,PVTTC,Seuil,PaHTM3,PaTtcM3," +
@@ -133,6 +133,8 @@ namespace ValdaTia.BriveZa
 
         private void gridControl1_DoubleClick(object sender, EventArgs e)
         {
+            if (gridView1.GetFocusedRowCellValue("Code") == null)
+                return;
             TbxCode.Text = gridView1.GetFocusedRowCellValue("Code").ToString();
 
             qry = "SELECT * FROM Carburant WHERE Code = @Code";
@@ -154,6 +156,7 @@ namespace ValdaTia.BriveZa
                     CboTva.SelectedIndex = MyPub.CbFindString(CboTva, dr["CodeTva"].ToString());
                 }
             }
+            dr.Close();
             // The code stays locked while a loaded row is edited, so the delete-and-insert on save
             // hits that same row.
             TbxCode.Enabled = false;
@@ -167,7 +170,7 @@ namespace ValdaTia.BriveZa
 
         private void gridControl1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Delete)
+            if (e.KeyCode == Keys.Delete && gridView1.GetFocusedRowCellValue("Code") != null)
             {
                 // Deleting from the grid passes "MessageConfirm"; saving passes
                 // "NoMessageConfirm".
@@ -182,6 +185,10 @@ namespace ValdaTia.BriveZa
             // Enter (char 13) triggers the conversion; other keys pass through.
             if (e.KeyChar == (char)13)
             {
+                if (string.IsNullOrEmpty(TbxPvHt.Text) || string.IsNullOrEmpty(MyPub.JibLib(CboTva)))
+                {
+                    return;
+                }
                 decimal d = (Convert.ToDecimal(TbxPvHt.Text));
                 decimal c = Convert.ToDecimal(MyPub.JibLib(CboTva));
                 // This adds VAT to the HT price. Example: 2.00 at a rate of 19 gives 2.00 * 1.19 =
@@ -255,6 +262,10 @@ namespace ValdaTia.BriveZa
         {
             if (e.KeyChar == (char)13)
             {
+                if (string.IsNullOrEmpty(TbxPvTTC.Text) || string.IsNullOrEmpty(MyPub.JibLib(CboTva)))
+                {
+                    return;
+                }
                 decimal c = Convert.ToDecimal(MyPub.JibLib(CboTva));
                 decimal a = Convert.ToDecimal(TbxPvTTC.Text);
                 // This removes VAT from the TTC price. Example: 2.38 at a rate of 19 gives 2.38 /
@@ -272,6 +283,10 @@ namespace ValdaTia.BriveZa
         {
             if (e.KeyChar == (char)13)
             {
+                if (string.IsNullOrEmpty(TbxPaTTC.Text) || string.IsNullOrEmpty(MyPub.JibLib(CboTva)))
+                {
+                    return;
+                }
                 decimal c = Convert.ToDecimal(MyPub.JibLib(CboTva));
                 decimal a = Convert.ToDecimal(TbxPaTTC.Text);
                 decimal b = (a / (1 + (c / 100)));
@@ -291,6 +306,10 @@ namespace ValdaTia.BriveZa
         {
             if (e.KeyChar == (char)13)
             {
+                if (string.IsNullOrEmpty(TbxPaHT.Text) || string.IsNullOrEmpty(MyPub.JibLib(CboTva)))
+                {
+                    return;
+                }
                 decimal d = (Convert.ToDecimal(TbxPaHT.Text));
                 decimal c = Convert.ToDecimal(MyPub.JibLib(CboTva));
                 TbxPaTTC.Text = (d * (1 + (c / 100))).ToString();

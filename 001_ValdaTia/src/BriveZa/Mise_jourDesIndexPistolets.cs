@@ -53,15 +53,18 @@ namespace ValdaTia.BriveZa
         }
         private void BtnValider_Click(object sender, EventArgs e)
         {
+            if (!decimal.TryParse(TbxIndex.Text, out decimal index))
+                return;
             qry = "UPDATE SessionIndex SET IndexActuel = @Index WHERE Pistolet = @Pistolet";
             MyPub.ExecQuery(qry,
-                new SqlParameter("@Index", (object)TbxIndex.Text ?? DBNull.Value),
+                new SqlParameter("@Index", index),
                 new SqlParameter("@Pistolet", (object)CodePist ?? DBNull.Value));
 
             btnAnnuler.Visible = false;
             btnQuitter.BringToFront();
 
             MyPub.ClearForm(this);
+            CodePist = null;
             RemplirGrid();
             TbxIndex.Enabled = false;
         }
@@ -75,6 +78,7 @@ namespace ValdaTia.BriveZa
         {
             TbxIndex.Enabled = false;
             MyPub.ClearForm(this);
+            CodePist = null;
             // btnAnnuler and btnQuitter share one location, so BringToFront decides which button
             // shows.
             this.btnQuitter.BringToFront();

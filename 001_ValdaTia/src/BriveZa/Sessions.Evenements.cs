@@ -126,7 +126,7 @@ namespace ValdaTia.BriveZa
 
         private void gridControl2_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Delete)
+            if (e.KeyCode == Keys.Delete && gridView2.GetFocusedRowCellValue("Ordre") != null)
             {
                 MyPub.ExecQuery("DELETE FROM " + vTempProduit + " WHERE Ordre = " + gridView2.GetFocusedRowCellValue("Ordre"));
                 RemplirGridArt();
@@ -138,7 +138,7 @@ namespace ValdaTia.BriveZa
 
         private void gridControl3_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Delete)
+            if (e.KeyCode == Keys.Delete && gridView3.GetFocusedRowCellValue("Numero") != null)
             {
                 int vNum = System.Convert.ToInt32(gridView3.GetFocusedRowCellValue("Numero").ToString());
                 MyPub.ExecQuery("DELETE FROM " + vTempDepense + " WHERE Numero = " + vNum);
@@ -151,12 +151,12 @@ namespace ValdaTia.BriveZa
 
         private void gridControl5_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Delete)
+            if (e.KeyCode == Keys.Delete && gridView5.GetFocusedRowCellValue("Montant") != null)
             {
                 decimal npay = System.Convert.ToDecimal(gridView5.GetFocusedRowCellValue("Montant").ToString());
                 // Lines are matched on payment name and amount, so every line sharing both values
                 // is deleted together.
-                MyPub.ExecQuery("DELETE FROM " + vTempRecette + " WHERE NomPayement = @NomPayement AND Montant = " + npay,
+                MyPub.ExecQuery("DELETE FROM " + vTempRecette + " WHERE NomPayement = @NomPayement AND Montant = " + npay.ToString(CultureInfo.InvariantCulture),
                     new SqlParameter("@NomPayement", gridView5.GetFocusedRowCellValue("NomPayement").ToString()));
                 RemplirGridReg();
                 CalculerTotal();
@@ -167,8 +167,6 @@ namespace ValdaTia.BriveZa
         {
             if (e.KeyChar == 13)
             {
-                decimal vQte = System.Convert.ToDecimal(TbxQteGaz.Text);
-                decimal vPuTtc = System.Convert.ToDecimal(TbxPuTtcGaz.Text);
                 ValiderLigneGaz();
             }
         }
@@ -196,12 +194,12 @@ namespace ValdaTia.BriveZa
                 MyPub.ExecQuery("UPDATE " + vTempAchatProduit
                     + " SET Code = @Code"
                     + ", Libelle = @Libelle"
-                    + ", Qte = " + vQte
-                    + ", PuHt = " + vPuHt
-                    + ", PuTtc = " + vPuTtc
-                    + ", MontantTva = " + vMontantTva
-                    + ", TotalHt = " + vTotalHt
-                    + ", TotalTtc = " + vTotalTtc
+                    + ", Qte = " + vQte.ToString(CultureInfo.InvariantCulture)
+                    + ", PuHt = " + vPuHt.ToString(CultureInfo.InvariantCulture)
+                    + ", PuTtc = " + vPuTtc.ToString(CultureInfo.InvariantCulture)
+                    + ", MontantTva = " + vMontantTva.ToString(CultureInfo.InvariantCulture)
+                    + ", TotalHt = " + vTotalHt.ToString(CultureInfo.InvariantCulture)
+                    + ", TotalTtc = " + vTotalTtc.ToString(CultureInfo.InvariantCulture)
                     + ", CodePvente = @CodePvente"
                     + ", NomPvente = @NomPvente"
                     + " WHERE Ordre = " + vOrdre,
@@ -217,13 +215,13 @@ namespace ValdaTia.BriveZa
                 MyPub.ExecQuery("INSERT INTO " + vTempAchatProduit + " VALUES("
                     + MyPub.ReordonnerEtDeterminerOrdre(vTempAchatProduit) + ", "
                     + "@Code, @Libelle,"
-                    + vQte + ","
-                    + vPuHt + ","
-                    + vPuTtc + ", @CodeTva,"
-                    + vTauxTvaArt + ","
-                    + vMontantTva + ","
-                    + vTotalHt + ","
-                    + vTotalTtc + ", @CodePvente, @NomPvente, "
+                    + vQte.ToString(CultureInfo.InvariantCulture) + ","
+                    + vPuHt.ToString(CultureInfo.InvariantCulture) + ","
+                    + vPuTtc.ToString(CultureInfo.InvariantCulture) + ", @CodeTva,"
+                    + vTauxTvaArt.ToString(CultureInfo.InvariantCulture) + ","
+                    + vMontantTva.ToString(CultureInfo.InvariantCulture) + ","
+                    + vTotalHt.ToString(CultureInfo.InvariantCulture) + ","
+                    + vTotalTtc.ToString(CultureInfo.InvariantCulture) + ", @CodePvente, @NomPvente, "
                     + "@NumSession, @Date, @CodePompiste, @NomPompiste)",
                     new SqlParameter("@Code", MyPub.JibCodeText(BtnGaz) ?? ""),
                     new SqlParameter("@Libelle", MyPub.JibLibText(BtnGaz) ?? ""),
@@ -265,12 +263,17 @@ namespace ValdaTia.BriveZa
             TbxQteGaz.Text = view.GetRowCellValue(vFocusedRow, "Qte").ToString();
             // Ordre is kept so ValiderLigneGaz can update this exact line.
             vOrdre = System.Convert.ToInt16(view.GetRowCellValue(vFocusedRow, "Ordre").ToString());
+            // The line keeps the VAT it was entered with, so its rewrite splits the total at that rate.
+            DataRow vLigneGaz = ParametrageBase.ExecuteDataTable("SELECT CodeTva, TauxTva FROM " + vTempAchatProduit + " WHERE Ordre = @Ordre",
+                new System.Collections.Generic.Dictionary<string, object> { { "@Ordre", vOrdre } }).Rows[0];
+            vCodeTvaArt = vLigneGaz["CodeTva"].ToString();
+            vTauxTvaArt = System.Convert.ToDecimal(vLigneGaz["TauxTva"]);
             _currentRowHandle = vFocusedRow;
         }
 
         private void gridControl9_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Delete)
+            if (e.KeyCode == Keys.Delete && gridView9.GetFocusedRowCellValue("Ordre") != null)
             {
                 MyPub.ExecQuery("DELETE FROM " + vTempAchatProduit + " WHERE Ordre = " + gridView9.GetFocusedRowCellValue("Ordre"));
                 RemplirGridArtGaz();
@@ -304,6 +307,7 @@ namespace ValdaTia.BriveZa
                             vTauxTvaArt = System.Convert.ToDecimal(countryReader["TauxTva"].ToString());
                             TbxQteGaz.Text = "1";
                         }
+                        countryReader.Close();
                         TbxPuTtcGaz.Focus();
 
                         RemplirGridArtGaz();
@@ -312,6 +316,7 @@ namespace ValdaTia.BriveZa
                     else
                     {
                         // An unknown code or an empty box falls back to the article picker.
+                        countryReader.Close();
                         SelectArt();
                     }
                 }
@@ -334,7 +339,7 @@ namespace ValdaTia.BriveZa
 
         private void gridControl8_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Delete)
+            if (e.KeyCode == Keys.Delete && gridView8.GetFocusedRowCellValue("NomTier") != null)
             {
                 // Every recap line of this tier is removed first. The detail lines then lose their
                 // UnId parent and are cleared by the next query, so the order of these two deletes

@@ -32,7 +32,7 @@ namespace ValdaTia.BriveZa
             {
                 SqlTableToCsv("Session", $" WHERE Numero = { vNumero }");
                 SqlTableToCsv("SessionLig", $" WHERE Numero = { vNumero }");
-                SqlTableToCsv("SessionRecette", $" WHERE Numero = { vNumero }");
+                SqlTableToCsv("SessionRecette", $" WHERE NumeroSession = { vNumero }");
 
             }
             catch (Exception ex)
@@ -377,7 +377,8 @@ namespace ValdaTia.BriveZa
                         ExecuterCommande(cn, transaction,
                             "UPDATE SessionIndex SET IndexActuel = " +
                             "(SELECT IndexFin FROM " + vTempSessLig +
-                            " WHERE CodePistolet = SessionIndex.Pistolet)");
+                            " WHERE CodePistolet = SessionIndex.Pistolet)" +
+                            " WHERE Pistolet IN (SELECT CodePistolet FROM " + vTempSessLig + ")");
 
 
 

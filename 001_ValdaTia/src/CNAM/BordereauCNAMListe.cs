@@ -114,6 +114,9 @@ namespace ValdaTia.CNAM
 
         private void gridControl1_DoubleClick(object sender, EventArgs e)
         {
+            GridHitInfo hitInfo = gridView1.CalcHitInfo(gridControl1.PointToClient(Control.MousePosition));
+            if (!hitInfo.InRow)
+                return;
             int iNumero = (gridView1.GetFocusedRowCellValue("Numero") != null) ? Convert.ToInt32(gridView1.GetFocusedRowCellValue("Numero")) : 0;
             string sEtat = (gridView1.GetFocusedRowCellValue("Etat") != null) ? gridView1.GetFocusedRowCellValue("Etat").ToString() : string.Empty;
 

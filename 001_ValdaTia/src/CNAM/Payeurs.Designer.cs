@@ -387,7 +387,7 @@ namespace ValdaTia.CNAM
             this.colCA.GroupFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colCA.Name = "colCA";
             this.colCA.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Solde", "{0:c3}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "CA", "{0:c3}")});
             this.colCA.Visible = true;
             this.colCA.VisibleIndex = 7;
             this.colCA.Width = 107;

@@ -37,7 +37,9 @@ namespace ValdaTia.CNAM
 
         private void RemplirForm()
         {
-            TbxCode.Text = gridView1.GetFocusedRowCellValue("Code").ToString();
+            object code = gridView1.GetFocusedRowCellValue("Code");
+            if (code == null) return;
+            TbxCode.Text = code.ToString();
             // The code box is disabled while a row is being edited, so its key stays fixed and its
             // duplicate check cannot reject the row being edited.
             TbxCode.Enabled = false;
@@ -112,7 +114,7 @@ namespace ValdaTia.CNAM
             // Saving always deletes the row with this code and then inserts it again, so creating
             // and modifying share one path. Without the duplicate check on leaving the code box, a
             // new entry could replace an existing one.
-            MyPub.DeleteRow("Client", TbxCode.Text.Trim(), "NoMessageConfirm");
+            MyPub.DeleteRow("Client", TbxCode.Text, "NoMessageConfirm");
             // The INSERT gives no column list, so each value must stay in the table's column
             // order. Timbre is joined into the SQL text as a number, not passed as a parameter,
             // and @Gsm fills two columns.

@@ -423,16 +423,16 @@ namespace ValdaTia.Calculateur
                 public decimal MontantDC { get; set; }
 
                 /// <summary>
-                /// Vérifie la cohérence : TotalNetTTC ≈ PuTTCNet × (TotalNetHT/(TotalBrutHT - MontantRemiseLigne))
+                /// Vérifie la cohérence : PuTTCNet ≈ TotalNetTTC / (TotalBrutHT / PuHT)
                 /// </summary>
                 public bool EstCoherent => Math.Abs(VerifierCoherence()) < 0.001m;
 
                 private decimal VerifierCoherence()
                 {
                     // A zero net unit price always counts as coherent.
-                    if (PuTTCNet == 0) return 0;
-                    var totalCalcule = PuTTCNet * (TotalNetHT / (TotalBrutHT - MontantRemiseLigne));
-                    return TotalNetTTC - totalCalcule;
+                    if (PuTTCNet == 0 || TotalBrutHT == 0) return 0;
+                    var puCalcule = TotalNetTTC * PuHT / TotalBrutHT;
+                    return PuTTCNet - puCalcule;
                 }
             }
 

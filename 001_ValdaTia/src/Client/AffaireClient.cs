@@ -50,14 +50,30 @@ namespace ValdaTia.Client
                 Cpt = 0;
             dr.Close();
 
-            if (Cpt == 0)
-                txCode.Text = MyPub.vCode + "00";
+            var Utilises = new HashSet<string>();
+            qry = "SELECT Code FROM AffaireClient WHERE CodeClient = @CodeClient ";
+            dr = MyPub.ExecuteReaderSelect(qry, new Dictionary<string, object>
+            {
+                { "@CodeClient", MyPub.JibCodeText(BtnClient) }
+            });
+            while (dr.Read())
+                Utilises.Add(dr["Code"].ToString().Trim());
+            dr.Close();
 
-            if (Cpt > 0 && Cpt < 10)
-                txCode.Text = MyPub.vCode + "0" + Cpt.ToString();
+            Cpt--;
+            do
+            {
+                Cpt++;
 
-            if (Cpt > 9)
-                txCode.Text = MyPub.vCode + Cpt.ToString();
+                if (Cpt == 0)
+                    txCode.Text = MyPub.vCode + "00";
+
+                if (Cpt > 0 && Cpt < 10)
+                    txCode.Text = MyPub.vCode + "0" + Cpt.ToString();
+
+                if (Cpt > 9)
+                    txCode.Text = MyPub.vCode + Cpt.ToString();
+            } while (Utilises.Contains(txCode.Text));
         }
         private void BtnValider_Click(object sender, EventArgs e)
         {

@@ -228,6 +228,7 @@ namespace ValdaTia.Client
                         txRne.Text = dr["RNE"].ToString();
                         txCd.Text = dr["CodeDouane"].ToString();
                         txCin.Text = dr["CIN"].ToString();
+                        TbxAffCnam.Text = dr["IBAN1"].ToString();
                         txTimbre.Text = dr["Timbre"].ToString();
                         cbForme.SelectedIndex = MyPub.CbFindString(cbForme, dr["CodeJur"].ToString());
                         cbRegime.SelectedIndex = MyPub.CbFindString(cbRegime, dr["CodeRegimeTVA"].ToString());
@@ -296,7 +297,7 @@ namespace ValdaTia.Client
             // Saving always replaces the whole row: any existing row with this code is deleted,
             // then a full row is inserted. An edit therefore rewrites every column, including
             // those filled below with fixed '' or 0 values.
-            MyPub.DeleteRow("Client", TbxCode.Text.Trim(), "NoMessageConfirm");
+            MyPub.DeleteRow("Client", TbxCode.Text, "NoMessageConfirm");
 
             // The INSERT has no column list, so the order of values must match the Client table's
             // column order exactly. A column added to or reordered in the table breaks this

@@ -59,7 +59,7 @@ namespace ValdaTia.Client
             }
             // Saving replaces rather than updates. Any row with this code is deleted without a
             // prompt and then inserted again, so one path serves both new and edited entries.
-            MyPub.DeleteRow("Intervenant", txCode.Text.Trim(), "NoMessageConfirm");
+            MyPub.DeleteRow("Intervenant", txCode.Text, "NoMessageConfirm");
             qry = "INSERT INTO Intervenant VALUES(@Code,@Nom,@Gsm,@Email,@Adresse,@Ville,@Cp)";
             MyPub.ExecQuery(qry,
                 new SqlParameter("@Code", txCode.Text),
@@ -89,7 +89,7 @@ namespace ValdaTia.Client
         }
         private void gridControl1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Delete)
+            if (e.KeyCode == Keys.Delete && gridView1.DataRowCount > 0)
             {
                 // The focused row's Code is deleted with a confirmation flag, unlike the silent
                 // delete used when saving.

@@ -39,7 +39,7 @@ namespace ValdaTia.Codification
                     // With several rows the last one read wins; with none, vNbrCol keeps the 1 set
                     // above.
                     vNbrCol = Convert.ToInt32(reader["Colonne"].ToString());
-                    MyParam.vImprimanteBC = reader["Marque"].ToString();
+                    MyParam.vImprimanteBC = reader["Imprimante"].ToString();
                 }
             }
             reader.Close();
@@ -346,10 +346,12 @@ namespace ValdaTia.Codification
                 }
                 ZPLPrint.PrintZPLCode(zpl, vPrinter);
             }
+            reader.Close();
         }
 
         private void BtnRefresh_Click(object sender, EventArgs e)
         {
+            MyPub.vNumero = TbxNumero.Text;
             gridControl1.DataSource = CreateDataInv();
         }
         /// <summary>

@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
@@ -62,14 +63,16 @@ namespace ValdaTia.Comptabilite
                 // export button returns without writing a file.
                 if (reader1.HasRows)
                 {
-                    gridControl1.DataSource = reader1;
+                    DataTable table = new DataTable();
+                    table.Load(reader1);
+                    gridControl1.DataSource = table;
                 }
                 else
                 {
                     gridControl1.DataSource = null;
                 }
-                // The reader is closed right after binding, so the grid has to have taken its rows
-                // from it at the moment of assignment.
+                // The reader is closed right after binding, so its rows are first copied into a
+                // table that the grid keeps.
                 reader1.Close();
                 connection.Close();
             }

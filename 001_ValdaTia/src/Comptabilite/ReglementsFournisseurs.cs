@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using System.Data;
 using System.Data.SqlClient;
 using System.Threading;
 using DevExpress.XtraEditors;
@@ -42,9 +43,11 @@ namespace ValdaTia.Comptabilite
                 Selectcmd.Parameters.AddWithValue("@Du", TbxDu.Value.Date);
                 Selectcmd.Parameters.AddWithValue("@Au", TbxAu.Value.Date);
                 SqlDataReader dr = Selectcmd.ExecuteReader();
-                // When the range returns no rows, DataSource is left as it was, so the grid and
-                // any export keep the previous result.
-                if (dr.HasRows) { gridControl1.DataSource = dr; }
+                // The rows are loaded into a table, so the grid and any export show the current
+                // range, even when it returns no rows.
+                DataTable dt = new DataTable();
+                dt.Load(dr);
+                gridControl1.DataSource = dt;
                 dr.Close();
                 Sqlconnection1.Close();
             }

@@ -119,6 +119,13 @@ namespace ValdaTia
             string PMpese;
             if (RdPese.Checked) { PMpese = "P"; }else { PMpese = "M"; }
 
+            short vTimer;
+            if (!short.TryParse(TbxTimer.Text, out vTimer))
+            {
+                XtraMessageBox.Show("Vérifier durée timer, Opération Annulée", Application.CompanyName, MessageBoxButtons.OK);
+                return;
+            }
+
 
             #region qry
             //ENREGISTRER PARAMETRES
@@ -187,7 +194,7 @@ namespace ValdaTia
                 new SqlParameter("@PosCodeArt", TbxPosArt.Text),
                 new SqlParameter("@PosPoids", TbxPosPoids.Text),
                 new SqlParameter("@PeseeMontant", PMpese),
-                new SqlParameter("@DureeTimer", Convert.ToInt16(TbxTimer.Text))
+                new SqlParameter("@DureeTimer", vTimer)
             };
             MyPub.ExecQuery(qry, parametres);
             #endregion

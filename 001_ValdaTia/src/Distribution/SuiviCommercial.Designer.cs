@@ -160,7 +160,7 @@ namespace ValdaTia.Distribution
             this.colNbreColis.FieldName = "NbreColis";
             this.colNbreColis.Name = "colNbreColis";
             this.colNbreColis.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "ReglementEspeces", "{0:### ### ###.000}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "NbreColis", "{0:### ### ###}")});
             this.colNbreColis.Visible = true;
             this.colNbreColis.VisibleIndex = 6;
             this.colNbreColis.Width = 60;

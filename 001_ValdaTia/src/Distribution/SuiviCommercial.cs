@@ -108,11 +108,12 @@ namespace ValdaTia.Distribution
     string codeCommercial)
         {
             DataTable dt = new DataTable();
+            SqlTransaction tx = cnx.BeginTransaction();
             // ======================================
             // VIDER TABLE TEMPORAIRE
             // ======================================
             using (SqlCommand cmd = new SqlCommand(
-                "TRUNCATE TABLE TmpRegTier", cnx))
+                "TRUNCATE TABLE TmpRegTier", cnx, tx))
             {
                 // INSERT only appends, so without emptying the table first a previous run's rows
                 // would be summed into the result again.
@@ -138,7 +139,7 @@ namespace ValdaTia.Distribution
                 sql += " AND CodeCommercial = @CodeCommercial";
             }
             sql += " GROUP BY CodeTier, NomTier";
-            using (SqlCommand cmd = new SqlCommand(sql, cnx))
+            using (SqlCommand cmd = new SqlCommand(sql, cnx, tx))
             {
                 // ✅ AJOUT DU PARAMETRE
                 if (!string.IsNullOrEmpty(codeCommercial))
@@ -160,7 +161,7 @@ namespace ValdaTia.Distribution
                     WHERE R.CodeTier = T.CodeTier
                 ),0)
                 FROM TmpRegTier T
-            ", cnx))
+            ", cnx, tx))
             {
                 // Settlements are summed per client across all of ReglementClient, whatever the
                 // commercial. ISNULL turns a client with no settlement into 0; a NULL here would
@@ -176,7 +177,7 @@ namespace ValdaTia.Distribution
                       AND A.Solde > 0
                 ),0)
                 FROM TmpRegTier T
-            ", cnx))
+            ", cnx, tx))
             {
                 // Only advance rows with a positive Solde are counted.
                 cmd.ExecuteNonQuery();
@@ -185,7 +186,7 @@ namespace ValdaTia.Distribution
             // CALCUL FINAL
             // ======================================
             using (SqlCommand cmd = new SqlCommand(
-                "UPDATE TmpRegTier SET Solde = Montant - Reglement - Avance", cnx))
+                "UPDATE TmpRegTier SET Solde = Montant - Reglement - Avance", cnx, tx))
             {
                 // Example: Montant 1000, Reglement 300 and Avance 50 give Solde 650.
                 cmd.ExecuteNonQuery();
@@ -201,11 +202,12 @@ namespace ValdaTia.Distribution
                     Solde AS SoldeGlobal
                 FROM TmpRegTier
                 ORDER BY NomTier
-            ", cnx))
+            ", cnx, tx))
             using (SqlDataAdapter da = new SqlDataAdapter(cmd))
             {
                 da.Fill(dt);
             }
+            tx.Commit();
 
             return dt;
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using System.Data;
 using System.Data.SqlClient;
 using DevExpress.Drawing;
 
@@ -37,7 +38,12 @@ namespace ValdaTia.Distribution
                 SqlCommand myCommand = new SqlCommand(qry, maConnexion);
                 SqlDataReader sdr = myCommand.ExecuteReader();
                 // With no rows the source stays null from the line above.
-                if (sdr.HasRows) gridControl1.DataSource = sdr;
+                if (sdr.HasRows)
+                {
+                    DataTable dt = new DataTable();
+                    dt.Load(sdr);
+                    gridControl1.DataSource = dt;
+                }
                 // ------------------------------
                 sdr.Close();
                 maConnexion.Close();

@@ -91,7 +91,12 @@ namespace ValdaTia.Distribution
                 var lect = cmdx.ExecuteReader();
                 // With no rows the DataSource stays null from the reset above, so printing is
                 // skipped.
-                if (lect.HasRows) gridControl1.DataSource = lect;
+                if (lect.HasRows)
+                {
+                    var dt = new DataTable();
+                    dt.Load(lect);
+                    gridControl1.DataSource = dt;
+                }
                 lect.Close();
                 cnn.Close();
                 LbTitre.Text = "Mouvements de distribution : " + MyPub.JibLib(CboPvente);

@@ -94,6 +94,7 @@ namespace ValdaTia
                 MyPub.vtitleForm = "Fiche Fournisseurs et Solde";
                 MyPub.TableServ = "ServiceFrs";
                 MyPub.TableReg = "ReglementFrs";
+                MyPub.TableTier = "Fournisseur";
                 sf.Location = new Point(1, 1);
                 sf.ShowDialog();
             }
@@ -146,6 +147,7 @@ namespace ValdaTia
                 MyPub.vtitleForm = "Etat des Comptes Clients";
                 MyPub.TableServ = "ServiceClient";
                 MyPub.TableReg = "ReglementClient";
+                MyPub.TableTier = "Client";
                 sd.Location = new Point(1, 1);
                 sd.ShowDialog();
             }
@@ -224,6 +226,8 @@ namespace ValdaTia
             catch (Exception ex)
             {
                 // En cas d'erreur, réactiver la fenêtre
+                if (splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.CloseWaitForm();
                 isClosing = false;
                 this.Enabled = true;
                 this.Text = "EasyModele - Erreur";

@@ -259,6 +259,8 @@ namespace ValdaTia
             catch (Exception ex)
             {
                 // Handle errors gracefully
+                if (splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.CloseWaitForm();
                 isClosing = false;
                 // The flags are restored so the user can try closing again. The form stays open
                 // because the first pass cancelled the close.

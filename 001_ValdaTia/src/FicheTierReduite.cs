@@ -56,6 +56,8 @@ namespace ValdaTia
 
                         txCin.Text = dr["CIN"].ToString();
 
+                        txMatFisc.Text = dr["MatFiscal"].ToString();
+
                         txTimbre.Text = dr["Timbre"].ToString();
                         cbRegime.SelectedIndex = MyPub.CbFindString(cbRegime, dr["CodeRegimeTVA"].ToString());
                     }
@@ -112,7 +114,7 @@ namespace ValdaTia
             }
 
             // Suppression
-            MyPub.DeleteRow(MyPub.TableTier, txCode.Text.Trim(), "NoMessageConfirm");
+            MyPub.DeleteRow(MyPub.TableTier, txCode.Text, "NoMessageConfirm");
 
             // Save Data
             MyPub.ExecQuery(@"INSERT INTO " + MyPub.TableTier + " VALUES(@Code,'',@Nom,@Responsable,"

@@ -43,6 +43,7 @@ namespace ValdaTia
                         this.cbTarif.SelectedIndex = MyPub.CbFindString(this.cbTarif, sqlDR["CodeTarif"].ToString());
 
                         this.txCin.Text = sqlDR["CIN"].ToString();
+                        this.txMatFisc.Text = sqlDR["MatFiscal"].ToString();
                         this.txTimbre.Text = sqlDR["Timbre"].ToString();
                         this.cbRegime.SelectedIndex = MyPub.CbFindString(this.cbRegime, sqlDR["CodeRegimeTVA"].ToString());
 
@@ -86,7 +87,7 @@ namespace ValdaTia
             // Saving deletes any row with this code and then inserts a fresh one. A modify
             // therefore rewrites every column, and columns not shown on the form go back to the
             // fixed values in the INSERT.
-            MyPub.DeleteRow(MyPub.TableTier, this.txCode.Text.Trim(), "NoMessageConfirm");
+            MyPub.DeleteRow(MyPub.TableTier, this.txCode.Text, "NoMessageConfirm");
             // VALUES is positional, so its order must match the table's column order exactly. The
             // stamp value and the date are spliced in as text; a date of 5 March 1990 becomes
             // '1990/03/05'.

@@ -17,6 +17,8 @@ namespace ValdaTia.Fichiers
             qry = @"SELECT * FROM Article WHERE Code = @Code";
             // The code is passed as a parameter, not concatenated into the SQL text.
             SqlDataReader dr = MyPub.ExecuteReaderSelect(qry, new Dictionary<string, object> { { "@Code", TbxCode.Text } });
+            try
+            {
             if (dr.HasRows)
             {
                 // The loop keeps going while rows come back. If several rows shared a code, the
@@ -128,6 +130,8 @@ namespace ValdaTia.Fichiers
                     // An empty TypeBarcode (NULL in the database) is treated as GS1.
                     if (string.IsNullOrEmpty(dr["TypeBarcode"].ToString()))
                     { RdGS1.Checked = true; TypeBc = "GS1"; }
+                    // Checking a radio regenerates the barcode, so the stored one is put back.
+                    TbxQrCode.Text = dr["Qrcode"].ToString();
 
                     // A NULL Soumis shows as unchecked instead of throwing.
                     if (string.IsNullOrEmpty(dr["Soumis"].ToString()))
@@ -180,7 +184,7 @@ namespace ValdaTia.Fichiers
                     { LbGamme.Text = ""; }
                     
                 }
-                // The reader is closed only inside this branch. With no matching row the form
+                // The reader is closed here and again in the finally below. With no matching row the form
                 // keeps its current contents and no controls are enabled.
                 dr.Close();
                 // EnableAll must run before the three lines below. Otherwise it would re-enable
@@ -189,6 +193,11 @@ namespace ValdaTia.Fichiers
                 TbxTtcTarif1.Enabled = false;
                 TbxTtcTarif2.Enabled = false;
                 TbxTtcTarif3.Enabled = false;
+            }
+            }
+            finally
+            {
+                dr.Close();
             }
         }
         //********************************************************************************************************************************

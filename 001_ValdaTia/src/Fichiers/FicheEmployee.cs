@@ -71,12 +71,13 @@ namespace ValdaTia.Fichiers
                 vActif = 1;
             }
             // Saving removes any existing row with this code without asking, then inserts the full
-            // record, so creating and editing share this one path.
-            MyPub.DeleteRow("Personnel", txCode.Text.Trim(), "NoMessageConfirm");
+            // record in the same transaction, so creating and editing share this one path.
   
             // The INSERT gives no column list, so the parameters must stay in the table's own
             // column order.
-            qry = "INSERT INTO Personnel VALUES(@Code,@Libelle,@Cin,@Adresse,@Ville,@CodePostal,@Gsm,@Email,@Actif,@SalaireNet,@SituationFamiliale,@TypePersonnel)";
+            qry = "SET XACT_ABORT ON; BEGIN TRAN; DELETE FROM Personnel WHERE Code = @Code; " +
+                  "INSERT INTO Personnel VALUES(@Code,@Libelle,@Cin,@Adresse,@Ville,@CodePostal,@Gsm,@Email,@Actif,@SalaireNet,@SituationFamiliale,@TypePersonnel); " +
+                  "COMMIT TRAN; SET XACT_ABORT OFF;";
             MyPub.ExecQuery(qry, new SqlParameter[]
             {
                 new SqlParameter("@Code", txCode.Text),

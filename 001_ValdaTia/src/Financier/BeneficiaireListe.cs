@@ -63,7 +63,7 @@ namespace ValdaTia.Financier
             // Identifiant, Telephone, Note.
             qry = "INSERT INTO Beneficiaire VALUES(@Code,@Libelle,@Identifiant,@Telephone,@Note)";
             MyPub.ExecQuery(qry,
-                new SqlParameter("@Code", TbxCode.Text),
+                new SqlParameter("@Code", TbxCode.Text.Trim()),
                 new SqlParameter("@Libelle", TbxNom.Text),
                 new SqlParameter("@Identifiant", TbxIdentifiant.Text),
                 new SqlParameter("@Telephone", TbxTel.Text),
@@ -128,7 +128,7 @@ namespace ValdaTia.Financier
         {
             // Any code already in the table is rejected here, so existing rows can only be edited
             // through a double-click, which locks the code box.
-            if (MyPub.ExistCode(TbxCode.Text, "Beneficiaire"))
+            if (MyPub.ExistCode(TbxCode.Text.Trim(), "Beneficiaire"))
             {
                 XtraMessageBox.Show("Enregistrement déja saisie ? ", Application.CompanyName, MessageBoxButtons.OK);
                 TbxCode.Text = string.Empty;

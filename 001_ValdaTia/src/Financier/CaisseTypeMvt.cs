@@ -47,6 +47,14 @@ namespace ValdaTia.Financier
                 XtraMessageBox.Show("Vérifier les informations fournis, Opération Annulée", Application.CompanyName, MessageBoxButtons.OK);
                 return;
             }
+            string varCode = TbxCode.Text;
+            if ((varCode == "80" | varCode == "81" | varCode == "82" | varCode == "83" | varCode == "84" | varCode == "85" | varCode == "90" |
+                varCode == "91" | varCode == "92" | varCode == "93" | varCode == "94" | varCode == "95" | varCode == "96" | varCode == "97" | varCode == "98")
+                && MyPub.ExistCode(varCode, _tableName))
+            {
+                XtraMessageBox.Show("Modification Impossible, Opération Annulée", Application.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             // Saving is delete-then-insert, so the same button both adds and edits. For a new code
             // the delete finds nothing; for an edited code it removes the old row so the insert
             // does not duplicate it.

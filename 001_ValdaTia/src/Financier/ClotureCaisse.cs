@@ -15,6 +15,7 @@ namespace ValdaTia.Financier
         private string qry;
         private int vNumeroInt;
         private string vReport;
+        private bool vGridOk;
 
         public ClotureCaisse()
         {
@@ -41,6 +42,7 @@ namespace ValdaTia.Financier
         {
             try
             {
+                vGridOk = false;
                 MyPub.DisableAll(this);
                 gridControl1.DataSource = null;
 
@@ -434,10 +436,12 @@ namespace ValdaTia.Financier
                 // gridView1_CustomColumnDisplayText.
                 MyPub.ExecuteReader(qry, gridControl1);
                 XtraMessageBox.Show("Importation des caisses terminée.", Application.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                vGridOk = true;
                 MyPub.EnableAll(this);
             }
             catch (Exception ex)
             {
+                MyPub.EnableAll(this);
                 XtraMessageBox.Show("Erreur : " + ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -450,6 +454,11 @@ namespace ValdaTia.Financier
         private void BtnCalc_Click(object sender, EventArgs e)
         {
             RemplirGrid();
+            if (!vGridOk)
+            {
+                BtnValider.Enabled = false;
+                return;
+            }
             RemplirGridNat();
             RemplirGridMvt();
             
@@ -515,16 +524,18 @@ namespace ValdaTia.Financier
                 qry = @"
                     DELETE FROM Depenses 
                     WHERE CONVERT(date, DateMouvement) = '" + selectedDateStr + @"'
-                        AND TypeDocument IN (
-                            SELECT DISTINCT TypeDocument 
-                            FROM TmpDepenses 
-                            WHERE CONVERT(date, DateMouvement) = '" + selectedDateStr + @"'
+                        AND EXISTS (
+                            SELECT 1 
+                            FROM TmpDepenses t 
+                            WHERE CONVERT(date, t.DateMouvement) = '" + selectedDateStr + @"'
+                              AND t.TypeDocument = Depenses.TypeDocument
+                              AND (t.CodePvente = Depenses.CodePvente OR (t.CodePvente IS NULL AND Depenses.CodePvente IS NULL))
                         );
                 ";
                 // Rows of the day whose TypeDocument occurs in TmpDepenses are removed first. Rows
                 // copied into TmpDepenses from Depenses are among them, so they come back below
-                // with Cloture = 'O' rather than appearing twice. The delete is limited by date
-                // and TypeDocument only.
+                // with Cloture = 'O' rather than appearing twice. The delete is limited by date,
+                // TypeDocument and outlet.
                 MyPub.ExecQuery(qry);
 
                 // Récupérer le nouveau numéro d'écriture à partir de la bonne table (Depenses)

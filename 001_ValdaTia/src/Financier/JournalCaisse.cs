@@ -64,6 +64,13 @@ namespace ValdaTia.Financier
 
         private void RemplirGrid()
         {
+            using (SqlConnection lk = new SqlConnection(ParametrageBase.GetConnectionString()))
+            {
+            lk.Open();
+            // Workstations take turns to rebuild and read the shared work table.
+            new SqlCommand("EXEC sp_getapplock @Resource = 'TmpFeuilleCaisse', @LockMode = 'Exclusive', @LockOwner = 'Session'", lk).ExecuteNonQuery();
+            try
+            {
             gridControl2.DataSource = null;
 
             // The INSERTs have no column list, so each SELECT must match TmpFeuilleCaisse's column
@@ -131,6 +138,12 @@ namespace ValdaTia.Financier
             // table the batch has just rebuilt.
             MyPub.ExecuteReader(sql, gridControl2);
             RemplirGrid2();
+            }
+            finally
+            {
+                new SqlCommand("EXEC sp_releaseapplock @Resource = 'TmpFeuilleCaisse', @LockOwner = 'Session'", lk).ExecuteNonQuery();
+            }
+            }
         }
 
         private void RemplirGrid2()

@@ -107,8 +107,8 @@ namespace ValdaTia.Financier
 
         private void CalculerTotauxCaisse()
         {
-            // With no rows the labels keep whatever text they had before.
-            if (gridView2.RowCount == 0) return;
+            // Without a table the labels keep whatever text they had before; with no rows they show zero.
+            if (!(gridControl2.DataSource is DataTable)) return;
             decimal totalEncaissements = 0;
             decimal totalDecaissements = 0;
             decimal soldeActuel = 0;

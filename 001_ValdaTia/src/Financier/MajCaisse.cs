@@ -172,21 +172,41 @@ namespace ValdaTia.Financier
         {
             try
             {
-                var dateJour = TbxDate.Value.Date;
-                string dateStr = dateJour.ToString("yyyy-MM-dd");
+                int nbCloture = 0;
+                using (SqlConnection cn = new SqlConnection(ParametrageBase.GetConnectionString()))
+                {
+                    cn.Open();
+                    using (SqlCommand cmdCheck = new SqlCommand(@"
+                        SELECT COUNT(*)
+                        FROM Depenses
+                        WHERE Cloture = 'O'
+                          AND TypeDocument IN (SELECT DISTINCT TypeDocument FROM TmpDepenses)
+                          AND CONVERT(date, DateMouvement) IN (SELECT DISTINCT CONVERT(date, DateMouvement) FROM TmpDepenses);", cn))
+                    {
+                        nbCloture = Convert.ToInt32(cmdCheck.ExecuteScalar());
+                    }
+                }
+
+                if (nbCloture > 0)
+                {
+                    XtraMessageBox.Show("La journée importée contient des opérations clôturées.\n" +
+                                        "La mise à jour est interdite pour préserver l’intégrité comptable.",
+                                        Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
 
                 // Supprimer les enregistrements existants de la journée puis insertion depuis TmpDepenses
-                qry = $@"
+                qry = @"
                     DELETE FROM Depenses 
                     WHERE TypeDocument IN (SELECT DISTINCT TypeDocument FROM TmpDepenses)
-                      AND CONVERT(date, DateMouvement) = '{dateStr}';
+                      AND CONVERT(date, DateMouvement) IN (SELECT DISTINCT CONVERT(date, DateMouvement) FROM TmpDepenses);
 
                     INSERT INTO Depenses SELECT * FROM TmpDepenses;
                 ";
 
                 // Both statements are sent as one batch. The rows in TmpDepenses still carry the
-                // numbers given at import time, and the date used here is the one shown when
-                // Valider is pressed.
+                // numbers given at import time, and the dates used here are those of the imported
+                // rows.
                 MyPub.ExecQuery(qry);
                 XtraMessageBox.Show("Mise à jour des dépenses validée avec succès.", Application.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }

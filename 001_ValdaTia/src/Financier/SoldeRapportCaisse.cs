@@ -69,8 +69,8 @@ namespace ValdaTia.Financier
                                 WHEN SensMouvement = 'D' THEN -Montant 
                             END) 
                             FROM Depenses d2 
-                            WHERE d2.DateMouvement <= d.DateMouvement 
-                            AND d2.Numero <= d.Numero
+                            WHERE (d2.DateMouvement < d.DateMouvement 
+                                OR (d2.DateMouvement = d.DateMouvement AND d2.Numero <= d.Numero))
                             AND d2.CodePvente = d.CodePvente
                             AND d2.Statut = 'Validé'
                             AND d2.DateMouvement BETWEEN @DateDebut AND @DateFin)

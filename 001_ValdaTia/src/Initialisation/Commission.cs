@@ -332,11 +332,16 @@ namespace ValdaTia.Initialisation
                 SqlDataReader ReadSalarie = commande.ExecuteReader();
                 if (ReadSalarie.HasRows)
                 {
-                    gridControl2.DataSource = ReadSalarie;
+                    DataTable dtFam = new DataTable();
+                    dtFam.Load(ReadSalarie);
+                    gridControl2.DataSource = dtFam;
                 }
                 ReadSalarie.Close();
                 StrConn.Close();
-                MyPub.EnableAll(this);
+                if (MyPub.typeAction != 3)
+                {
+                    MyPub.EnableAll(this);
+                }
             }
         }
 

@@ -85,7 +85,7 @@ namespace ValdaTia.Initialisation
             }
               
             //Pour la modification, on supprime pour recréer
-            MyPub.DeleteRow("ModeReg", txCode.Text.Trim(), "NoMessageConfirm");
+            MyPub.DeleteRow("ModeReg", txCode.Text, "NoMessageConfirm");
             // The INSERT has no column list, so the parameter order must match the ModeReg table's
             // column order: Code, Libelle, MoyenPaiement, Tiroir.
             qry = "INSERT INTO ModeReg VALUES(@Code,@Libelle,@MoyenPaiement,@Tiroir)";

@@ -371,7 +371,7 @@ public class OperationCommerciale : XtraForm
 		}
 		// The per-unit type needs a positive percentage, and the tiered types need at least one
 		// grid row.
-		if (CboRemise.Text == "Remise par unité" && Convert.ToInt32(TbxRemise.Text) <= 0)
+		if (CboRemise.Text == "Remise par unité" && Convert.ToDecimal(TbxRemise.Text) <= 0)
 		{
 			XtraMessageBox.Show("% remises Vide, opération annulée", Application.CompanyName);
 			return;
@@ -383,7 +383,7 @@ public class OperationCommerciale : XtraForm
 		}
 		// The save replaces the record: the header and all detail rows for this code are deleted
 		// and written again. The same path therefore serves both new and edited promotions.
-		MyPub.DeleteRow(tableOpComm, TbxCode.Text.Trim(), "NoMessageConfirm");
+		MyPub.DeleteRow(tableOpComm, TbxCode.Text, "NoMessageConfirm");
 		// The insert has no column list, so these 25 parameters must stay in the column order of
 		// OperationComm. AfficherOp reads the same fields back by name.
 		qry = "INSERT INTO OperationComm VALUES(@Code,@Libelle,@DateDu,@DateAu,@HeureDu,@HeureAu,@JourSemaine,@CodeFamClient,@NomFamClient,@CodeFamArt,@NomFamArt,@CodeCollectionArt,@NomCollectionArt,@CodeGammeArt,@NomGammeArt,@CodeArt,@NomArt,@TypeOpComm,@Remise,@Devis,@Commande,@Bl,@Facture,@TicketCaisse,@Active)";
@@ -407,7 +407,7 @@ public class OperationCommerciale : XtraForm
 			new SqlParameter("@CodeArt", MyPub.JibCodeText(BtnArt)),
 			new SqlParameter("@NomArt", MyPub.JibLibText(BtnArt)),
 			new SqlParameter("@TypeOpComm", CboRemise.Text),
-			new SqlParameter("@Remise", Convert.ToInt32(TbxRemise.Text)),
+			new SqlParameter("@Remise", Convert.ToDecimal(TbxRemise.Text)),
 			new SqlParameter("@Devis", Convert.ToByte(ChkDevis.CheckState)),
 			new SqlParameter("@Commande", Convert.ToByte(ChkCommande.CheckState)),
 			new SqlParameter("@Bl", Convert.ToByte(ChkBl.CheckState)),

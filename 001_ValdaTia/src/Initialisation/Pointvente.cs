@@ -89,7 +89,7 @@ namespace ValdaTia.Initialisation
             // parameters exactly.
             qry = "INSERT INTO PointVente VALUES(@Code,@Libelle,@Adresse,@Ville,@Responsable,@Contact,@CodeFamillePdv,@NomFamillePdv)";
             MyPub.ExecQuery(qry,
-                new SqlParameter("@Code", txCode.Text),
+                new SqlParameter("@Code", txCode.Text.Trim()),
                 new SqlParameter("@Libelle", txLibelle.Text),
                 new SqlParameter("@Adresse", txAdresse.Text),
                 new SqlParameter("@Ville", txVille.Text),
@@ -125,7 +125,7 @@ namespace ValdaTia.Initialisation
             // New codes that already exist are rejected here, so the delete-then-insert save
             // cannot overwrite them by accident. Existing outlets are edited through the grid,
             // which disables this field.
-            if (MyPub.ExistCode(txCode.Text, "PointVente"))
+            if (MyPub.ExistCode(txCode.Text.Trim(), "PointVente"))
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Enregistrement déja saisie ? ", System.Windows.Forms.Application.CompanyName, System.Windows.Forms.MessageBoxButtons.OK);
                 txCode.Text = string.Empty; txCode.Focus();

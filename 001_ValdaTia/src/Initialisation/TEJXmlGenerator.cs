@@ -425,8 +425,8 @@ namespace ValdaTia.Initialisation
                 }
 
                 // The credit-note sum is multiplied by 1000 before it is subtracted. For example,
-                // credit notes of 12.5 and 3 remove 15500 from the HT and from the TTC.
-                decimal montantHTNet = facture.MontantHT - (montantAvoirsFacture * 1000);
+                // credit notes of 12.5 and 3 remove 15500 from the TTC and its HT share from the HT.
+                decimal montantHTNet = facture.MontantHT - AvoirHorsTaxe(facture, montantAvoirsFacture * 1000);
                 decimal montantTTCNet = facture.MontantTTC - (montantAvoirsFacture * 1000);
                 
                 // TEJ rule : RS = arrondi(Montant_HT * taux / 100)
@@ -470,13 +470,35 @@ namespace ValdaTia.Initialisation
             List<FactureRS> factures,
             Dictionary<string, List<AvoirRS>> avoirs)
         {
+            int totalHT = 0, totalTVA = 0, totalTTC = 0, totalRS = 0, totalNet = 0;
+            foreach (FactureRS facture in factures)
+            {
+                decimal montantAvoirsFacture = avoirs.ContainsKey(facture.NumeroFacture) ? avoirs[facture.NumeroFacture].Sum(a => a.Montant) : 0;
+                decimal montantHTNet = facture.MontantHT - AvoirHorsTaxe(facture, montantAvoirsFacture * 1000);
+                decimal montantTTCNet = facture.MontantTTC - (montantAvoirsFacture * 1000);
+                decimal montantRS = (decimal)(int)Math.Round((montantHTNet * recap.TauxRS) / 100, 0);
+                totalHT += (int)montantHTNet;
+                if (facture.MontantTVA > 0)
+                    totalTVA += facture.MontantTVA;
+                totalTTC += (int)montantTTCNet;
+                totalRS += (int)montantRS;
+                totalNet += (int)(montantTTCNet - montantRS);
+            }
+
             return new XElement("TotalPayement",
-                new XElement("TotalMontantHT", recap.TotalMontantHT),
-                new XElement("TotalMontantTVA", recap.TotalMontantTVA),
-                new XElement("TotalMontantTTC", recap.TotalMontantTTC - recap.TotalMontantAvoirs),
-                new XElement("TotalMontantRS", recap.TotalMontantRS),
-                new XElement("TotalMontantNetServi", recap.TotalMontantNetServi)
+                new XElement("TotalMontantHT", totalHT),
+                new XElement("TotalMontantTVA", totalTVA),
+                new XElement("TotalMontantTTC", totalTTC),
+                new XElement("TotalMontantRS", totalRS),
+                new XElement("TotalMontantNetServi", totalNet)
             );
+        }
+
+        private static decimal AvoirHorsTaxe(FactureRS facture, decimal montantAvoirTTC)
+        {
+            if (facture.MontantTTC == 0)
+                return montantAvoirTTC;
+            return montantAvoirTTC * facture.MontantHT / facture.MontantTTC;
         }
 
         /// <summary>

@@ -41,7 +41,7 @@ namespace ValdaTia
             }
             // Deleting any row with this code before inserting makes Valider both add and edit: an
             // edited entry replaces its old row instead of sitting beside it.
-            MyPub.DeleteRow(vTable, TbxCode.Text.Trim(), "NoMessageConfirm");
+            MyPub.DeleteRow(vTable, TbxCode.Text, "NoMessageConfirm");
             // The table name cannot be passed as a SqlParameter, so it is put into the text. The
             // code and label are passed as parameters, in the table's column order.
             qry = $"INSERT INTO {vTable} VALUES(@Code,@Libelle)";
@@ -90,6 +90,7 @@ namespace ValdaTia
             {
                 btnAnnuler.Visible = true;
                 btnAnnuler.BringToFront();
+                TbxCode.Enabled = false;
                 TbxCode.Text = gridView1.GetFocusedRowCellValue("Code").ToString();
                 TbxLibelle.Text = gridView1.GetFocusedRowCellValue("Libelle").ToString();
                 TbxLibelle.Focus();

@@ -217,6 +217,17 @@ namespace ValdaTia
 			                EXEC (@SQL)
 		                END
 
+		                IF OBJECT_ID( @IdPoste + @ReglementTier) IS NOT NULL
+		                BEGIN
+			                SELECT @SQL = 'TRUNCATE TABLE ' + QUOTENAME(@IdPoste + @ReglementTier)
+			                EXEC (@SQL)
+		                END
+		                IF OBJECT_ID( @IdPoste + @ReglementTierLig) IS NOT NULL
+		                BEGIN
+			                SELECT @SQL = 'TRUNCATE TABLE ' + QUOTENAME(@IdPoste + @ReglementTierLig)
+			                EXEC (@SQL)
+		                END
+
 	                 IF OBJECT_ID( @IdPoste + @TmpTva) IS NOT NULL
 		                BEGIN
 			                SELECT @SQL = 'TRUNCATE TABLE ' + QUOTENAME(@IdPoste + @TmpTva)
@@ -387,8 +398,8 @@ namespace ValdaTia
                             FROM Stock s
                             LEFT JOIN DernierInvent d
                                 ON s.CodeArticle = d.CodeArticle
-                                AND s.DateMouvement >= ISNULL(d.DateDernierInvent, ''19000101'')
                             WHERE s.CodePvente = @Pvente
+                                AND s.DateMouvement >= ISNULL(d.DateDernierInvent, ''19000101'')
                                 AND s.TypeDocument != ''INVENT''
                             GROUP BY s.CodeArticle
                         )

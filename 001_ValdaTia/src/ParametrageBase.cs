@@ -92,9 +92,9 @@ namespace ValdaTia
 
             // Load Machine settings
             MyPub.vEasyCash = configuration["Machine:EasyCash"] ?? string.Empty;
-            // This replaces the SERVER/CLIENT value that UpdateMachineSettings set with whatever
-            // TypeMachine the loaded configuration currently holds.
-            MyPub.vTypeMachine = configuration["Machine:TypeMachine"] ?? string.Empty;
+            // This keeps the SERVER/CLIENT value that UpdateMachineSettings set and only falls back
+            // to the TypeMachine the loaded configuration holds when none was set.
+            MyPub.vTypeMachine = MyPub.vTypeMachine ?? configuration["Machine:TypeMachine"] ?? string.Empty;
             // Missing or unparsable values count as false.
             MyPub.vKiosque = bool.TryParse(configuration["Machine:Kiosque"], out bool kiosque) && kiosque;
 
@@ -132,7 +132,7 @@ namespace ValdaTia
         public static SqlConnection GetConnection()
         {
             // Create the full connection string pointing TO the attached mdf file 
-            string attachedConnString = $"Data Source={sqlInstance};Initial Catalog={DataBaseName};Integrated Security=True;MultipleActiveResultSets=True;TrustServerCertificate=True";
+            string attachedConnString = $"Data Source={(string.IsNullOrWhiteSpace(sqlInstance) ? servername : sqlInstance)};Initial Catalog={DataBaseName};Integrated Security=True;MultipleActiveResultSets=True;TrustServerCertificate=True";
 
             SqlConnection attachedConn = new SqlConnection(attachedConnString);
             return attachedConn;
@@ -173,7 +173,7 @@ namespace ValdaTia
         {
             // Unlike GetConnection, this string has no TrustServerCertificate and sets Connect
             // Timeout explicitly.
-            return $"Data Source={sqlInstance};Initial Catalog={DataBaseName};Integrated Security=True;MultipleActiveResultSets=True;Connect Timeout=30";
+            return $"Data Source={(string.IsNullOrWhiteSpace(sqlInstance) ? servername : sqlInstance)};Initial Catalog={DataBaseName};Integrated Security=True;MultipleActiveResultSets=True;Connect Timeout=30";
         }
         /// <summary>
         /// The caller must dispose the returned reader. CloseConnection makes that also close the
@@ -256,7 +256,7 @@ namespace ValdaTia
         public static bool IsDataBaseExist(string nomBaseDonnees)
         {
             // On se connecte à la base système "master" 
-            string connString = $"Data Source={sqlInstance};Initial Catalog=master;Integrated Security=True;MultipleActiveResultSets=True;TrustServerCertificate=True";
+            string connString = $"Data Source={(string.IsNullOrWhiteSpace(sqlInstance) ? servername : sqlInstance)};Initial Catalog=master;Integrated Security=True;MultipleActiveResultSets=True;TrustServerCertificate=True";
             using (var conn = new SqlConnection(connString))
             {
                 conn.Open();
@@ -285,7 +285,7 @@ namespace ValdaTia
             string ldfPath = Path.Combine(CheminDataBase, DataBaseName + "_log.ldf");
 
             // On se connecte à la base système "master" 
-            string connString = $"Data Source={sqlInstance};Initial Catalog=master;Integrated Security=True;MultipleActiveResultSets=True;TrustServerCertificate=True";
+            string connString = $"Data Source={(string.IsNullOrWhiteSpace(sqlInstance) ? servername : sqlInstance)};Initial Catalog=master;Integrated Security=True;MultipleActiveResultSets=True;TrustServerCertificate=True";
             try
             {
                 using (var conn = new SqlConnection(connString))

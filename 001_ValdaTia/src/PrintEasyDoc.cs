@@ -275,6 +275,7 @@ namespace ValdaTia
                             info.TelClient = GetClientInfo(cnx, reader["CodeTier"].ToString()).Item1;
                             info.GsmClient = GetClientInfo(cnx, reader["CodeTier"].ToString()).Item2;
                             info.ActiviteClient = GetClientInfo(cnx, reader["CodeTier"].ToString()).Item3;
+                            info.SoldeClient = GetClientInfo(cnx, reader["CodeTier"].ToString()).Item4;
                         }
 
 

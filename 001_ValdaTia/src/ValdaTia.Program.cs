@@ -516,7 +516,9 @@ namespace ValdaTia
                 // widths below are skipped.
                 if (myreader.HasRows == true)
                 {
-                    gridControl1.DataSource = myreader;
+                    DataTable table = new DataTable();
+                    table.Load(myreader);
+                    gridControl1.DataSource = table;
                 }
 
                 myreader.Close();

@@ -120,7 +120,7 @@ namespace ValdaTia.Tools
             TbxStrtoDeCrypt.Properties.AppearanceReadOnly.BorderColor = System.Drawing.Color.LightSalmon;
             TbxStrtoDeCrypt.Properties.AppearanceReadOnly.Options.UseBorderColor = true;
             TbxStrtoDeCrypt.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            TbxStrtoDeCrypt.Properties.MaxLength = 15;
+            TbxStrtoDeCrypt.Properties.MaxLength = 0;
             TbxStrtoDeCrypt.Properties.UseAdvancedMode = DevExpress.Utils.DefaultBoolean.False;
             TbxStrtoDeCrypt.Size = new System.Drawing.Size(630, 30);
             TbxStrtoDeCrypt.TabIndex = 361;

@@ -23,6 +23,8 @@ namespace ValdaTia.Tools
         {
             // تشغيل شاشة الانتظار
             splashScreenManager1.ShowWaitForm();
+            try
+            {
             // الانتظار لمدة 10 ثواني
             System.Threading.Thread.Sleep(10000);
 
@@ -87,6 +89,14 @@ namespace ValdaTia.Tools
 
             // إغلاق شاشة الانتظار
             splashScreenManager1.CloseWaitForm();
+            }
+            catch (Exception ex)
+            {
+                if (splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.CloseWaitForm();
+                XtraMessageBox.Show(ex.Message, Application.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             // عرض رسالة نجاح العملية
             XtraMessageBox.Show("Optimisation Base de Données Terminé, Opération Réussie", Application.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -345,7 +345,7 @@ namespace ValdaTia
             columnExpression19.ColumnName = "NomFrs";
             columnExpression19.Table = table5;
             column16.Expression = columnExpression19;
-            columnExpression18.ColumnName = "Deductioon";
+            columnExpression18.ColumnName = "Deduction";
             columnExpression18.Table = table5;
             column18.Expression = columnExpression18;
             selectQuery3.Columns.Add(column11);

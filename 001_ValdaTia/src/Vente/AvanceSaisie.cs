@@ -75,10 +75,10 @@ namespace ValdaTia.Vente
             // The saved number is fetched again at save time rather than taken from TbxNumero, and
             // it is kept in vLastNumero so the receipt button prints this entry.
             MyPub.vLastNumero = Convert.ToInt32(MyPub.DeterminerNum(vTableAv));
-            // Any row already stored under the number shown in TbxNumero is removed before the
+            // Any row already stored under the number about to be saved is removed before the
             // insert.
             qry = "DELETE FROM " + vTableAv + " WHERE Numero = @Numero";
-            MyPub.ExecQuery(qry, new SqlParameter("@Numero", TbxNumero.Text));
+            MyPub.ExecQuery(qry, new SqlParameter("@Numero", MyPub.vLastNumero));
 
             // No column list is given, so values must follow the table's column order exactly.
             // @Montant fills two columns with 0 between them (150.000 gives 150.000, 0, 150.000),

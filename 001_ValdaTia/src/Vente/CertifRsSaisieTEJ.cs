@@ -681,11 +681,19 @@ namespace ValdaTia.Vente
                     // header.
                     foreach (var f in factures)
                     {
-                        // Each detail line's RS uses that invoice's own HT. Its net servi uses its
-                        // own TTC. No credit note is deducted per line. The header totals are
-                        // computed separately, from total TTC less credit notes.
-                        decimal rsLigne = Math.Round(f.Infos.HT * tauxRS / 100m, 3, MidpointRounding.AwayFromZero);
-                        decimal netServiLigne = Math.Round(f.Infos.TTC - rsLigne, 3, MidpointRounding.AwayFromZero);
+                        // Each detail line's RS and net servi use that invoice's own TTC less its
+                        // linked credit notes, the same base as the header totals.
+                        decimal avoirsLigne;
+                        using (SqlCommand cmdAvoirLigne = new SqlCommand(
+                            "SELECT ISNULL(SUM(a.NetTTc), 0) FROM AvoirFrs a WHERE a.NumDocAnnexe = @Num AND a.NetTTc > 0",
+                            cn, tran))
+                        {
+                            cmdAvoirLigne.Parameters.AddWithValue("@Num", f.NumFacture);
+                            avoirsLigne = Convert.ToDecimal(cmdAvoirLigne.ExecuteScalar());
+                        }
+                        decimal baseLigne = f.Infos.TTC - avoirsLigne;
+                        decimal rsLigne = Math.Round(baseLigne * tauxRS / 100m, 3, MidpointRounding.AwayFromZero);
+                        decimal netServiLigne = Math.Round(baseLigne - rsLigne, 3, MidpointRounding.AwayFromZero);
 
                         using (SqlCommand cmd = new SqlCommand(sqlDetail, cn, tran))
                         {

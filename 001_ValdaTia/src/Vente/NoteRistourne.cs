@@ -121,12 +121,12 @@ namespace ValdaTia.Vente
                 XtraMessageBox.Show("Merci de vérifier les données fournis, Opération Annulée", Application.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            // The amount is parsed with the current culture.
+            decimal vMontant = Convert.ToDecimal(TbxMontant.Text);
             // Deleting any row with this number first lets Valider both create a note and
             // overwrite one reloaded from the grid.
             qry = "DELETE FROM " + vTableRist + " WHERE Numero = @Numero";
             MyPub.ExecQuery(qry, new SqlParameter("@Numero", TbxNumero.Text));
-            // The amount is parsed with the current culture.
-            decimal vMontant = Convert.ToDecimal(TbxMontant.Text);
             // Values go in without a column list, so they must follow the table's column order
             // exactly: Numero, Reference, CodeTier, NomTier, Adresse, Ville, MatFiscal,
             // DateRistourne, Montant, Note, Letter. The date is sent as yyyy/MM/dd text.
@@ -182,6 +182,7 @@ namespace ValdaTia.Vente
                     LbVille.Text = dr["CodePostal"].ToString() + "-" + dr["Ville"].ToString();
                 }
             }
+            dr.Close();
         }
 
         private void RemplirFormModif(int vNumRist)
@@ -206,6 +207,7 @@ namespace ValdaTia.Vente
                     LbLetter.Text = MyPub.MyLetter;
                 }
             }
+            dr.Close();
         }
 
         private void BtnAnnuler_Click(object sender, EventArgs e)

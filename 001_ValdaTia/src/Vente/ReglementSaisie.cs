@@ -554,6 +554,7 @@ namespace ValdaTia.Vente
                     }
                 }
             }
+            dr.Close();
         }
 
         /// <summary>

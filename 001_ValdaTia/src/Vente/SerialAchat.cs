@@ -52,7 +52,10 @@ namespace ValdaTia.Vente
             // With no focused row, the code becomes empty and the quantity 0.
             vCodeArt = gridView1.GetFocusedRowCellValue("CodeArticle") != null ? gridView1.GetFocusedRowCellValue("CodeArticle").ToString() : "";
             LbArt.Text = gridView1.GetFocusedRowCellValue("NomArticle") != null ? gridView1.GetFocusedRowCellValue("NomArticle").ToString() : "";
-            vqte = gridView1.GetFocusedRowCellValue("Qte") != null ? Convert.ToInt32( gridView1.GetFocusedRowCellValue("Qte")) : 0;
+            vqte = 0;
+            for (int i = 0; i < gridView1.DataRowCount; i++)
+                if (Convert.ToString(gridView1.GetRowCellValue(i, "CodeArticle")) == vCodeArt)
+                    vqte += Convert.ToInt32(gridView1.GetRowCellValue(i, "Qte"));
             TbxSn.Focus();
         }
 
@@ -72,8 +75,8 @@ namespace ValdaTia.Vente
                             TbxSn.Text = "";
                             return;
                         }
-                        // Entry stops once the count reaches the quantity, so a line with Qte 3
-                        // takes three serials and refuses the fourth. If no article has been
+                        // Entry stops once the count reaches the quantity summed over the article's
+                        // lines, so a total Qte of 3 takes three serials and refuses the fourth. If no article has been
                         // picked, vqte is 0 and 0 == 0 refuses every entry.
                         if (ExecuteScalar("SELECT COUNT(*) FROM " + vTempSerial + " WHERE CodeArticle = @CodeArt", new SqlParameter("@CodeArt", vCodeArt ?? "")) == vqte)
                         {
@@ -165,11 +168,11 @@ namespace ValdaTia.Vente
                             ELSE 'Erreur: Quantité différente'
                         END AS Statut_Verification
                     FROM 
-                        " + vTempLig + @" A
+                        (SELECT CodeArticle, SUM(Qte) AS Qte FROM " + vTempLig + @"
+                         WHERE CodeArticle IN (SELECT Code FROM Article WHERE Serialise = '1')
+                         GROUP BY CodeArticle) A
                     LEFT JOIN 
                         " + vTempSerial + @" SA ON A.CodeArticle = SA.CodeArticle
-                    WHERE 
-                        A.CodeArticle IN (SELECT Code FROM Article WHERE Serialise = '1')
                     GROUP BY 
                         A.CodeArticle, A.Qte
                     HAVING 

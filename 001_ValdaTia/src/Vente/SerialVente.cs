@@ -49,7 +49,10 @@ namespace ValdaTia.Vente
             LbArt.Text = gridView1.GetFocusedRowCellValue("NomArticle")?.ToString() ?? "";
             // Until a line is double-clicked, vCodeArt is null and vqte is 0, so the count check
             // rejects every SN entered.
-            vqte = Convert.ToInt32(gridView1.GetFocusedRowCellValue("Qte"));
+            vqte = 0;
+            for (int i = 0; i < gridView1.DataRowCount; i++)
+                if (Convert.ToString(gridView1.GetRowCellValue(i, "CodeArticle")) == vCodeArt)
+                    vqte += Convert.ToInt32(gridView1.GetRowCellValue(i, "Qte"));
             TbxSn.Focus();
         }
 
@@ -116,6 +119,7 @@ namespace ValdaTia.Vente
                     {
                         Console.WriteLine("Erreur lors de la validation : " + ex.Message);
                         vIsSerial = false;
+                        return;
                     }
 
                     // Insertion du nouveau SN
@@ -213,11 +217,11 @@ namespace ValdaTia.Vente
                             ELSE 'Erreur: Quantité différente'
                         END AS Statut_Verification
                     FROM 
-                        " + vTempLig + @" A
+                        (SELECT CodeArticle, SUM(Qte) AS Qte FROM " + vTempLig + @"
+                         WHERE CodeArticle IN (SELECT Code FROM Article WHERE Serialise = '1')
+                         GROUP BY CodeArticle) A
                     LEFT JOIN 
                         " + vTempSerial + @" SA ON A.CodeArticle = SA.CodeArticle
-                    WHERE 
-                        A.CodeArticle IN (SELECT Code FROM Article WHERE Serialise = '1')
                     GROUP BY 
                         A.CodeArticle, A.Qte
                     HAVING 
@@ -239,11 +243,11 @@ namespace ValdaTia.Vente
                             ELSE 'Erreur: Quantité différente'
                         END AS Statut_Verification
                     FROM 
-                        " + vTempLig + @" A
+                        (SELECT CodeArticle, SUM(Qte) AS Qte FROM " + vTempLig + @"
+                         WHERE CodeArticle IN (SELECT CodeArticle FROM " + vTempSerial + @")
+                         GROUP BY CodeArticle) A
                     LEFT JOIN 
                         " + vTempSerial + @" SA ON A.CodeArticle = SA.CodeArticle
-                    WHERE 
-                        A.CodeArticle IN (SELECT CodeArticle FROM " + vTempSerial + @") 
                     GROUP BY 
                         A.CodeArticle, A.Qte
                     HAVING 

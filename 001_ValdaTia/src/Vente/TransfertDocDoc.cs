@@ -211,10 +211,9 @@ namespace ValdaTia.Vente
             qry += (TypePceSou == "TICCAI") ? " ORDER BY Numero DESC " : " ORDER BY Numero ";
 
             var Reader = LireAvecParametres(qry, parametres.ToArray());
-            if (Reader.HasRows)
-            {
-                gridControl1.DataSource = Reader;
-            }
+            DataTable table = new DataTable();
+            table.Load(Reader);
+            gridControl1.DataSource = table;
             Reader.Close();
 
             UpdateTimbre();
@@ -282,10 +281,9 @@ namespace ValdaTia.Vente
                       " WHERE Numero = '" + MyPub.vNumero + "' ORDER BY Ordre";
             }
             var Reader = MyPub.ExecuteReaderSelect(qry);
-            if (Reader.HasRows)
-            {
-                gridControl2.DataSource = Reader;
-            }
+            DataTable table = new DataTable();
+            table.Load(Reader);
+            gridControl2.DataSource = table;
             Reader.Close();
 
             gridView2.FocusedRowHandle = 0;
@@ -453,15 +451,14 @@ namespace ValdaTia.Vente
             if (TypePceSou == "TICCAI")
             {
                 // Agrégation pour CAISSE avec filtre sur la date
-                string dateDoc = ObtenirDateDocumentSelectionne();
                 qry = "INSERT INTO " + tableDestTemp + " " +
                       "SELECT NEWID(), 0, 0, CodeArticle, QrCode, Libelle, '', '', " +
                       "PaHt, PvHt, SUM(Qte), SUM(TotalHt), TauxRemise, MontantRemise, " +
-                      "SUM(TotalNetHt), SUM((TotalNetTtc/Qte)), SUM(TotalNetTtc), CodeTva, Tva, " +
+                      "SUM(TotalNetHt), CASE WHEN SUM(Qte) = 0 THEN 0 ELSE SUM(TotalNetTtc)/SUM(Qte) END, SUM(TotalNetTtc), CodeTva, Tva, " +
                       "0, 0, CodePvente, NomPvente, 0, 0 " +
                       "FROM " + vTabLigSource +
                       " WHERE Numero IN (SELECT Numero FROM " + vTableTrans + ")" +
-                      " AND DateVente = '" + dateDoc + "'" +
+                      " AND " + ConditionTicketsSelectionnes() +
                       " GROUP BY CodeArticle, QrCode, Libelle, PaHt, PvHt, TauxRemise, MontantRemise, CodeTva, Tva, CodePvente, NomPvente";
             }
             else
@@ -474,7 +471,7 @@ namespace ValdaTia.Vente
                   " CodePvente, NomPvente, Transfert, Pvp) " +
                   " SELECT NEWID(), 0, 0, CodeArticle, QrCode, NomArticle, CodeUnite, NomUnite, " +
                   " 0, PuHt, SUM(Qte), SUM(TotalBrutHt), TauxRemise, MontantRemise, " +
-                  " SUM(TotalNetHt), SUM(PuNetTtc), SUM(TotalNetTtc), CodeTva, TauxTva, " +
+                  " SUM(TotalNetHt), MAX(PuNetTtc), SUM(TotalNetTtc), CodeTva, TauxTva, " +
                   " TauxFodec, TauxDc, CodePvente, NomPvente, Transfert, Pvp " +
                   " FROM " + vTabLigSource +
                   " WHERE Numero IN (SELECT DocumentSource FROM " + vTableTransLig + ")" +
@@ -486,6 +483,22 @@ namespace ValdaTia.Vente
             MyPub.ExecQuery(qry);
         }
         
+        private string ConditionTicketsSelectionnes()
+        {
+            string cond = "";
+            for (int i = 0; i < gridView1.DataRowCount; i++)
+            {
+                if (!gridView1.IsRowSelected(i)) continue;
+                object d = gridView1.GetRowCellValue(i, "DateDocument");
+                string date = (d != null && d != DBNull.Value)
+                    ? Convert.ToDateTime(d).ToString("yyyy/MM/dd")
+                    : DateTime.Now.ToString("yyyy/MM/dd");
+                cond += (cond == "" ? "" : " OR ") +
+                        "(Numero = '" + gridView1.GetRowCellValue(i, "Numero") + "' AND DateVente = '" + date + "')";
+            }
+            return cond == "" ? "1 = 0" : "(" + cond + ")";
+        }
+
         string ObtenirDateDocumentSelectionne()
         {
             if (gridView1.DataRowCount > 0 && gridView1.FocusedRowHandle >= 0)
@@ -705,10 +718,9 @@ namespace ValdaTia.Vente
             if (TypePceSou == "TICCAI")
             {
                 // Pour CAISSE, la colonne Transfert est dans CaisseTicket, pas CaisseJournal
-                string dateDoc = ObtenirDateDocumentSelectionne();
                 qry = "UPDATE " + vTabEntSource + " SET Transfert = 1 " +
                       "WHERE Numero IN (SELECT Numero FROM " + vTableTrans + ")" +
-                      " AND DateVente = '" + dateDoc + "'";
+                      " AND " + ConditionTicketsSelectionnes();
                 MyPub.ExecQuery(qry);
             }
             else

@@ -8,6 +8,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     {
         public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
         public GridColumn Column { get; internal set; }
+        public bool InRow { get; internal set; }
         public bool InRowCell { get; internal set; }
     }
 }

@@ -69,6 +69,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var h = d.HitTest(p.X, p.Y);
             info.RowHandle = h.RowIndex >= 0 ? h.RowIndex : GridControl.InvalidRowHandle;
             info.Column = ColumnOf(h.ColumnIndex);
+            info.InRow = h.RowIndex >= 0;
             info.InRowCell = h.Type == DataGridViewHitTestType.Cell;
             return info;
         }

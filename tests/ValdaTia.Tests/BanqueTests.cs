@@ -90,6 +90,19 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void ListeBanques_suppression_de_la_derniere_banque_vide_la_liste()
+        {
+            Executer("DELETE FROM Banque; INSERT INTO Banque VALUES ('B4', 'UIB', 'Union Internationale de Banques', '', '')");
+            var ecran = Ecran<Banque.ListeBanques>();
+            Ligne(ecran, "Code", "B4", "gridControl1_KeyDown", Suppr);
+            Assert.Equal(0, Champ<GridView>(ecran, "gridView1").DataRowCount);
+            // A double-click on the empty list loads nothing.
+            Assert.Empty(Lancer(ecran, "gridControl1_DoubleClick"));
+            Assert.True(Champ<Control>(ecran, "TbxCode").Enabled);
+            ecran.Dispose();
+        }
+
+        [Fact]
         public void ComplementResto_ajout_modification_suppression()
         {
             var ecran = Ecran<EasyCash.ComplementResto>();
@@ -237,6 +250,26 @@ namespace ValdaTia.Tests
             Texte(ecran, "CbDebitCredit", "Credit");
             Assert.Single(Cliquer(ecran, "BtnValider", DialogResult.Yes));
             Assert.Equal(150m, Valeur("SELECT Credit FROM BanqueOperation WHERE Numero = 1 AND Debit = 0"));
+            Assert.Equal(1, Valeur("SELECT COUNT(*) FROM BanqueOperation"));
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void SaisieOperations_modification_reprend_l_operation_au_debit()
+        {
+            DonneesBanque();
+            var ecran = SaisieOperation();
+            Champ<GridView>(ecran, "gridView1").SelectRow(0);
+            Assert.Empty(Cliquer(ecran, "BtnValider"));
+            ecran.Dispose();
+
+            // Reopened by its number, the debit operation (not its fee row) is shown and saved again as it was.
+            MyPub.typeAction = 2;
+            MyPub.vNumero = "1";
+            ecran = Ecran<Banque.SaisieOperations>();
+            Assert.Equal("Debit", Champ<Control>(ecran, "CbDebitCredit").Text);
+            Assert.Single(Cliquer(ecran, "BtnValider", DialogResult.Yes));
+            Assert.Equal(150m, Valeur("SELECT Debit FROM BanqueOperation WHERE Numero = 1 AND TypeDocument = 'OPEBAN' AND CodeOperation = 'T7' AND CodeNature = 'M7' AND Credit = 0"));
             Assert.Equal(1, Valeur("SELECT COUNT(*) FROM BanqueOperation"));
             ecran.Dispose();
         }

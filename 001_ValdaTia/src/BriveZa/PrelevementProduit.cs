@@ -109,6 +109,8 @@ namespace ValdaTia.BriveZa
 
 		private void gridControl1_DoubleClick(object sender, EventArgs e)
 		{
+			if (gridView1.GetFocusedRowCellValue("Numero") == null)
+				return;
 			btnAnnuler.Visible = true;
 			// Annuler and Quitter sit at the same spot, so z-order decides which one shows.
 			btnAnnuler.BringToFront();
@@ -136,7 +138,7 @@ namespace ValdaTia.BriveZa
 
 		private void gridControl1_KeyDown(object sender, KeyEventArgs e)
 		{
-			if (e.KeyCode == Keys.Delete)
+			if (e.KeyCode == Keys.Delete && gridView1.GetFocusedRowCellValue("Numero") != null)
 			{
 				MyPub.DeleteRowNumero("PrelevementProduit", gridView1.GetFocusedRowCellValue("Numero").ToString(), "MessageConfirm");
 				MyPub.ExecQuery("DELETE FROM StockCarb WHERE TypeDocument = 'PREPRO' AND NumeroDocument NOT IN (SELECT Numero FROM PrelevementProduit)");

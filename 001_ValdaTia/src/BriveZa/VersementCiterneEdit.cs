@@ -92,6 +92,8 @@ namespace ValdaTia.BriveZa
 
         private void gridControl1_DoubleClick(object sender, EventArgs e)
         {
+            if (gridView1.GetFocusedRowCellValue("Numero") == null)
+                return;
             btnAnnuler.Visible = true;
             btnAnnuler.BringToFront();
             // From here on Numer holds this row's number, so the next Valider overwrites it
@@ -106,7 +108,7 @@ namespace ValdaTia.BriveZa
 
         private void gridControl1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Delete)
+            if (e.KeyCode == Keys.Delete && gridView1.GetFocusedRowCellValue("Numero") != null)
             {
                 MyPub.DeleteRowNumero("VersementCiterne", gridView1.GetFocusedRowCellValue("Numero").ToString(), "MessageConfirm");
                 MyPub.ExecQuery("DELETE FROM StockCarb WHERE TypeDocument = 'RETCIT' AND NumeroDocument NOT IN (SELECT Numero FROM VersementCiterne)");

@@ -172,6 +172,22 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void MiseAJourIndex_valider_apres_annuler_garde_l_index_du_pistolet()
+        {
+            Station();
+            var f = Ouvrir(new MiseàjourDesIndexPistolets());
+            Ui.Run(() =>
+            {
+                Ligne(f, "gridView1", "Pistolet", 951);
+                Appel(f, "gridControl1_DoubleClick", null, EventArgs.Empty);
+                Cliquer(f, "btnAnnuler");
+                Cliquer(f, "BtnValider");
+            });
+            Assert.Equal("1000", Convert.ToString(Val("SELECT IndexActuel FROM SessionIndex WHERE Pistolet = 951")));
+            Fermer(f);
+        }
+
+        [Fact]
         public void Jaugeage_calcule_l_ecart_et_remet_le_stock_de_la_citerne_a_la_mesure()
         {
             Station();
@@ -196,6 +212,33 @@ namespace ValdaTia.Tests
             Assert.Equal(-100m, Dec("SELECT ValEcart FROM HistJauge WHERE CodeCiterne = 'BZT' AND QteJauge = 950 AND QteTh = 1000"));
             Assert.Equal("E950", Val("SELECT SensMouvement + CAST(CAST(Qte AS INT) AS NVARCHAR(10)) FROM StockCarb WHERE CodeCiterne = 'BZT'"));
             Assert.Equal(950m, Dec("SELECT Qte FROM StockCarbH WHERE CodeCiterne = 'BZT' AND TypeDocument = 'JAUGEA'"));
+            Fermer(f);
+        }
+
+        [Fact]
+        public void Jaugeage_apres_annuler_jauge_une_citerne_contre_sa_propre_reference()
+        {
+            Station();
+            Sql("DELETE FROM HistJauge WHERE CodeCiterne LIKE 'BZT%'; INSERT INTO Citerne VALUES ('BZT4', 'Citerne Gasoil 2', 'BZG', 'Gasoil', 20000, 500);"
+                + " INSERT INTO HistJauge VALUES (9500, '2024-01-01', 'BZT', 'Citerne Gasoil', 'BZG', 'Gasoil', 0, 1000, 0, 0, 2);"
+                + " INSERT INTO HistJauge VALUES (9501, '2024-01-01', 'BZT4', 'Citerne Gasoil 2', 'BZG', 'Gasoil', 0, 3000, 0, 0, 2)");
+            var f = Ouvrir(new Jaugeage());
+            Ui.Run(() =>
+            {
+                Ligne(f, "gridView1", "Code", "BZT4");
+                Appel(f, "gridControl1_DoubleClick", null, EventArgs.Empty);
+                Cliquer(f, "btnAnnuler");
+                Ligne(f, "gridView1", "Code", "BZT");
+                Appel(f, "gridControl1_DoubleClick", null, EventArgs.Empty);
+            });
+            Assert.True(Champ<Control>(f, "TbxNbreLitreJ").Enabled);
+            Ui.Run(() =>
+            {
+                Texte(f, "TbxNbreLitreJ", "950");
+                Entree(f, "TbxNbreLitreJ_KeyPress", "TbxNbreLitreJ");
+                Cliquer(f, "BtnValider");
+            });
+            Assert.Equal(-50m, Dec("SELECT Ecart FROM HistJauge WHERE CodeCiterne = 'BZT' AND QteJauge = 950 AND QteTh = 1000"));
             Fermer(f);
         }
 
@@ -543,6 +586,46 @@ namespace ValdaTia.Tests
             });
             foreach (string t in new[] { "SessionProduit", "BlivClient", "ServiceClient", "SessionRecette", "SessionAchatProduit", "ReglementClient", "ReglementClientLig" })
                 Assert.Equal(0, (int)Val($"SELECT COUNT(*) FROM {Poste}{t}"));
+            Fermer(f);
+        }
+
+        [Fact]
+        public void Sessions_une_ligne_d_achat_modifiee_garde_son_taux_de_tva()
+        {
+            Boutique();
+            Sql("DELETE FROM Article WHERE Code = 'BZA7'; INSERT INTO Article (Code, Libelle, PaTtc, CodeTva, TauxTva, Stock) VALUES ('BZA7', 'Lave-glace', 2, 'BZ7', 7, 1)");
+            var f = Session(1);
+            Assert.Empty(Ui.Run(() =>
+            {
+                Code(f, "BtnGaz", "BZA");
+                Entree(f, "TbxQteGaz_KeyPress", "TbxQteGaz");
+                Code(f, "BtnGaz", "BZA7");
+                Entree(f, "TbxQteGaz_KeyPress", "TbxQteGaz");
+                Ligne(f, "gridView9", "CodeArticle", "BZA");
+                Appel(f, "gridView9_DoubleClick", Champ<GridView>(f, "gridView9"), EventArgs.Empty);
+                Texte(f, "TbxQteGaz", "2");
+                Entree(f, "TbxQteGaz_KeyPress", "TbxQteGaz");
+            }));
+            // 2 cans at 3 TTC with 19% VAT: 6 - 6 / 1.19.
+            Assert.Equal(0.96m, Math.Round(Dec($"SELECT MontantTva FROM {Poste}SessionAchatProduit WHERE Code = 'BZA' AND Qte = 2"), 2));
+            Fermer(f);
+        }
+
+        [Fact]
+        public void Sessions_enregistrer_garde_l_index_d_un_pistolet_hors_de_la_session()
+        {
+            Boutique();
+            var f = Session(1);
+            Sql("INSERT INTO Pistolet VALUES (953, 'P3 Gasoil', 'Pompe 2', 'BZG', 'Gasoil', 'BZT', 'Citerne Gasoil', '', '', 100, 0); INSERT INTO SessionIndex VALUES (953, 'P3 Gasoil', 700, 700)");
+            Assert.Empty(Ui.Run(() =>
+            {
+                Choisir(f, "CbPoste", "1");
+                Choisir(f, "CboPompiste", "BZP");
+                Index(f, "1100");
+                Bouton(f, "BtnEnregistrer");
+            }));
+            Assert.Equal(1100L, Convert.ToInt64(Val("SELECT IndexActuel FROM SessionIndex WHERE Pistolet = 951")));
+            Assert.Equal("700", Convert.ToString(Val("SELECT IndexActuel FROM SessionIndex WHERE Pistolet = 953")));
             Fermer(f);
         }
 

@@ -123,7 +123,7 @@ namespace ValdaTia.CNAM
             // Create and modify share this path: the row with this code is deleted, then inserted
             // again. The INSERT gives no column list, so its values must stay in the table's
             // column order.
-            MyPub.DeleteRow("ClientCnam", TbxCode.Text.Trim(), "NoMessageConfirm");
+            MyPub.DeleteRow("ClientCnam", TbxCode.Text, "NoMessageConfirm");
             MyPub.ExecQuery("INSERT INTO ClientCnam VALUES(@Code, @Matricule, @Libelle, @Adresse, @Ville, @CodePostal, @Telephone, @Gsm, @Email)",
                 new SqlParameter("@Code", TbxCode.Text),
                 new SqlParameter("@Matricule", TbxMatricule.Text),

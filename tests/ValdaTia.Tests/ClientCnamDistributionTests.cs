@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
 using Xunit;
 using static ValdaTia.Tests.Ui;
@@ -29,13 +31,22 @@ namespace ValdaTia.Tests
         static List<string> Lancer(Form ecran, string handler, EventArgs e = null, DialogResult reponse = DialogResult.OK)
             => Ui.Run(() => ecran.GetType().GetMethod(handler, Prive).Invoke(ecran, new object[] { ecran, e ?? EventArgs.Empty }), reponse);
 
-        /// <summary>Focuses the grid row whose column holds the value, then raises the grid's handler.</summary>
+        /// <summary>Focuses the grid row whose column holds the value, puts the pointer on it, then raises the grid's handler.</summary>
         static List<string> Ligne(Form ecran, string colonne, object valeur, string handler = "gridControl1_DoubleClick", EventArgs e = null, DialogResult reponse = DialogResult.Yes)
         {
             Champ<Control>(ecran, "gridControl1").Focus();
             var vue = Champ<GridView>(ecran, "gridView1");
             vue.FocusedRowHandle = Enumerable.Range(0, vue.DataRowCount).First(i => Equals(vue.GetRowCellValue(i, colonne)?.ToString(), valeur.ToString()));
+            Pointeur(ecran, h => h.RowHandle == vue.FocusedRowHandle);
             return Lancer(ecran, handler, e, reponse);
+        }
+
+        /// <summary>Puts the mouse pointer on the first point of gridControl1, down its first column, whose hit information fits.</summary>
+        static void Pointeur(Form ecran, Func<GridHitInfo, bool> ou)
+        {
+            var grille = Champ<Control>(ecran, "gridControl1");
+            var vue = Champ<GridView>(ecran, "gridView1");
+            Cursor.Position = grille.PointToScreen(Enumerable.Range(0, grille.Height).Select(y => new Point(30, y)).First(p => ou(vue.CalcHitInfo(p))));
         }
 
         static List<object> Colonne(Form ecran, string colonne, string vue = "gridView1")

@@ -199,6 +199,41 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void AffaireClient_apres_une_suppression_le_code_propose_est_libre()
+        {
+            Sql("DELETE FROM AffaireClient WHERE CodeClient = 'C21'");
+            Sql("INSERT INTO AffaireClient VALUES ('C2101', 'Chantier B', 'C21', 'Client Vingt et Un')");
+            MyPub.vCode = "C21";
+            MyPub.vLibelle = "Client Vingt et Un";
+            var ecran = Ecran<Client.AffaireClient>();
+            Assert.NotEqual("C2101", Lire(ecran, "txCode"));
+            Texte(ecran, "txLibelle", "Chantier C");
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal("Chantier B", Valeur("SELECT Libelle FROM AffaireClient WHERE Code = 'C2101'"));
+            Assert.Equal(2, Valeur("SELECT COUNT(*) FROM AffaireClient WHERE CodeClient = 'C21'"));
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void FicheClient_modification_garde_l_affiliation_CNAM()
+        {
+            Sql("DELETE FROM Client WHERE Code = 'C13'");
+            var ecran = Ecran<Client.FicheClient>(1);
+            Texte(ecran, "TbxCode", "C13");
+            Texte(ecran, "TbxLibelle", "Client Treize");
+            Texte(ecran, "TbxAffCnam", "AFF-1313");
+            Clic(ecran, "BtnValider");
+            ecran.Dispose();
+
+            MyPub.vCode = "C13";
+            ecran = Ecran<Client.FicheClient>(2);
+            Texte(ecran, "txVille", "Gabès");
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal("Gabès", Valeur("SELECT Ville FROM Client WHERE Code = 'C13'"));
+            Assert.Equal("AFF-1313", Valeur("SELECT IBAN1 FROM Client WHERE Code = 'C13'"));
+        }
+
+        [Fact]
         public void Intervenant_ajout_modification_suppression_et_controles()
         {
             Sql("DELETE FROM Intervenant");
@@ -225,6 +260,20 @@ namespace ValdaTia.Tests
             Ligne(ecran, "Code", "I1", "gridControl1_KeyDown", new KeyEventArgs(Keys.Delete));
             Assert.Equal(0, Valeur("SELECT COUNT(*) FROM Intervenant"));
             Assert.Equal(0, Champ<GridView>(ecran, "gridView1").DataRowCount);
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void Intervenant_code_precede_d_un_espace_ne_supprime_pas_l_autre()
+        {
+            Sql("DELETE FROM Intervenant");
+            Sql("INSERT INTO Intervenant (Code, Libelle) VALUES ('I2', 'Plombier')");
+            var ecran = Ecran<Client.Intervenant>();
+            Texte(ecran, "txCode", " I2");
+            Assert.Empty(Lancer(ecran, "txCode_Leave"));
+            Texte(ecran, "txNom", "Electricien");
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal("Plombier", Valeur("SELECT Libelle FROM Intervenant WHERE Code = 'I2'"));
             ecran.Dispose();
         }
         #endregion
@@ -286,6 +335,25 @@ namespace ValdaTia.Tests
             ecran.Dispose();
         }
 
+        [Fact]
+        public void Payeurs_total_du_chiffre_affaires_et_double_clic_sans_ligne()
+        {
+            Sql("DELETE FROM Client WHERE Code LIKE 'P%'");
+            Sql("DELETE FROM ServiceClient WHERE CodeTier LIKE 'P%'");
+            Sql("INSERT INTO Client (Code, Libelle, IBAN1, RIB2) VALUES ('P2', 'CNAM Sud', 'CONV-2', 'Gabès'), ('P3', 'CNAM Nord', 'CONV-3', 'Bizerte')");
+            Sql("INSERT INTO ServiceClient (Numero, TypeDocument, CodeTier, Montant) VALUES (1, 'FACCLI', 'P2', 100), (2, 'FACCLI', 'P3', 50)");
+            var ecran = Ecran<CNAM.Payeurs>(1);
+            var vue = Champ<GridView>(ecran, "gridView1");
+            decimal total = Colonne(ecran, "CA").Sum(Convert.ToDecimal);
+            Assert.Equal(total, Convert.ToDecimal(Champ<DevExpress.XtraGrid.Columns.GridColumn>(ecran, "colCA").SummaryItem.SummaryValue));
+
+            vue.FindFilterText = "aucun payeur de ce nom";
+            Assert.Equal(0, vue.DataRowCount);
+            Assert.Empty(Lancer(ecran, "gridControl1_DoubleClick"));
+            Assert.Equal("", Lire(ecran, "TbxCode"));
+            ecran.Dispose();
+        }
+
         static void Bordereau(int numero, string date, string facture, string montant, string etat)
             => Sql($"INSERT INTO CNAMBord VALUES ({numero}, '{date}', 'B{numero:0000}', '002', '{facture}', 'PEC{numero}', 'AS1', '{montant}', '{montant}', '20250110', '20250101', '20250131', '20250115', '0000000600', '{etat}')");
 
@@ -317,6 +385,19 @@ namespace ValdaTia.Tests
             string texte = XtraReport.LastCreated.PrintingSystem.Text;
             Assert.Contains("Bordereau des Factures CNAM", texte);
             Assert.Contains(15.5m.ToString("0.000"), texte);
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void BordereauCNAMListe_double_clic_hors_des_lignes_ne_change_pas_l_etat()
+        {
+            Sql("DELETE FROM CNAMBord");
+            Bordereau(5, "2025-02-01", "FACT45", "0000001000", "E");
+            var ecran = Ecran<CNAM.BordereauCNAMListe>();
+            Champ<GridView>(ecran, "gridView1").FocusedRowHandle = 0;
+            Pointeur(ecran, h => !h.InRow);
+            Assert.Empty(Lancer(ecran, "gridControl1_DoubleClick"));
+            Assert.Equal("E", Valeur("SELECT DISTINCT Etat FROM CNAMBord WHERE Numero = 5"));
             ecran.Dispose();
         }
 

@@ -55,7 +55,7 @@ namespace ValdaTia.Initialisation
 
             // Removing any row with this code first lets the insert below replace an edited rate
             // instead of adding a second row with the same code.
-            MyPub.DeleteRow("TauxTVA", txCode.Text.Trim(), "NoMessageConfirm");
+            MyPub.DeleteRow("TauxTVA", txCode.Text, "NoMessageConfirm");
 
             // The insert has no column list, so the values must follow the TauxTVA column order:
             // Code, the rate in Libelle, then MajorationTVA.

@@ -67,7 +67,7 @@ namespace ValdaTia.Initialisation
 
             // Deleting before inserting makes Valider replace the label of an existing code
             // instead of adding a second row with the same code.
-            MyPub.DeleteRow("UniteMesure", txCode.Text.Trim(), "NoMessageConfirm");
+            MyPub.DeleteRow("UniteMesure", txCode.Text, "NoMessageConfirm");
             // VALUES is positional, so the table's columns must stay in the order Code, Libelle.
             qry = "INSERT INTO UniteMesure VALUES(@Code,@Libelle)";
             MyPub.ExecQuery(qry, new SqlParameter("@Code", txCode.Text), new SqlParameter("@Libelle", txLibelle.Text));

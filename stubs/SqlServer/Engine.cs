@@ -82,6 +82,7 @@ public sealed class Session : ICatalog, IDisposable
     Dictionary<string, (TType T, object V)> vars = new(StringComparer.OrdinalIgnoreCase);
     TdsWriter w;
     readonly Dictionary<string, List<Col>> colCache = new(StringComparer.OrdinalIgnoreCase); int cacheVersion = -1;
+    static readonly Dictionary<string, Session> appLocks = new();
 
     public Session(Server s, string name, string file = null)
     {
@@ -100,7 +101,7 @@ public sealed class Session : ICatalog, IDisposable
             Sql(p);
     }
 
-    public void Dispose() { try { if (TranCount > 0) Sql("ROLLBACK"); } catch { } conn?.Dispose(); }
+    public void Dispose() { try { if (TranCount > 0) Sql("ROLLBACK"); } catch { } conn?.Dispose(); lock (appLocks) { foreach (var r in appLocks.Where(x => x.Value == this).Select(x => x.Key).ToList()) appLocks.Remove(r); Monitor.PulseAll(appLocks); } }
 
     public void Reset()
     {
@@ -1002,6 +1003,19 @@ public sealed class Session : ICatalog, IDisposable
                     Server.Create(n); return outs;
                 }
             case "sp_detach_db": case "sp_reset_connection": case "sp_configure": case "sp_updatestats": return outs;
+            case "sp_getapplock":
+                {
+                    // An exclusive lock of the session: another session waits until it is released.
+                    var res = Funcs.Text(A(0, "@Resource").Value);
+                    lock (appLocks) { while (appLocks.TryGetValue(res, out var o) && o != this) { status = 1; Monitor.Wait(appLocks); } appLocks[res] = this; }
+                    return outs;
+                }
+            case "sp_releaseapplock":
+                {
+                    var res = Funcs.Text(A(0, "@Resource").Value);
+                    lock (appLocks) { if (appLocks.TryGetValue(res, out var o) && o == this) appLocks.Remove(res); Monitor.PulseAll(appLocks); }
+                    return outs;
+                }
         }
         var row = Query($"SELECT body FROM __tsql WHERE kind = 'P' AND name = '{name.Replace("'", "''")}'", false).Rows.FirstOrDefault()
             ?? throw new SqlError(2812, $"Could not find stored procedure '{name}'.");

@@ -142,6 +142,20 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void BeneficiaireListe_un_code_precede_d_un_espace_ne_remplace_pas_le_beneficiaire_existant()
+        {
+            Exec("DELETE FROM Beneficiaire WHERE Code = 'BEN4'; INSERT INTO Beneficiaire VALUES ('BEN4', 'Transporteur', '', '', '')");
+            var f = Ouvrir(new BeneficiaireListe());
+            var code = Champ<TextEdit>(f, "TbxCode");
+            code.Text = " BEN4";
+            Champ<TextEdit>(f, "TbxNom").Text = "Autre";
+            Geste(code, "OnLeave", EventArgs.Empty);
+            Cliquer(f, "BtnValider");
+            Assert.Equal("Transporteur", Scalaire("SELECT Libelle FROM Beneficiaire WHERE Code = 'BEN4'"));
+            f.Dispose();
+        }
+
+        [Fact]
         public void MajCaisse_importe_les_operations_du_jour_puis_les_enregistre()
         {
             var jour = new DateTime(2031, 1, 10);
@@ -177,6 +191,36 @@ namespace ValdaTia.Tests
             messages = Cliquer(f, "btnResetJr", DialogResult.Yes);
             Assert.Equal(new[] { "La journée du 11/01/2031 contient des opérations clôturées.\nLe reset est interdit pour préserver l’intégrité comptable." }, messages);
             Assert.Equal(2, (int)Scalaire("SELECT COUNT(*) FROM Depenses WHERE DateMouvement = @D", ("@D", jour)));
+            f.Dispose();
+        }
+
+        [Fact]
+        public void MajCaisse_enregistre_la_journee_importee_meme_si_la_date_change_avant_valider()
+        {
+            var jour = new DateTime(2031, 1, 12);
+            Exec("INSERT INTO ReglementClient (Numero, DateReglement, CodeTier, NomTier, Montant, CodePayement, NomPayement, CodePvente, NomPvente) VALUES (7003, @D, 'C1', 'Client Un', 80, '01', 'Espèces', 'F3', 'PDV F3')", ("@D", jour));
+            int lendemain = Mouvement("F3", jour.AddDays(1), "E", 25, typeDoc: "REGCLI", statut: "En Attente");
+            var f = Ouvrir(new MajCaisse());
+            Champ<MetroFramework.Controls.MetroDateTime>(f, "TbxDate").Value = jour;
+            Cliquer(f, "BtnCalc");
+            Champ<MetroFramework.Controls.MetroDateTime>(f, "TbxDate").Value = jour.AddDays(1);
+            Assert.Equal(new[] { "Mise à jour des dépenses validée avec succès." }, Cliquer(f, "BtnValider"));
+            Assert.Equal(1, (int)Scalaire("SELECT COUNT(*) FROM Depenses WHERE Numero = @N", ("@N", lendemain)));
+            Assert.Equal(80m, (decimal)Scalaire("SELECT Montant FROM Depenses WHERE DateMouvement = @D AND TypeDocument = 'REGCLI'", ("@D", jour)));
+            f.Dispose();
+        }
+
+        [Fact]
+        public void MajCaisse_ne_remplace_pas_les_operations_d_une_journee_cloturee()
+        {
+            var jour = new DateTime(2031, 1, 13);
+            Exec("INSERT INTO ReglementClient (Numero, DateReglement, CodeTier, NomTier, Montant, CodePayement, NomPayement, CodePvente, NomPvente) VALUES (7004, @D, 'C1', 'Client Un', 80, '01', 'Espèces', 'F3', 'PDV F3')", ("@D", jour));
+            int cloturee = Mouvement("F3", jour, "E", 80, typeDoc: "REGCLI", cloture: "O");
+            var f = Ouvrir(new MajCaisse());
+            Champ<MetroFramework.Controls.MetroDateTime>(f, "TbxDate").Value = jour;
+            Cliquer(f, "BtnCalc");
+            Cliquer(f, "BtnValider");
+            Assert.Equal(new[] { cloturee }, Table("SELECT Numero FROM Depenses WHERE DateMouvement = @D", ("@D", jour)).Rows.Cast<DataRow>().Select(r => (int)r["Numero"]));
             f.Dispose();
         }
 
@@ -229,6 +273,23 @@ namespace ValdaTia.Tests
             Cliquer(f, "BtnPrint");
             Assert.Contains("Etat des Mouvements de Caisse par Journée du : " + f.Controls.Find("TbxDateDu", true)[0].Text, Imprime());
             Assert.Contains("Loyer", Imprime());
+            f.Dispose();
+        }
+
+        [Fact]
+        public void ListeMouvements_un_jour_sans_mouvement_remet_les_totaux_a_zero()
+        {
+            PointVente("F16");
+            var jour = new DateTime(2031, 3, 20);
+            Mouvement("F16", jour, "E", 50);
+            var f = Ouvrir(new ListeMouvements());
+            Champ<MetroFramework.Controls.MetroDateTime>(f, "TbxDateDu").Value = jour;
+            Choisir(Champ<ComboBoxEdit>(f, "CboPvente"), "F16");
+            Cliquer(f, "BtnRefresh");
+            Assert.Equal("Solde : 50.000", Champ<LabelControl>(f, "lblSoldeFinal").Text);
+            Champ<MetroFramework.Controls.MetroDateTime>(f, "TbxDateDu").Value = jour.AddDays(1);
+            Cliquer(f, "BtnRefresh");
+            Assert.Equal("Solde : 0.000", Champ<LabelControl>(f, "lblSoldeFinal").Text);
             f.Dispose();
         }
 
@@ -306,6 +367,23 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void SoldeRapportCaisse_solde_compte_un_mouvement_saisi_apres_coup_a_une_date_anterieure()
+        {
+            PointVente("F15");
+            var du = new DateTime(2031, 5, 10);
+            Mouvement("F15", du.AddDays(1), "E", 100);
+            Mouvement("F15", du, "D", 30);
+            var f = Ouvrir(new SoldeRapportCaisse());
+            Champ<MetroFramework.Controls.MetroDateTime>(f, "TbxDateDu").Value = du;
+            Champ<MetroFramework.Controls.MetroDateTime>(f, "TbxDateAu").Value = du.AddDays(1);
+            Choisir(Champ<ComboBoxEdit>(f, "CboPvente"), "F15");
+            Cliquer(f, "BtnRefresh");
+            var vue = Champ<GridView>(f, "gridView2");
+            Assert.Equal(new[] { -30m, 70m }, Enumerable.Range(0, vue.DataRowCount).Select(i => (decimal)vue.GetRowCellValue(i, "Solde")));
+            f.Dispose();
+        }
+
+        [Fact]
         public void ClotureCaisse_calcule_cloture_et_imprime_la_journee()
         {
             PointVente("F10");
@@ -350,6 +428,24 @@ namespace ValdaTia.Tests
             Cliquer(f, "BtnCalc");
             Assert.Equal(new[] { "Confirmer la Clôture de la Journée ? " }, Cliquer(f, "BtnValider", DialogResult.No));
             Assert.Equal("N", Scalaire("SELECT Cloture FROM Depenses WHERE DateMouvement = @D", ("@D", jour)));
+            f.Dispose();
+        }
+
+        [Fact]
+        public void ClotureCaisse_d_un_point_de_vente_garde_les_operations_des_autres()
+        {
+            PointVente("F13");
+            PointVente("F14");
+            var jour = new DateTime(2031, 6, 3);
+            Mouvement("F13", jour, "D", 15);
+            int autre = Mouvement("F14", jour, "D", 40);
+            var f = Ouvrir(new ClotureCaisse());
+            Champ<MetroFramework.Controls.MetroDateTime>(f, "TbxDate").Value = jour;
+            Choisir(Champ<ComboBoxEdit>(f, "cbPvente"), "F13");
+            Cliquer(f, "BtnCalc");
+            Cliquer(f, "BtnValider", DialogResult.Yes);
+            Assert.Equal("O", Scalaire("SELECT Cloture FROM Depenses WHERE DateMouvement = @D AND CodePvente = 'F13'", ("@D", jour)));
+            Assert.Equal("40 N", Table("SELECT Montant, Cloture FROM Depenses WHERE Numero = @N", ("@N", autre)).Rows.Cast<DataRow>().Select(r => $"{r["Montant"]:0} {r["Cloture"]}").SingleOrDefault());
             f.Dispose();
         }
 

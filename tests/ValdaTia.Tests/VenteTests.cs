@@ -171,6 +171,30 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void AvanceSaisie_garde_l_avance_enregistree_entre_temps_sous_le_numero_affiche()
+        {
+            Sql("INSERT INTO Client (Code, Libelle) VALUES ('AV3', 'Avance Trois')");
+            Sql("IF NOT EXISTS (SELECT 1 FROM ModeReg WHERE Code = 'ES') INSERT INTO ModeReg (Code, Libelle) VALUES ('ES', 'Especes')");
+            MyPub.TypeTier = "C";
+            MyPub.TableTier = "Client";
+            MyPub.vCodePdv = "01";
+            var s = Ui.Ouvrir(new AvanceSaisie());
+            string numero = Champ<TextEdit>(s, "TbxNumero").Text;
+            // Another workstation saves its advance under the number this screen shows.
+            Sql("INSERT INTO AvanceClient (Numero, CodeTier, NomTier, Montant, Affecte, Solde) VALUES (" + numero + ", 'AV4', 'Autre Poste', 50, 0, 50)");
+            var tier = Champ<ButtonEdit>(s, "BtnTier");
+            tier.Text = "AV3";
+            Evenement(tier, "OnKeyDown", new KeyEventArgs(Keys.Return));
+            var mode = Champ<ComboBoxEdit>(s, "CboModeReg");
+            mode.SelectedIndex = MyPub.CbFindString(mode, "ES");
+            Champ<TextEdit>(s, "TbxMontant").Text = "120.000";
+            Assert.Empty(Ui.Run(() => Clic(s, "BtnValider")));
+            Assert.Equal("AV4", Scalar("SELECT CodeTier FROM AvanceClient WHERE Numero = " + numero));
+            Assert.Equal(120m, Convert.ToDecimal(Scalar("SELECT Montant FROM AvanceClient WHERE CodeTier = 'AV3'")));
+            s.Close();
+        }
+
+        [Fact]
         public void NoteRistourne_ajoute_une_note_avec_son_montant_en_lettres_et_la_reprend()
         {
             Sql("INSERT INTO Client (Code, Libelle, Adresse, CodePostal, Ville, MatFiscal) VALUES ('NR1', 'Ristourne Un', 'Rue 1', '1000', 'Tunis', '1234567A')");
@@ -653,6 +677,49 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void TransfertDocDoc_transfere_les_tickets_de_deux_jours_en_un_bon_de_livraison()
+        {
+            Poste("TmpTransfertDoc", "TransfertDocumentLig", "BlivClient", "BlivClientLig", "BlivClientTaxe", "TmpTva");
+            Sql("INSERT INTO Client (Code, Libelle) VALUES ('TK2', 'Client Tickets')");
+            int n = Convert.ToInt32(Scalar("SELECT ISNULL(MAX(Numero), 0) + 1 FROM CaisseTicket")), n2 = n + 1;
+            string hier = DateTime.Today.AddDays(-1).ToString("yyyy/MM/dd"), date = DateTime.Today.ToString("yyyy/MM/dd");
+            foreach (var (numero, jour) in new[] { (n, hier), (n2, date) })
+            {
+                Sql("INSERT INTO CaisseTicket (UnId, Numero, DateVente, NomClient, NomCaissier, BrutHt, NetHt, MontantTva, NetTtc) VALUES (NEWID(), " + numero + ", '" + jour + "', '', 'Caissier', 100, 100, 19, 119)");
+                Sql("INSERT INTO CaisseJournal (Numero, Ordre, DateVente, CodeArticle, Libelle, PvHt, Qte, TotalHt, TotalNetHt, MontantTva, TotalNetTtc, CodeTva, Tva) VALUES"
+                    + " (" + numero + ", 1, '" + jour + "', 'K3', 'Article K3', 100, 1, 100, 100, 19, 119, '19', '19')");
+            }
+            MyPub.TypeDocSourceTrans = "TICCAI";
+            MyPub.TypeTier = "C";
+            MyPub.TableTier = "Client";
+            MyPub.TableEnteteTran = "CaisseTicket";
+            var f = Ui.Ouvrir(new TransfertDocDoc());
+            Champ<MetroFramework.Controls.MetroDateTime>(f, "TbxDu").Value = DateTime.Today.AddDays(-1);
+            var dest = Champ<ComboBoxEdit>(f, "CboDest");
+            dest.SelectedIndex = MyPub.CbFindString(dest, "BLVCLI");
+            var tier = Champ<ButtonEdit>(f, "BtnTier");
+            tier.Text = "TK2";
+            Evenement(tier, "OnKeyDown", new KeyEventArgs(Keys.Return));
+            var vue = Champ<GridView>(f, "gridView1");
+            vue.SelectRow(Ligne(vue, "Numero", n));
+            vue.SelectRow(Ligne(vue, "Numero", n2));
+            vue.FocusedRowHandle = Ligne(vue, "Numero", n2);
+            bool vu = false;
+            var messages = Ui.Run(() => Clic(f, "BtnValider"), dialogue: d =>
+            {
+                if (!(d is Documents doc)) d.DialogResult = DialogResult.Cancel;
+                else if (!vu) { vu = true; doc.BeginInvoke((Action)(() => Clic(doc, "BtnValider"))); }
+            });
+            Assert.Equal(new[] { "Transfert Documents Terminé" }, messages);
+            int bl = MyPub.vLastNumero;
+            // Both tickets' K3 on one line: 2 x 119.000
+            Assert.Equal(2m, Convert.ToDecimal(Scalar("SELECT Qte FROM BlivClientLig WHERE CodeArticle = 'K3' AND Numero = " + bl)));
+            Assert.Equal(119m, Convert.ToDecimal(Scalar("SELECT PuNetTtc FROM BlivClientLig WHERE CodeArticle = 'K3' AND Numero = " + bl)));
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM CaisseTicket WHERE Transfert = 1 AND Numero IN (" + n + ", " + n2 + ")")));
+            f.Close();
+        }
+
+        [Fact]
         public void TransfertDocDoc_refuse_un_transfert_sans_client()
         {
             Poste("TmpTransfertDoc");
@@ -732,6 +799,24 @@ namespace ValdaTia.Tests
             Assert.Equal(new[] { "Tous les articles avec SN ont le bon nombre de numéros de série." }, Ui.Run(() => Clic(f, "BtnValid")));
             Assert.Equal(DialogResult.OK, f.DialogResult);
             Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [" + MyPub.IdPoste + "SerialNumber] WHERE CodeArticle = 'SA1' AND Etat = 'E'")));
+        }
+
+        [Fact]
+        public void SerialAchat_compte_les_numeros_d_un_article_sur_deux_lignes()
+        {
+            Poste("BrecFrsLig", "SerialNumber");
+            Sql("INSERT INTO Article (Code, Libelle, Serialise) VALUES ('SA3', 'Modem', 1)");
+            Sql("TRUNCATE TABLE [" + MyPub.IdPoste + "BrecFrsLig]");
+            Sql("INSERT INTO [" + MyPub.IdPoste + "BrecFrsLig] (Numero, Ordre, CodeArticle, NomArticle, Qte) VALUES (0, 1, 'SA3', 'Modem', 1), (0, 2, 'SA3', 'Modem', 2)");
+            MyPub.TableLig = "BrecFrsLig";
+            MyPub.TableSerialNumber = "SerialNumber";
+            var f = Ui.Ouvrir(new SerialAchat());
+            Evenement(Champ<DevExpress.XtraGrid.GridControl>(f, "gridControl1"), "OnDoubleClick", EventArgs.Empty);
+            Assert.Empty(Serie(f, "SN-A"));
+            Assert.Empty(Serie(f, "SN-B"));
+            Assert.Empty(Serie(f, "SN-C"));
+            Assert.Equal(new[] { "Tous les articles avec SN ont le bon nombre de numéros de série." }, Ui.Run(() => Clic(f, "BtnValid")));
+            Assert.Equal(DialogResult.OK, f.DialogResult);
         }
 
         [Fact]
@@ -848,6 +933,20 @@ namespace ValdaTia.Tests
             var vue = Champ<GridView>(f, "gridView1");
             Assert.Equal("Fournisseur Export", vue.GetRowCellValue(Ligne(vue, "Numero", 7702), "NomTier"));
             Assert.Contains("Fournisseur Export", System.IO.File.ReadAllText(Exporter(f, "Easy_ReglementsFournisseurs").First()));
+            f.Close();
+        }
+
+        [Fact]
+        public void ReglementsFournisseurs_vide_la_liste_pour_une_periode_sans_reglement()
+        {
+            Sql("INSERT INTO ReglementFrs (Numero, DateReglement, CodeTier, NomTier, Montant, NomPayement) VALUES (7703, '" + DateTime.Today.ToString("yyyy/MM/dd") + "', 'EF2', 'Fournisseur Periode', 45, 'Cheque')");
+            Sql("INSERT INTO ReglementFrsLig (Numero, Ligne, NumeroDocument, TypeDocument, Montant) VALUES (7703, 1, 67, 'FACFOU', 45)");
+            var f = Ui.Ouvrir(new Comptabilite.ReglementsFournisseurs());
+            var vue = Champ<GridView>(f, "gridView1");
+            Assert.NotEqual(-1, Ligne(vue, "Numero", 7703));
+            Champ<MetroFramework.Controls.MetroDateTime>(f, "TbxDu").Value = new DateTime(2001, 1, 1);
+            Champ<MetroFramework.Controls.MetroDateTime>(f, "TbxAu").Value = new DateTime(2001, 1, 31);
+            Assert.Equal(0, vue.DataRowCount);
             f.Close();
         }
     }

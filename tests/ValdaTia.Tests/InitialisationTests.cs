@@ -145,6 +145,19 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void ModeReg_nouveau_code_precede_d_un_espace_garde_le_mode_existant()
+        {
+            ParametrageBase.ExecuteNonQuery("DELETE FROM ModeReg WHERE Code IN ('21', ' 21'); INSERT INTO ModeReg VALUES ('21', 'Virement', 'Electronique', 0)");
+            var ecran = Ecran("ModeReg");
+            Texte(ecran, "txCode", " 21");
+            Lancer(ecran, "txCode_Leave");
+            Texte(ecran, "txLibelle", "Lettre de change");
+            Clic(ecran, "BtnValider");
+            Assert.Equal("Virement", Valeur("SELECT Libelle FROM ModeReg WHERE Code = '21'"));
+            ecran.Dispose();
+        }
+
+        [Fact]
         public void Pointvente_ajout_modification_suppression()
         {
             var ecran = Ecran("Pointvente");
@@ -396,6 +409,33 @@ namespace ValdaTia.Tests
             System.IO.Directory.Delete(dossier, true);
         }
 
+        [Fact]
+        public void TEJXmlGenerator_deduit_l_avoir_du_HT_et_des_totaux()
+        {
+            Ecran("TEJ").Dispose();
+            ParametrageBase.ExecuteNonQuery("INSERT INTO TEJParam (IdentifiantFiscal, CategorieContribuable, RaisonSociale) VALUES ('7654321Z', 'PM', 'Declarant XML')");
+            ParametrageBase.ExecuteNonQuery(@"INSERT INTO TEJ_RecapitulatifRS (NumeroCertificat, AnneeDeclaration, MoisDeclaration, DatePayement, CodeTier, NomBeneficiaire,
+                MatFiscalBenef, CategorieBenef, CodeTypeOperation, TotalMontantHT, TotalMontantTVA, TotalMontantTTC, TotalMontantAvoirs, TauxRS, TotalMontantRS, TotalMontantNetServi)
+                VALUES ('900305', '2031', '05', '2031-05-15', 'F1', 'Fournisseur 1', '1111111B', 'PM', 'RS7_000001', 1000000, 190000, 1190000, 119000, 1, 10710, 1060290)");
+            object id = Valeur("SELECT IdRecapRS FROM TEJ_RecapitulatifRS WHERE NumeroCertificat = '900305'");
+            ParametrageBase.ExecuteNonQuery(@"INSERT INTO TEJ_CertifRS (IdRecapRS, IdFactureFrs, NumeroFacture, DateFacture, CodeTier, NomBeneficiaire, MontantHT, MontantTVA, MontantTTC)
+                VALUES (" + id + ", NEWID(), '93051', '2031-05-10', 'F1', 'Fournisseur 1', 1000000, 190000, 1190000)");
+            // A credit note of 119 DT TTC on the invoice: its HT share is 100 DT.
+            ParametrageBase.ExecuteNonQuery("INSERT INTO AvoirFrs (Numero, NumDocAnnexe, NetHt, NetTtc) VALUES (93051, 93051, 100, 119)");
+            string dossier = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "tej-" + Guid.NewGuid().ToString("N"));
+
+            var xml = System.Xml.Linq.XDocument.Load(Initialisation.TEJXmlGenerator.GenererDeclarationRSMensuelle("2031", "05", dossier)).Root;
+            var operation = xml.Descendants("Operation").Single();
+            Assert.Equal("900000", operation.Element("MontantHT").Value);
+            Assert.Equal("9000", operation.Element("MontantRS").Value);
+            var total = xml.Descendants("TotalPayement").Single();
+            Assert.Equal("900000", total.Element("TotalMontantHT").Value);
+            Assert.Equal("1071000", total.Element("TotalMontantTTC").Value);
+            Assert.Equal("9000", total.Element("TotalMontantRS").Value);
+            Assert.Equal("1062000", total.Element("TotalMontantNetServi").Value);
+            System.IO.Directory.Delete(dossier, true);
+        }
+
         /// <summary>Opens a commercial operation in the given mode (1 new, 2 edit, 4 copy), as its list does.</summary>
         static Form Operation(int mode, string code = "")
         {
@@ -476,6 +516,20 @@ namespace ValdaTia.Tests
                 typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Champ<Control>(f, "gridControl1"), new object[] { EventArgs.Empty });
             });
             Assert.Equal("FC9 : Grossistes", bouton.Text);
+            ecran.Dispose();
+        }
+
+        [Fact]
+        public void OperationCommerciale_enregistre_la_remise_affichee_par_son_masque()
+        {
+            var ecran = Operation(1);
+            Texte(ecran, "TbxCode", "OP6");
+            Texte(ecran, "TbxNom", "Promo café");
+            Champ<ComboBoxEdit>(ecran, "CboRemise").SelectedIndex = 0;
+            // The box's three-decimal mask shows the typed 5 with its decimals.
+            Champ<TextEdit>(ecran, "TbxRemise").EditValue = 5m;
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal(5, Convert.ToInt32(Valeur("SELECT Remise FROM OperationComm WHERE Code = 'OP6'")));
             ecran.Dispose();
         }
 

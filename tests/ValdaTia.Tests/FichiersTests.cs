@@ -106,6 +106,18 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void Article_modifie_garde_son_code_barre_EAN13()
+        {
+            Article("FT-EAN", "Agenda", 11.9m);
+            Exec("UPDATE Article SET TypeBarcode = 'EAN13', Qrcode = '9990000000500' WHERE Code = 'FT-EAN'");
+            var art = OuvrirArticle(2, "FT-EAN");
+            Assert.True(Champ<RadioButton>(art, "RdEAN13").Checked);
+            Assert.Equal("9990000000500", Champ<TextEdit>(art, "TbxQrCode").Text);
+            Assert.Equal(new[] { "Article modifié avec succès" }, Cliquer(art, "BtnValider"));
+            Assert.Equal("9990000000500", Sql("SELECT Qrcode FROM Article WHERE Code = 'FT-EAN'"));
+        }
+
+        [Fact]
         public void Article_copie_sous_un_nouveau_code_et_refuse_un_code_existant()
         {
             Article("FT-SRC", "Gomme", 2.38m);

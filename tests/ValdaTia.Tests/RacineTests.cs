@@ -272,7 +272,7 @@ namespace ValdaTia.Tests
             Assert.Equal(new[] { "Enregistrement des Paramètres Terminé ... " }, Cliquer(ecran, "BtnValider"));
             Cliquer(ecran, "BtnValider");
             Assert.Equal(1, Valeur("SELECT COUNT(*) FROM OptionBarcode"));
-            Assert.Equal("ZEBRA", MyParam.vImprimanteBC);
+            Assert.Equal("Etiquettes", MyParam.vImprimanteBC);
             var relu = Ouvrir<BarCodeOptions>(menu, "sMnBarcodeOptions");
             Assert.Equal("Etiquettes|50|Ma Boutique|True", string.Join("|", new[] { "CbPrinter", "TbxL", "TbxEntete" }.Select(n => Champ<Control>(relu, n).Text)) + "|" + Champ<CheckBox>(relu, "ChVisible").Checked);
             var touche = new KeyPressEventArgs('a');

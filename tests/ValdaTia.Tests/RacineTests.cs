@@ -95,6 +95,20 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void MultiForms_modification_le_code_reste_celui_de_la_ligne()
+        {
+            var menu = Menu();
+            MyPub.ExecQuery("DELETE FROM ArticleMarque WHERE Code IN ('M3', 'M4')");
+            MyPub.ExecQuery("INSERT INTO ArticleMarque VALUES ('M3', 'Marque 3')");
+            var ecran = Ouvrir<MultiForms>(menu, "sMnMarque");
+            Ligne(ecran, "Code", "M3");
+            Assert.False(Champ<Control>(ecran, "TbxCode").Enabled);
+            Cliquer(ecran, "btnAnnuler");
+            Assert.True(Champ<Control>(ecran, "TbxCode").Enabled);
+            menu.Dispose();
+        }
+
+        [Fact]
         public void MultiForms_code_existant_refuse_dans_la_table_de_l_ecran()
         {
             var menu = Menu();
@@ -254,6 +268,23 @@ namespace ValdaTia.Tests
             var ecran = Ouvrir<ConfigCaisse>(menu, "sMnParamCaisse");
             Assert.Equal("", Champ<Control>(ecran, "CbCaisse").Text);
             Assert.Equal(new[] { "", "**** Impriante Réseaux ****" }, Champ<ComboBoxEdit>(ecran, "CbPrinter").Properties.Items.Cast<object>().Take(2).Select(o => o.ToString()));
+            menu.Dispose();
+        }
+
+        [Fact]
+        public void Parametres_caisse_duree_timer_vide_garde_les_parametres()
+        {
+            var menu = Menu();
+            MyPub.ExecQuery("DELETE FROM CaissePDV; DELETE FROM CaissePDVParam");
+            MyPub.ExecQuery("INSERT INTO CaissePDV VALUES ('C1', 'Caisse 1')");
+            MyPub.ExecQuery("INSERT INTO CaissePDVParam (CodeCaisse, LibCaisse, NomMarque, CheminLogoTicket, ImpressionTicket, BlocVenteStockZero, AutoriserAttente, ImprimerNumAttente, "
+                + "InitialiserNumAttenteServ, Tiroir, AutoriserOuvertureSansVente, OuvertureRegChequeCB, Afficheur, PeseeMontant, Mpass, DureeTimer) "
+                + "VALUES ('C1', '', 'Boutique', '', 1, 0, 0, 0, 0, 0, 0, 0, 0, 'P', 'x', 7)");
+            var ecran = Ouvrir<ConfigCaisse>(menu, "sMnParamCaisse");
+            Assert.Equal("7", Champ<Control>(ecran, "TbxTimer").Text);
+            Texte(ecran, "TbxTimer", "");
+            Assert.Equal(new[] { "Vérifier durée timer, Opération Annulée" }, Cliquer(ecran, "BtnValider"));
+            Assert.Equal("Boutique|7", string.Join("|", ParametrageBase.ExecuteDataTable("SELECT NomMarque, DureeTimer FROM CaissePDVParam WHERE CodeCaisse = 'C1'").Rows[0].ItemArray));
             menu.Dispose();
         }
 
@@ -472,6 +503,22 @@ namespace ValdaTia.Tests
             fiche.Dispose();
         }
 
+        [Theory]
+        [InlineData(typeof(FicheTierReduite))]
+        [InlineData(typeof(FicheTiereK))]
+        public void Fiche_tiers_reduite_modification_garde_le_matricule_fiscal(Type type)
+        {
+            MyPub.ExecQuery("DELETE FROM Fournisseur WHERE Code = 'F8'");
+            MyPub.ExecQuery("INSERT INTO Fournisseur (Code, Libelle, MatFiscal, DateNaissance, Timbre) VALUES ('F8', 'Grossiste Sud', '1234567A', '2000-01-01', 1)");
+            MyPub.TypeTier = "F"; MyPub.TableTier = "Fournisseur"; MyPub.typeAction = 2; MyPub.vCode = "F8";
+            var fiche = Ui.Ouvrir((Form)Activator.CreateInstance(type));
+            Assert.Equal("1234567A", Champ<Control>(fiche, "txMatFisc").Text);
+            Texte(fiche, "txVille", "Sfax");
+            Assert.Empty(Cliquer(fiche, "BtnValider"));
+            Assert.Equal("Sfax|1234567A", string.Join("|", ParametrageBase.ExecuteDataTable("SELECT Ville, MatFiscal FROM Fournisseur WHERE Code = 'F8'").Rows.Cast<System.Data.DataRow>().Single().ItemArray));
+            fiche.Dispose();
+        }
+
         [Fact]
         public void Accueil_cartes_contrat_et_contact()
         {
@@ -610,6 +657,19 @@ namespace ValdaTia.Tests
             Assert.Equal("DocumentEasyNV", XtraReport.LastCreated.Name);
             MyPub.vTypeVente = "HT";
             Assert.Equal(new[] { "Erreur lors de l'impression : Aucune donnée trouvée pour le document 999" }, Ui.Run(() => PrintEasyDoc.PrintDocument(999, "FACCLI", 1, "")));
+        }
+
+        [Fact]
+        public void Impression_document_nouveau_solde_du_client()
+        {
+            Menu().Dispose();
+            Documents();
+            MyPub.ExecQuery("UPDATE Client SET Solde = 250 WHERE Code = 'C1'");
+            MyPub.TableEntete = "FactureClient"; MyPub.TableLig = "FactureClientLig"; MyPub.TableTaxe = "FactureClientTaxe";
+            MyPub.NomDocument = "Facture"; MyPub.vTypeVente = "HT"; MyPub.vQrCodeDoc = false;
+            Assert.Empty(Ui.Run(() => PrintEasyDoc.PrintDocument(501, "FACCLI", 1, "")));
+            Assert.Equal("Nouveau Solde :  250.000", XtraReport.LastCreated.Parameters["Solde"].Value);
+            Assert.Contains("Nouveau Solde :  250.000", Imprime);
         }
 
         [Fact]

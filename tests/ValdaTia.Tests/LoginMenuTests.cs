@@ -74,6 +74,21 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void Login_avec_le_seul_nom_du_serveur_sans_instance()
+        {
+            string instance = ParametrageBase.sqlInstance, serveur = ParametrageBase.servername;
+            try
+            {
+                ParametrageBase.servername = instance;
+                ParametrageBase.sqlInstance = "";
+                var menu = Menu();
+                Assert.Equal("Administrateur", MyPub.vNomUser);
+                menu.Dispose();
+            }
+            finally { ParametrageBase.sqlInstance = instance; ParametrageBase.servername = serveur; }
+        }
+
+        [Fact]
         public void Chaque_item_du_menu_ouvre_son_ecran()
         {
             var menu = Menu();

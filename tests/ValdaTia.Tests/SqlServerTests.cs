@@ -114,5 +114,27 @@ namespace ValdaTia.Tests
             Assert.Equal(new object[] { "ART77", 50m, 20m, 15m, 55m, 110m }, dt.Rows[0].ItemArray);
             Assert.Equal(0m, (decimal)dt.Rows[1]["Disponible"]);
         }
+
+        [Fact]
+        public void StockDisp_ignore_les_mouvements_d_avant_l_inventaire()
+        {
+            // An entry of 30 before the inventory of 50 is not counted: 50 less an exit of 5 gives 45.
+            MyParam.EnsurePrintStockDispProcedure();
+            const string ins = "INSERT INTO Stock (CodeArticle, QteUv, SensMouvement, TypeDocument, DateMouvement, CodePvente) VALUES ('ART79', @q, @s, @t, @d, '79')";
+            ParametrageBase.ExecuteNonQuery(ins, P(("@q", 30m), ("@s", "E"), ("@t", "BL"), ("@d", new DateTime(2023, 12, 1))));
+            ParametrageBase.ExecuteNonQuery(ins, P(("@q", 50m), ("@s", "E"), ("@t", "INVENT"), ("@d", new DateTime(2024, 1, 1))));
+            ParametrageBase.ExecuteNonQuery(ins, P(("@q", 5m), ("@s", "S"), ("@t", "FAC"), ("@d", new DateTime(2024, 2, 1))));
+            ParametrageBase.ExecuteNonQuery("INSERT INTO TmpStock (CodeArticle, PaHt) VALUES ('ART79', 2)");
+            using (var cn = new SqlConnection(ParametrageBase.GetConnectionString()))
+            using (var cmd = new SqlCommand("StockDisp", cn) { CommandType = CommandType.StoredProcedure })
+            {
+                cmd.Parameters.AddWithValue("@TableStock", "TmpStock");
+                cmd.Parameters.AddWithValue("@Pvente", "79");
+                cn.Open();
+                cmd.ExecuteNonQuery();
+            }
+            DataTable dt = ParametrageBase.ExecuteDataTable("SELECT StkInitial, TotEntree, TotSortie, Disponible, Valeur FROM TmpStock WHERE CodeArticle = 'ART79'");
+            Assert.Equal(new object[] { 50m, 0m, 5m, 45m, 90m }, dt.Rows[0].ItemArray);
+        }
     }
 }

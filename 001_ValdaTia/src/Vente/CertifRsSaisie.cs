@@ -82,7 +82,11 @@ namespace ValdaTia.Vente
                 sqlCommand.Parameters.AddWithValue("@TypeTier", MyPub.TypeTier);
                 SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
                 if (sqlDataReader.HasRows)
-                    this.gridControl1.DataSource = (object)sqlDataReader;
+                {
+                    System.Data.DataTable table = new System.Data.DataTable();
+                    table.Load(sqlDataReader);
+                    this.gridControl1.DataSource = table;
+                }
                 sqlDataReader.Close();
                 sqlConnection.Close();
             }
@@ -322,7 +326,11 @@ namespace ValdaTia.Vente
                 sqlCommand.Parameters.AddWithValue("@TypeTier", MyPub.TypeTier);
                 SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
                 if (sqlDataReader.HasRows)
-                    this.gridControl2.DataSource = (object)sqlDataReader;
+                {
+                    System.Data.DataTable table = new System.Data.DataTable();
+                    table.Load(sqlDataReader);
+                    this.gridControl2.DataSource = table;
+                }
                 sqlDataReader.Close();
                 sqlConnection.Close();
             }

@@ -64,7 +64,7 @@ namespace ValdaTia
 
             // Saving is a delete followed by an insert on the same code, so an edit replaces the
             // existing row instead of adding a second one.
-            MyPub.DeleteRow("Departement", this.TbxCode.Text.Trim(), "NoMessageConfirm");
+            MyPub.DeleteRow("Departement", this.TbxCode.Text, "NoMessageConfirm");
             // No column list is given, so the Departement columns must be in the order Code,
             // Libelle, CodePdv, NomPdv, Imprimante.
             qry = "INSERT INTO Departement VALUES(@Code,@Libelle,@CodePdv,@NomPdv,@Imprimante)";

@@ -394,10 +394,10 @@ namespace ValdaTia.Tests
         public void BarcodePrint_imprime_les_etiquettes_des_quantites_saisies()
         {
             Article("FT-BC1", "Stylo rouge", 1.25m);
-            Exec("DELETE FROM OptionBarcode; INSERT INTO OptionBarcode (Marque, Colonne) VALUES ('ZEBRA', 2)");
+            Exec("DELETE FROM OptionBarcode; INSERT INTO OptionBarcode (Marque, Imprimante, Colonne) VALUES ('ZEBRA', 'Etiquettes', 2)");
             var ecran = Ouvrir(new BarcodePrint());
             var vue = Champ<GridView>(ecran, "gridView1");
-            Assert.Equal("ZEBRA", MyParam.vImprimanteBC);
+            Assert.Equal("Etiquettes", MyParam.vImprimanteBC);
             Assert.Equal(new[] { "Imprimante non disponible, Opération annulée ... " }, Cliquer(ecran, "BtnPrint"));
             vue.SetRowCellValue(Ligne(vue, "FT-BC1"), "QteImp", 3);
             Champ<ComboBoxEdit>(ecran, "CbPrinter").Text = "ZD420";

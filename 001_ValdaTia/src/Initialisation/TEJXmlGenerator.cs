@@ -161,12 +161,13 @@ namespace ValdaTia.Initialisation
 
             foreach (var cert in certificats)
             {
+                XElement operations = ConstruireListeOperations(cert.Recap, cert.Factures, cert.Avoirs);
                 XElement certificat = new XElement("Certificat",
                     ConstruireBeneficiaire(cert.Recap),
                     new XElement("DatePayement", cert.Recap.DatePayement.ToString("dd/MM/yyyy")),
                     new XElement("Ref_certif_chez_declarant", cert.Recap.NumeroCertificat),
-                    ConstruireListeOperations(cert.Recap, cert.Factures, cert.Avoirs),
-                    ConstruireTotalPayement(cert.Recap, cert.Factures, cert.Avoirs)
+                    operations,
+                    ConstruireTotalPayement(operations)
                 );
 
                 ajouterCertificats.Add(certificat);
@@ -349,17 +350,19 @@ namespace ValdaTia.Initialisation
         {
             XElement ajouterCertificats = new XElement("AjouterCertificats");
 
+            // Liste des opérations (1 ligne par facture)
+            XElement operations = ConstruireListeOperations(recap, factures, avoirs);
+
             // Un seul certificat par fichier XML
             XElement certificat = new XElement("Certificat",
                 ConstruireBeneficiaire(recap),
                 new XElement("DatePayement", recap.DatePayement.ToString("dd/MM/yyyy")),
                 new XElement("Ref_certif_chez_declarant", recap.NumeroCertificat),
 
-                // Liste des opérations (1 ligne par facture)
-                ConstruireListeOperations(recap, factures, avoirs),
+                operations,
 
                 // Total du paiement
-                ConstruireTotalPayement(recap, factures, avoirs)
+                ConstruireTotalPayement(operations)
             );
 
             ajouterCertificats.Add(certificat);
@@ -463,34 +466,18 @@ namespace ValdaTia.Initialisation
         }
 
         /// <summary>
-        /// Construit le total du paiement
+        /// Construit le total du paiement, somme des opérations
         /// </summary>
-        private static XElement ConstruireTotalPayement(
-            RecapitulatifRS recap,
-            List<FactureRS> factures,
-            Dictionary<string, List<AvoirRS>> avoirs)
+        private static XElement ConstruireTotalPayement(XElement operations)
         {
-            int totalHT = 0, totalTVA = 0, totalTTC = 0, totalRS = 0, totalNet = 0;
-            foreach (FactureRS facture in factures)
-            {
-                decimal montantAvoirsFacture = avoirs.ContainsKey(facture.NumeroFacture) ? avoirs[facture.NumeroFacture].Sum(a => a.Montant) : 0;
-                decimal montantHTNet = facture.MontantHT - AvoirHorsTaxe(facture, montantAvoirsFacture * 1000);
-                decimal montantTTCNet = facture.MontantTTC - (montantAvoirsFacture * 1000);
-                decimal montantRS = (decimal)(int)Math.Round((montantHTNet * recap.TauxRS) / 100, 0);
-                totalHT += (int)montantHTNet;
-                if (facture.MontantTVA > 0)
-                    totalTVA += facture.MontantTVA;
-                totalTTC += (int)montantTTCNet;
-                totalRS += (int)montantRS;
-                totalNet += (int)(montantTTCNet - montantRS);
-            }
+            int Total(string montant) => operations.Elements("Operation").Elements(montant).Sum(e => (int)e);
 
             return new XElement("TotalPayement",
-                new XElement("TotalMontantHT", totalHT),
-                new XElement("TotalMontantTVA", totalTVA),
-                new XElement("TotalMontantTTC", totalTTC),
-                new XElement("TotalMontantRS", totalRS),
-                new XElement("TotalMontantNetServi", totalNet)
+                new XElement("TotalMontantHT", Total("MontantHT")),
+                new XElement("TotalMontantTVA", Total("MontantTVA")),
+                new XElement("TotalMontantTTC", Total("MontantTTC")),
+                new XElement("TotalMontantRS", Total("MontantRS")),
+                new XElement("TotalMontantNetServi", Total("MontantNetServi"))
             );
         }
 

@@ -28,6 +28,8 @@ namespace ValdaTia
         public static string DataBaseName { get; set; }
         public static string servername { get; set; }
         public static string sqlInstance { get; set; }
+        // The instance name when one is set, else the server name, as the start's connection does.
+        private static string SqlDataSource => string.IsNullOrWhiteSpace(sqlInstance) ? servername : sqlInstance;
         public static string encryptedSmtpPassword { get; private set; }
         public static MailOptions MailSettings { get; private set; }
 
@@ -132,7 +134,7 @@ namespace ValdaTia
         public static SqlConnection GetConnection()
         {
             // Create the full connection string pointing TO the attached mdf file 
-            string attachedConnString = $"Data Source={(string.IsNullOrWhiteSpace(sqlInstance) ? servername : sqlInstance)};Initial Catalog={DataBaseName};Integrated Security=True;MultipleActiveResultSets=True;TrustServerCertificate=True";
+            string attachedConnString = $"Data Source={SqlDataSource};Initial Catalog={DataBaseName};Integrated Security=True;MultipleActiveResultSets=True;TrustServerCertificate=True";
 
             SqlConnection attachedConn = new SqlConnection(attachedConnString);
             return attachedConn;
@@ -173,7 +175,7 @@ namespace ValdaTia
         {
             // Unlike GetConnection, this string has no TrustServerCertificate and sets Connect
             // Timeout explicitly.
-            return $"Data Source={(string.IsNullOrWhiteSpace(sqlInstance) ? servername : sqlInstance)};Initial Catalog={DataBaseName};Integrated Security=True;MultipleActiveResultSets=True;Connect Timeout=30";
+            return $"Data Source={SqlDataSource};Initial Catalog={DataBaseName};Integrated Security=True;MultipleActiveResultSets=True;Connect Timeout=30";
         }
         /// <summary>
         /// The caller must dispose the returned reader. CloseConnection makes that also close the
@@ -256,7 +258,7 @@ namespace ValdaTia
         public static bool IsDataBaseExist(string nomBaseDonnees)
         {
             // On se connecte à la base système "master" 
-            string connString = $"Data Source={(string.IsNullOrWhiteSpace(sqlInstance) ? servername : sqlInstance)};Initial Catalog=master;Integrated Security=True;MultipleActiveResultSets=True;TrustServerCertificate=True";
+            string connString = $"Data Source={SqlDataSource};Initial Catalog=master;Integrated Security=True;MultipleActiveResultSets=True;TrustServerCertificate=True";
             using (var conn = new SqlConnection(connString))
             {
                 conn.Open();
@@ -285,7 +287,7 @@ namespace ValdaTia
             string ldfPath = Path.Combine(CheminDataBase, DataBaseName + "_log.ldf");
 
             // On se connecte à la base système "master" 
-            string connString = $"Data Source={(string.IsNullOrWhiteSpace(sqlInstance) ? servername : sqlInstance)};Initial Catalog=master;Integrated Security=True;MultipleActiveResultSets=True;TrustServerCertificate=True";
+            string connString = $"Data Source={SqlDataSource};Initial Catalog=master;Integrated Security=True;MultipleActiveResultSets=True;TrustServerCertificate=True";
             try
             {
                 using (var conn = new SqlConnection(connString))

@@ -280,11 +280,7 @@ namespace ValdaTia.Vente
                       "FROM " + vTabLigSource +
                       " WHERE Numero = '" + MyPub.vNumero + "' ORDER BY Ordre";
             }
-            var Reader = MyPub.ExecuteReaderSelect(qry);
-            DataTable table = new DataTable();
-            table.Load(Reader);
-            gridControl2.DataSource = table;
-            Reader.Close();
+            MyPub.ExecuteReader(qry, gridControl2);
 
             gridView2.FocusedRowHandle = 0;
             MarquerLignesSelectionnees();

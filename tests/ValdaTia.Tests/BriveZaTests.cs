@@ -300,6 +300,29 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void PrelevementProduit_la_grille_montre_le_pompiste_et_son_code()
+        {
+            Station();
+            Sql("DELETE FROM PrelevementProduit WHERE CodePist = 951");
+            var f = Ouvrir(new PrelevementProduit());
+            Ui.Run(() =>
+            {
+                Choisir(f, "CboPistolet", "951");
+                Choisir(f, "CboPompiste", "BZP");
+                Choisir(f, "CbPoste", "1");
+                Texte(f, "TbxIndexDebut", "1000");
+                Texte(f, "TbxIndexFin", "1020");
+                Cliquer(f, "BtnValider");
+            });
+            var vue = Champ<GridView>(f, "gridView1");
+            int rang = Rang(vue, "CodePist", 951);
+            Assert.Equal("Ali", vue.GetRowCellValue(rang, Champ<DevExpress.XtraGrid.Columns.GridColumn>(f, "Pompiste"))?.ToString());
+            Assert.Equal("BZP", vue.GetRowCellValue(rang, Champ<DevExpress.XtraGrid.Columns.GridColumn>(f, "CodePomp"))?.ToString());
+            Sql("DELETE FROM PrelevementProduit WHERE CodePist = 951; DELETE FROM StockCarb WHERE CodeCiterne = 'BZT'");
+            Fermer(f);
+        }
+
+        [Fact]
         public void VersementCiterne_ajoute_deux_retours_en_modifie_un_et_le_supprime_avec_son_entree_en_stock()
         {
             Station();

@@ -579,7 +579,7 @@ namespace ValdaTia.BriveZa
 			Pompiste.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			Pompiste.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
 			Pompiste.Caption = "Pompiste";
-			Pompiste.FieldName = "Pompiste";
+			Pompiste.FieldName = "NomPompiste";
 			Pompiste.MinWidth = 21;
 			Pompiste.Name = "Pompiste";
 			Pompiste.Visible = true;
@@ -643,7 +643,7 @@ namespace ValdaTia.BriveZa
 			// CodePomp
 			// 
 			CodePomp.Caption = "Code Pomp";
-			CodePomp.FieldName = "CodePomp";
+			CodePomp.FieldName = "CodePompiste";
 			CodePomp.MinWidth = 21;
 			CodePomp.Name = "CodePomp";
 			CodePomp.Width = 81;

@@ -356,6 +356,26 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void RemiseListe_reouverte_garde_ses_lignes_quand_seul_le_libelle_change()
+        {
+            ParametrageBase.ExecuteNonQuery("INSERT INTO Article (Code, Libelle, PvTtc, CodeTva, TauxTva) VALUES ('RL1', 'Veste', 200, 'T19', 20), ('RL2', 'Gilet', 80, 'T19', 20)");
+            var ecran = Remise("Soldes printemps", 30, 40, "10", "RL1", "RL2");
+            string numero = Champ<Control>(ecran, "TbxNumero").Text;
+            Assert.Empty(Clic(ecran, "BtnCalculer"));
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal(2, Valeur("SELECT COUNT(*) FROM Solde WHERE Numero = " + numero));
+
+            var liste = Champ<GridView>(ecran, "gridView1");
+            liste.FocusedRowHandle = liste.LocateByValue("Numero", Convert.ToInt32(numero));
+            Lancer(ecran, "gridControl1_DoubleClick");
+            Texte(ecran, "TbxLibelle", "Soldes de printemps");
+            Assert.Empty(Clic(ecran, "BtnValider"));
+            Assert.Equal(2, Valeur("SELECT COUNT(*) FROM Solde WHERE Numero = " + numero + " AND Libelle = 'Soldes de printemps'"));
+            Assert.Equal(180m, Valeur("SELECT PvTtcRemise FROM Solde WHERE Numero = " + numero + " AND CodeArticle = 'RL1'"));
+            ecran.Dispose();
+        }
+
+        [Fact]
         public void TEJ_cree_ses_tables_et_enregistre_le_declarant()
         {
             var ecran = Ecran("TEJ");

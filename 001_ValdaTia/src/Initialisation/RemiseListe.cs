@@ -120,6 +120,8 @@ namespace ValdaTia.Initialisation
                 MyPub.vNumero = gridView1.GetFocusedRowCellValue("Numero").ToString();
                 TbxNumero.Text = MyPub.vNumero;
                 RemplirForm();
+                // The set's stored lines come back ticked, since Valider rewrites only ticked rows.
+                gridView2.SelectRange(0, gridView2.DataRowCount - 1);
                 EnableCtrl();
                 BtnNouveau.Enabled = false;
                 BtnValider.Enabled = true;

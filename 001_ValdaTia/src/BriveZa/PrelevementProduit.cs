@@ -258,6 +258,7 @@ namespace ValdaTia.BriveZa
 			System.Data.SqlClient.SqlDataReader rcd = MyPub.ExecuteReaderSelect(qry, new Dictionary<string, object> { { "@Code", C } });
 			if (!rcd.HasRows)
 			{
+				rcd.Close();
 				return;
 			}
 			// If several rows match, the last one read wins.
@@ -268,6 +269,7 @@ namespace ValdaTia.BriveZa
 				CodeCiterne = rcd["CodeCiterne"].ToString();
 				LibCiterne = rcd["LibCiterne"].ToString();
 			}
+			rcd.Close();
 		}
 
 		protected override void Dispose(bool disposing)

@@ -131,6 +131,7 @@ namespace ValdaTia.BriveZa
                     LibProd = rdr["NomCarburant"].ToString();
                 }
             }
+            rdr.Close();
         }
 
         private void VersementCiterne_Load(object sender, EventArgs e)

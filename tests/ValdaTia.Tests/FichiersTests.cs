@@ -431,5 +431,21 @@ namespace ValdaTia.Tests
             Assert.Equal(20m, vue.GetRowCellValue(0, "PvTtc"));
             ecran.Dispose();
         }
+
+        [Fact]
+        public void BarcodePrint_affiche_le_stock_disponible_au_point_de_vente()
+        {
+            Article("FT-BC3", "Gomme", 0.8m);
+            Exec("DELETE FROM PointVente WHERE Code = 'P7'; INSERT INTO PointVente (Code, Libelle) VALUES ('P7', 'Boutique')");
+            Exec("DELETE FROM Stock WHERE CodeArticle = 'FT-BC3'");
+            Exec("INSERT INTO Stock (CodeArticle, CodePvente, SensMouvement, QteUv, QteUs) VALUES ('FT-BC3', 'P7', 'E', 120, 120), ('FT-BC3', 'P7', 'S', 45, 45), ('FT-BC3', 'P6', 'E', 9, 9)");
+            var ecran = Ouvrir(new BarcodePrint());
+            var pvente = Champ<ComboBoxEdit>(ecran, "CboPvente");
+            pvente.SelectedIndex = MyPub.CbFindString(pvente, "P7");
+            Assert.Empty(Cliquer(ecran, "BtnRefresh"));
+            var vue = Champ<GridView>(ecran, "gridView1");
+            Assert.Equal(75, vue.GetRowCellValue(Ligne(vue, "FT-BC3"), "QteDisp"));
+            ecran.Dispose();
+        }
     }
 }

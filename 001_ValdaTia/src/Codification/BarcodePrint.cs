@@ -172,7 +172,7 @@ namespace ValdaTia.Codification
             }
             else
             {
-                // Straight from Article, both quantities start at 0.
+                // Straight from Article, the quantity to print starts at 0.
                 qry = "SELECT Code,QrCode,Libelle,PvTtc,0 AS QteDisp,0 AS QteImp FROM Article ORDER BY Code";
             }
             SqlDataReader reader = MyPub.ExecuteReaderSelect(qry,parametres);
@@ -180,8 +180,9 @@ namespace ValdaTia.Codification
             {
                 while (reader.Read())
                 {
-                    // QteDisp takes the QteStock field, last set by CalculerDisp, rather than the
-                    // query's QteDisp column.
+                    // QteDisp takes the stock CalculerDisp computes for the row's article at the
+                    // chosen sales point, rather than the query's QteDisp column.
+                    CalculerDisp(reader["Code"].ToString());
                     table.Rows.Add(reader["Code"], reader["QrCode"], reader["Libelle"], reader["PvTtc"],QteStock,reader["QteImp"]);
                 }
             }

@@ -354,6 +354,21 @@ namespace ValdaTia.Tests
             ecran.Dispose();
         }
 
+        [Fact]
+        public void Payeurs_modification_refusee_par_la_base_garde_le_payeur()
+        {
+            Sql("DELETE FROM Client WHERE Code LIKE 'P%'");
+            Sql("INSERT INTO Client (Code, Libelle, IBAN1, RIB2, Timbre) VALUES ('P4', 'CNAM Centre', 'CONV-4', 'Sousse', 0.6)");
+            var ecran = Ecran<CNAM.Payeurs>(2);
+            Ligne(ecran, "Code", "P4");
+            Texte(ecran, "TbxLibelle", "CNAM Centre bis");
+            Texte(ecran, "txTimbre", "0,600 DT");
+            Assert.Throws<System.Data.SqlClient.SqlException>(() => Clic(ecran, "BtnValider"));
+            Assert.Equal("CNAM Centre", Valeur("SELECT Libelle FROM Client WHERE Code = 'P4'"));
+            Assert.Equal("Sousse", Valeur("SELECT RIB2 FROM Client WHERE Code = 'P4'"));
+            ecran.Dispose();
+        }
+
         static void Bordereau(int numero, string date, string facture, string montant, string etat)
             => Sql($"INSERT INTO CNAMBord VALUES ({numero}, '{date}', 'B{numero:0000}', '002', '{facture}', 'PEC{numero}', 'AS1', '{montant}', '{montant}', '20250110', '20250101', '20250131', '20250115', '0000000600', '{etat}')");
 

@@ -234,6 +234,21 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void FicheClient_modification_refusee_par_la_base_garde_le_client()
+        {
+            Sql("DELETE FROM Client WHERE Code = 'C14'");
+            Sql("INSERT INTO Client (Code, Libelle, Ville, PlafCredit, CompteBloque, Comptant) VALUES ('C14', 'Client Quatorze', 'Tunis', 800, 0, 0)");
+            MyPub.vCode = "C14";
+            var ecran = Ecran<Client.FicheClient>(2);
+            Texte(ecran, "txVille", "Nabeul");
+            Texte(ecran, "txPlafondCredit", "1500 DT");
+            Assert.Throws<System.Data.SqlClient.SqlException>(() => Clic(ecran, "BtnValider"));
+            Assert.Equal("Tunis", Valeur("SELECT Ville FROM Client WHERE Code = 'C14'"));
+            Assert.Equal(800m, Valeur("SELECT PlafCredit FROM Client WHERE Code = 'C14'"));
+            ecran.Dispose();
+        }
+
+        [Fact]
         public void Intervenant_ajout_modification_suppression_et_controles()
         {
             Sql("DELETE FROM Intervenant");

@@ -519,6 +519,22 @@ namespace ValdaTia.Tests
             fiche.Dispose();
         }
 
+        [Theory]
+        [InlineData(typeof(FicheTierReduite))]
+        public void Fiche_tiers_reduite_modification_refusee_par_la_base_garde_le_tiers(Type type)
+        {
+            MyPub.ExecQuery("DELETE FROM Fournisseur WHERE Code = 'F7'");
+            MyPub.ExecQuery("INSERT INTO Fournisseur (Code, Libelle, Ville, DateNaissance, Timbre) VALUES ('F7', 'Grossiste Est', 'Nabeul', '2000-01-01', 1)");
+            MyPub.TypeTier = "F"; MyPub.TableTier = "Fournisseur"; MyPub.typeAction = 2; MyPub.vCode = "F7";
+            var fiche = Ui.Ouvrir((Form)Activator.CreateInstance(type));
+            Texte(fiche, "txVille", "Bizerte");
+            Texte(fiche, "txTimbre", "0,600 DT");
+            Assert.Throws<System.Data.SqlClient.SqlException>(() => Cliquer(fiche, "BtnValider"));
+            Assert.Equal("Nabeul", Valeur("SELECT Ville FROM Fournisseur WHERE Code = 'F7'"));
+            Assert.Equal(1m, Valeur("SELECT Timbre FROM Fournisseur WHERE Code = 'F7'"));
+            fiche.Dispose();
+        }
+
         [Fact]
         public void Accueil_cartes_contrat_et_contact()
         {

@@ -521,6 +521,7 @@ namespace ValdaTia.Tests
 
         [Theory]
         [InlineData(typeof(FicheTierReduite))]
+        [InlineData(typeof(FicheTiereK))]
         public void Fiche_tiers_reduite_modification_refusee_par_la_base_garde_le_tiers(Type type)
         {
             MyPub.ExecQuery("DELETE FROM Fournisseur WHERE Code = 'F7'");

@@ -113,36 +113,34 @@ namespace ValdaTia
                 MyPub.Hist("Modification Fiche Client/Frs : " + txNom.Text);
             }
 
-            // Suppression and Save Data run in one transaction, so a refused insert keeps the old row
-            SqlHelper.ExecuteBatch(("DELETE FROM " + MyPub.TableTier + " WHERE Code = @Code", new (string, object)[] { ("@Code", txCode.Text) }),
-
+            // Suppression
             // Save Data
-            (@"INSERT INTO " + MyPub.TableTier + " VALUES(@Code,'',@Nom,@Responsable,"
+            MyPub.ReplaceRow(MyPub.TableTier, txCode.Text, @"INSERT INTO " + MyPub.TableTier + " VALUES(@Code,'',@Nom,@Responsable,"
                 + "@GsmResp,'','',@Adresse,@CP,@Ville,"
                 + "@Tel,@Gsm,@Email,@SiteWeb,@MatFisc,'','',@Cin,"
                 + "@CodeRegime,@LibRegime,'', '', '', '', '', '', "
                 + "'', '', '', '', '', '',@CodeActivite,"
                 + "@LibActivite,'','', " + MyPub.MyDecimal(txTimbre.Text) + ",0,0,'','',"
-                + "@CodeTarif,@LibTarif,'" + txDateNaiss.Value.ToString("yyyy/MM/dd") + "','',0,'','',0,0,0)", new (string, object)[] {
-                ("@Code", txCode.Text),
-                ("@Nom", txNom.Text),
-                ("@Responsable", txResponsable.Text),
-                ("@GsmResp", txGsmResp.Text),
-                ("@Adresse", txAdresse.Text),
-                ("@Ville", txVille.Text),
-                ("@CodeRegime", MyPub.JibCode(cbRegime)),
-                ("@LibRegime", MyPub.JibLib(cbRegime)),
-                ("@CodeActivite", MyPub.JibCode(cbActivite)),
-                ("@LibActivite", MyPub.JibLib(cbActivite)),
-                ("@CodeTarif", MyPub.JibCode(cbTarif)),
-                ("@LibTarif", MyPub.JibLib(cbTarif)),
-                ("@CP", txCP.Text),
-                ("@Tel", txTel.Text),
-                ("@Gsm", txGSM.Text),
-                ("@Email", txEmail.Text),
-                ("@SiteWeb", txSiteWeb.Text),
-                ("@MatFisc", txMatFisc.Text),
-                ("@Cin", txCin.Text) }));
+                + "@CodeTarif,@LibTarif,'" + txDateNaiss.Value.ToString("yyyy/MM/dd") + "','',0,'','',0,0,0)",
+                new SqlParameter("@Code", txCode.Text),
+                new SqlParameter("@Nom", txNom.Text),
+                new SqlParameter("@Responsable", txResponsable.Text),
+                new SqlParameter("@GsmResp", txGsmResp.Text),
+                new SqlParameter("@Adresse", txAdresse.Text),
+                new SqlParameter("@Ville", txVille.Text),
+                new SqlParameter("@CodeRegime", MyPub.JibCode(cbRegime)),
+                new SqlParameter("@LibRegime", MyPub.JibLib(cbRegime)),
+                new SqlParameter("@CodeActivite", MyPub.JibCode(cbActivite)),
+                new SqlParameter("@LibActivite", MyPub.JibLib(cbActivite)),
+                new SqlParameter("@CodeTarif", MyPub.JibCode(cbTarif)),
+                new SqlParameter("@LibTarif", MyPub.JibLib(cbTarif)),
+                new SqlParameter("@CP", txCP.Text),
+                new SqlParameter("@Tel", txTel.Text),
+                new SqlParameter("@Gsm", txGSM.Text),
+                new SqlParameter("@Email", txEmail.Text),
+                new SqlParameter("@SiteWeb", txSiteWeb.Text),
+                new SqlParameter("@MatFisc", txMatFisc.Text),
+                new SqlParameter("@Cin", txCin.Text));
 
             btnAnnuler.Visible = false;
             btnQuitter.BringToFront();

@@ -86,32 +86,30 @@ namespace ValdaTia
                 MyPub.Hist("Modification Fiche Client/Frs : " + txNom.Text);
             // Saving deletes any row with this code and then inserts a fresh one. A modify
             // therefore rewrites every column, and columns not shown on the form go back to the
-            // fixed values in the INSERT. Both run in one transaction, so a refused insert keeps
-            // the old row.
-            SqlHelper.ExecuteBatch(("DELETE FROM " + MyPub.TableTier + " WHERE Code = @Code", new (string, object)[] { ("@Code", this.txCode.Text) }),
+            // fixed values in the INSERT.
             // VALUES is positional, so its order must match the table's column order exactly. The
             // stamp value and the date are spliced in as text; a date of 5 March 1990 becomes
             // '1990/03/05'.
-            ("INSERT INTO " + MyPub.TableTier + @" VALUES(@Code,'',@Nom,@Responsable,@GsmResp,'','',@Adresse,@CodePostal,@Ville,@Telephone,@Gsm,@Email,@SiteWeb,@MatFisc,'','',@Cin,@CodeRegime,@LibRegime,'','','','','','','','','','','','',@CodeActivite,@LibActivite,'',''," + MyPub.MyDecimal(this.txTimbre.Text) + @",0,0,'','',@CodeTarif,@LibTarif,'" + txDateNaiss.Value.ToString("yyyy/MM/dd") + "','',0,'','',0,0,0)", new (string, object)[] {
-                ("@Code", this.txCode.Text),
-                ("@Nom", this.txNom.Text),
-                ("@Responsable", this.txResponsable.Text),
-                ("@GsmResp", this.txGsmResp.Text),
-                ("@Adresse", this.txAdresse.Text),
-                ("@Ville", this.txVille.Text),
-                ("@CodeRegime", MyPub.JibCode(this.cbRegime)),
-                ("@LibRegime", MyPub.JibLib(this.cbRegime)),
-                ("@CodeActivite", MyPub.JibCode(this.cbActivite)),
-                ("@LibActivite", MyPub.JibLib(this.cbActivite)),
-                ("@CodeTarif", MyPub.JibCode(this.cbTarif)),
-                ("@LibTarif", MyPub.JibLib(this.cbTarif)),
-                ("@CodePostal", this.txCP.Text),
-                ("@Telephone", this.txTel.Text),
-                ("@Gsm", this.txGSM.Text),
-                ("@Email", this.txEmail.Text),
-                ("@SiteWeb", this.txSiteWeb.Text),
-                ("@MatFisc", this.txMatFisc.Text),
-                ("@Cin", this.txCin.Text) }));
+            MyPub.ReplaceRow(MyPub.TableTier, this.txCode.Text, "INSERT INTO " + MyPub.TableTier + @" VALUES(@Code,'',@Nom,@Responsable,@GsmResp,'','',@Adresse,@CodePostal,@Ville,@Telephone,@Gsm,@Email,@SiteWeb,@MatFisc,'','',@Cin,@CodeRegime,@LibRegime,'','','','','','','','','','','','',@CodeActivite,@LibActivite,'',''," + MyPub.MyDecimal(this.txTimbre.Text) + @",0,0,'','',@CodeTarif,@LibTarif,'" + txDateNaiss.Value.ToString("yyyy/MM/dd") + "','',0,'','',0,0,0)",
+                new SqlParameter("@Code", this.txCode.Text),
+                new SqlParameter("@Nom", this.txNom.Text),
+                new SqlParameter("@Responsable", this.txResponsable.Text),
+                new SqlParameter("@GsmResp", this.txGsmResp.Text),
+                new SqlParameter("@Adresse", this.txAdresse.Text),
+                new SqlParameter("@Ville", this.txVille.Text),
+                new SqlParameter("@CodeRegime", MyPub.JibCode(this.cbRegime)),
+                new SqlParameter("@LibRegime", MyPub.JibLib(this.cbRegime)),
+                new SqlParameter("@CodeActivite", MyPub.JibCode(this.cbActivite)),
+                new SqlParameter("@LibActivite", MyPub.JibLib(this.cbActivite)),
+                new SqlParameter("@CodeTarif", MyPub.JibCode(this.cbTarif)),
+                new SqlParameter("@LibTarif", MyPub.JibLib(this.cbTarif)),
+                new SqlParameter("@CodePostal", this.txCP.Text),
+                new SqlParameter("@Telephone", this.txTel.Text),
+                new SqlParameter("@Gsm", this.txGSM.Text),
+                new SqlParameter("@Email", this.txEmail.Text),
+                new SqlParameter("@SiteWeb", this.txSiteWeb.Text),
+                new SqlParameter("@MatFisc", this.txMatFisc.Text),
+                new SqlParameter("@Cin", this.txCin.Text));
             btnAnnuler.Visible = false;
             this.btnQuitter.BringToFront();
             MyPub.ClearForm(this);

@@ -142,6 +142,16 @@ namespace ValdaTia
             SupprimerLigne(table, "Code", code, confirmation);
         }
 
+        /// <summary>
+        /// Deletes the row with this code and inserts its replacement in one transaction, so a
+        /// refused insert keeps the old row.
+        /// </summary>
+        public static void ReplaceRow(string table, string code, string qry, params SqlParameter[] parametres)
+        {
+            SqlHelper.ExecuteBatch(("DELETE FROM " + table + " WHERE Code = @Valeur", new (string, object)[] { ("@Valeur", code ?? "") }),
+                (qry, parametres.Select(p => (p.ParameterName, p.Value)).ToArray()));
+        }
+
         public static void DeleteRowNumero(string table, string numero, string confirmation)
         {
             SupprimerLigne(table, "Numero", numero, confirmation);

@@ -87,19 +87,18 @@ namespace ValdaTia.Banque
 
             // Saving always deletes the row with this code first and then inserts it again, so
             // creating and editing follow the same path. The code box is locked while editing, so
-            // the delete and insert act on the same row. Both run in one transaction, so a refused
-            // insert keeps the old row.
+            // the delete and insert act on the same row.
 
             // The insert gives no column list, so the Banque columns must stay in the order Code,
             // Libelle, LibelleLong, BIC, IBAN. The short-name box fills Libelle and the long-name
             // box fills LibelleLong, matching the grid captions.
             qry = "INSERT INTO Banque VALUES(@Code,@Libelle,@LibelleLong,@BIC,@IBAN)";
-            SqlHelper.ExecuteBatch(("DELETE FROM Banque WHERE Code = @Code", new (string, object)[] { ("@Code", TbxCode.Text) }), (qry, new (string, object)[] {
-                ("@Code", TbxCode.Text),
-                ("@Libelle", TbxDiminutif.Text),
-                ("@LibelleLong", TbxLibelle.Text),
-                ("@BIC", TbxBic.Text),
-                ("@IBAN", TbxIban.Text) }));
+            MyPub.ReplaceRow("Banque", TbxCode.Text, qry,
+                new SqlParameter("@Code", TbxCode.Text),
+                new SqlParameter("@Libelle", TbxDiminutif.Text),
+                new SqlParameter("@LibelleLong", TbxLibelle.Text),
+                new SqlParameter("@BIC", TbxBic.Text),
+                new SqlParameter("@IBAN", TbxIban.Text));
             btnAnnuler.Visible = false;
             btnQuitter.BringToFront();
             MyPub.ClearForm(this);

@@ -75,17 +75,17 @@ namespace ValdaTia.BriveZa
 
             // Saving always deletes any row with this code before inserting, without asking. This
             // is how an edit replaces the row it was loaded from, since the code box is locked
-            // during an edit. Both run in one transaction, so a refused insert keeps the old row.
+            // during an edit.
             qry = "INSERT INTO Citerne(Code,Libelle,CodeCarburant,NomCarburant,Capacite,Seuil) VALUES(@Code,@Libelle,@CodeCarburant,@NomCarburant,@Capacite,@Seuil)";
-            SqlHelper.ExecuteBatch(("DELETE FROM Citerne WHERE Code = @Code", new (string, object)[] { ("@Code", TbxCode.Text) }), (qry, new (string, object)[]
+            MyPub.ReplaceRow("Citerne", TbxCode.Text, qry, new SqlParameter[]
             {
-                ("@Code", TbxCode.Text),
-                ("@Libelle", TbxLibelle.Text),
-                ("@CodeCarburant", MyPub.JibCode(CboCarburant)),
-                ("@NomCarburant", MyPub.JibLib(CboCarburant)),
-                ("@Capacite", TbxCapacite.Text),
-                ("@Seuil", TbxSeuil.Text)
-            }));
+                new SqlParameter("@Code", TbxCode.Text),
+                new SqlParameter("@Libelle", TbxLibelle.Text),
+                new SqlParameter("@CodeCarburant", (object)MyPub.JibCode(CboCarburant) ?? DBNull.Value),
+                new SqlParameter("@NomCarburant", (object)MyPub.JibLib(CboCarburant) ?? DBNull.Value),
+                new SqlParameter("@Capacite", TbxCapacite.Text),
+                new SqlParameter("@Seuil", TbxSeuil.Text)
+            });
 
             // Annuler and Quitter sit at the same spot, so BringToFront picks the one the user
             // sees. After a save the form goes back to entry mode with Quitter on top.

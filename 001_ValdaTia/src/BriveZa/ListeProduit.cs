@@ -83,28 +83,27 @@ namespace ValdaTia.BriveZa
 
 
             // Saving deletes any row with this code and inserts a fresh one, so the same button
-            // both creates a product and overwrites one loaded from the grid. Both run in one
-            // transaction, so a refused insert keeps the old row.
+            // both creates a product and overwrites one loaded from the grid.
 
             // PaHTM3 and PaTtcM3 are always written as 0 from this screen.
             qry = "INSERT INTO Carburant (Code,Libelle,PAHT,PVHT,CodeTva,TauxTva,PATTC,PVTTC,Seuil,PaHTM3,PaTtcM3," +
              "Marge,MontantMarge) " +
              "VALUES(@Code,@Libelle,@PAHT,@PVHT,@CodeTva,@TauxTva,@PATTC,@PVTTC,@Seuil,0,0,@Marge,@MontantMarge)";
 
-            SqlHelper.ExecuteBatch(("DELETE FROM Carburant WHERE Code = @Code", new (string, object)[] { ("@Code", TbxCode.Text) }), (qry, new (string, object)[]
+            MyPub.ReplaceRow("Carburant", TbxCode.Text, qry, new SqlParameter[]
             {
-                ("@Code", TbxCode.Text),
-                ("@Libelle", TbxLibelle.Text),
-                ("@PAHT", TbxPaHT.Text),
-                ("@PVHT", TbxPvHt.Text),
-                ("@CodeTva", MyPub.JibCode(CboTva)),
-                ("@TauxTva", MyPub.JibLib(CboTva)),
-                ("@PATTC", TbxPaTTC.Text),
-                ("@PVTTC", TbxPvTTC.Text),
-                ("@Seuil", TbxSeuil.Text),
-                ("@Marge", TbxPmarge.Text),
-                ("@MontantMarge", TbxMmarge.Text)
-            }));
+                new SqlParameter("@Code", TbxCode.Text),
+                new SqlParameter("@Libelle", TbxLibelle.Text),
+                new SqlParameter("@PAHT", TbxPaHT.Text),
+                new SqlParameter("@PVHT", TbxPvHt.Text),
+                new SqlParameter("@CodeTva", MyPub.JibCode(CboTva)),
+                new SqlParameter("@TauxTva", MyPub.JibLib(CboTva)),
+                new SqlParameter("@PATTC", TbxPaTTC.Text),
+                new SqlParameter("@PVTTC", TbxPvTTC.Text),
+                new SqlParameter("@Seuil", TbxSeuil.Text),
+                new SqlParameter("@Marge", TbxPmarge.Text),
+                new SqlParameter("@MontantMarge", TbxMmarge.Text)
+            });
 
             MyPub.ClearForm(this);
 

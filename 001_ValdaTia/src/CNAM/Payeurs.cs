@@ -113,25 +113,23 @@ namespace ValdaTia.CNAM
             }
             // Saving always deletes the row with this code and then inserts it again, so creating
             // and modifying share one path. Without the duplicate check on leaving the code box, a
-            // new entry could replace an existing one. Both run in one transaction, so a refused
-            // insert keeps the old row.
-            SqlHelper.ExecuteBatch(("DELETE FROM Client WHERE Code = @Code", new (string, object)[] { ("@Code", TbxCode.Text) }),
+            // new entry could replace an existing one.
             // The INSERT gives no column list, so each value must stay in the table's column
             // order. Timbre is joined into the SQL text as a number, not passed as a parameter,
             // and @Gsm fills two columns.
-            ("INSERT INTO Client VALUES(@Code,'',@Libelle,'','',@Contact,@Gsm,@Adresse,@CP,@Ville,@Tel,@Gsm,@Email,'',@MatFisc,'','','','','','','','','','',@CodeCNAM,@BurReg,'','','','','','','','',''," + MyPub.MyDecimal(txTimbre.Text) + ",0,0,'','','00','Tarif Standard','','','','','',0,0,'')", new (string, object)[] {
-                ("@Code", TbxCode.Text),
-                ("@Libelle", TbxLibelle.Text),
-                ("@Contact", txContact.Text),
-                ("@Adresse", txAdresse.Text),
-                ("@Ville", txVille.Text),
-                ("@CodeCNAM", TbxCodeCNAM.Text),
-                ("@CP", txCP.Text),
-                ("@Tel", txTel.Text),
-                ("@Gsm", TbxGsm.Text),
-                ("@Email", txEmail.Text),
-                ("@MatFisc", txMatFisc.Text),
-                ("@BurReg", TbxBureauReg.Text) }));
+            MyPub.ReplaceRow("Client", TbxCode.Text, "INSERT INTO Client VALUES(@Code,'',@Libelle,'','',@Contact,@Gsm,@Adresse,@CP,@Ville,@Tel,@Gsm,@Email,'',@MatFisc,'','','','','','','','','','',@CodeCNAM,@BurReg,'','','','','','','','',''," + MyPub.MyDecimal(txTimbre.Text) + ",0,0,'','','00','Tarif Standard','','','','','',0,0,'')",
+                new SqlParameter("@Code", TbxCode.Text),
+                new SqlParameter("@Libelle", TbxLibelle.Text),
+                new SqlParameter("@Contact", txContact.Text),
+                new SqlParameter("@Adresse", txAdresse.Text),
+                new SqlParameter("@Ville", txVille.Text),
+                new SqlParameter("@CodeCNAM", TbxCodeCNAM.Text),
+                new SqlParameter("@CP", txCP.Text),
+                new SqlParameter("@Tel", txTel.Text),
+                new SqlParameter("@Gsm", TbxGsm.Text),
+                new SqlParameter("@Email", txEmail.Text),
+                new SqlParameter("@MatFisc", txMatFisc.Text),
+                new SqlParameter("@BurReg", TbxBureauReg.Text));
             btnAnnuler.Visible = false;
             btnQuitter.BringToFront();
             MyPub.ClearForm(this);

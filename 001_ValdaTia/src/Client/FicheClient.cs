@@ -253,11 +253,12 @@ namespace ValdaTia.Client
         }
 
         /// <summary>
-        /// Null becomes an empty string so every parameter carries a value, not a NULL.
+        /// Null becomes an empty string so every parameter carries a value. A parameter whose Value
+        /// is null is reported by SqlClient as not supplied.
         /// </summary>
-        private static (string, object) Param(string name, string value)
+        private static SqlParameter Param(string name, string value)
         {
-            return (name, value ?? string.Empty);
+            return new SqlParameter(name, value ?? string.Empty);
         }
 
         private void BtnValider_Click(object sender, EventArgs e)
@@ -294,14 +295,12 @@ namespace ValdaTia.Client
             }
 
             // Saving always replaces the whole row: any existing row with this code is deleted,
-            // then a full row is inserted, in one transaction so that a refused insert keeps the
-            // old row. An edit therefore rewrites every column, including those filled below with
-            // fixed '' or 0 values.
-            SqlHelper.ExecuteBatch(("DELETE FROM Client WHERE Code = @Code", new[] { Param("@Code", TbxCode.Text) }),
+            // then a full row is inserted. An edit therefore rewrites every column, including
+            // those filled below with fixed '' or 0 values.
             // The INSERT has no column list, so the order of values must match the Client table's
             // column order exactly. A column added to or reordered in the table breaks this
             // statement.
-            ("INSERT INTO Client VALUES(" +
+            MyPub.ReplaceRow("Client", TbxCode.Text, "INSERT INTO Client VALUES(" +
                             "@Code,@Compte,@Libelle,@Responsable," +
                             "@GsmResp,@Contact,@GsmContact,@Adresse," +
                             "@CP,@Ville,@Tel,@Gsm,@Email,@SiteWeb," +
@@ -312,7 +311,7 @@ namespace ValdaTia.Client
                             MyPub.MyDecimal(txTimbre.Text) + "," + MyPub.MyDecimal(txPlafondCredit.Text) + "," + MyPub.MyDecimal(txPlafondEncours.Text) + "," +
                             "@CodePvente,@LibPvente,@CodeTarif,@LibTarif,'" +
                             txDateNaiss.Value.ToString("yyyy/MM/dd") + "','" + TxDateVisite.Value.ToString("yyyy/MM/dd") + "','" + Convert.ToByte(chBloque.CheckState) + "'," +
-                            "@Note,'',0,0,'" + Convert.ToByte(ChComptant.CheckState) + "')", new[] {
+                            "@Note,'',0,0,'" + Convert.ToByte(ChComptant.CheckState) + "')",
                             Param("@Code", TbxCode.Text), Param("@Compte", txCompte.Text), Param("@Libelle", TbxLibelle.Text), Param("@Responsable", txResponsable.Text),
                             Param("@GsmResp", txGsmResp.Text), Param("@Contact", txContact.Text), Param("@GsmContact", txGsmContact.Text), Param("@Adresse", txAdresse.Text),
                             Param("@CP", txCP.Text), Param("@Ville", txVille.Text), Param("@Tel", txTel.Text), Param("@Gsm", txGSM.Text), Param("@Email", txEmail.Text), Param("@SiteWeb", txSiteWeb.Text),
@@ -321,7 +320,7 @@ namespace ValdaTia.Client
                             Param("@CodeFamille", MyPub.JibCode(cbFamille)), Param("@LibFamille", MyPub.JibLib(cbFamille)), Param("@CodeSecteur", MyPub.JibCode(cbSecteur)), Param("@LibSecteur", MyPub.JibLib(cbSecteur)),
                             Param("@CodeActivite", MyPub.JibCode(cbActivite)), Param("@LibActivite", MyPub.JibLib(cbActivite)), Param("@CodeCommer", MyPub.JibCode(cbCommer)), Param("@LibCommer", MyPub.JibLib(cbCommer)),
                             Param("@CodePvente", MyPub.JibCode(cbPvente)), Param("@LibPvente", MyPub.JibLib(cbPvente)), Param("@CodeTarif", MyPub.JibCode(cbTarif)), Param("@LibTarif", MyPub.JibLib(cbTarif)),
-                            Param("@Note", txNote.Text) }));
+                            Param("@Note", txNote.Text));
 
             btnAnnuler.Visible = false;
             btnQuitter.BringToFront();

@@ -278,6 +278,10 @@ namespace ValdaTia.Tests
             });
             Assert.Equal(20m, Dec("SELECT Litrage FROM PrelevementProduit WHERE CodePist = 951"));
             Assert.Equal("S20", Val("SELECT SensMouvement + CAST(CAST(Qte AS INT) AS NVARCHAR(10)) FROM StockCarb WHERE CodeCiterne = 'BZT' AND TypeDocument = 'PREPRO'"));
+            var vue = Champ<GridView>(f, "gridView1");
+            int rang = Rang(vue, "CodePist", 951);
+            Assert.Equal("Ali", vue.GetRowCellValue(rang, Champ<DevExpress.XtraGrid.Columns.GridColumn>(f, "Pompiste"))?.ToString());
+            Assert.Equal("BZP", vue.GetRowCellValue(rang, Champ<DevExpress.XtraGrid.Columns.GridColumn>(f, "CodePomp"))?.ToString());
 
             Ui.Run(() =>
             {
@@ -296,29 +300,6 @@ namespace ValdaTia.Tests
             }, DialogResult.Yes);
             Assert.Equal(0, (int)Val("SELECT COUNT(*) FROM PrelevementProduit WHERE CodePist = 951"));
             Assert.Equal(0, (int)Val("SELECT COUNT(*) FROM StockCarb WHERE CodeCiterne = 'BZT' AND TypeDocument = 'PREPRO'"));
-            Fermer(f);
-        }
-
-        [Fact]
-        public void PrelevementProduit_la_grille_montre_le_pompiste_et_son_code()
-        {
-            Station();
-            Sql("DELETE FROM PrelevementProduit WHERE CodePist = 951");
-            var f = Ouvrir(new PrelevementProduit());
-            Ui.Run(() =>
-            {
-                Choisir(f, "CboPistolet", "951");
-                Choisir(f, "CboPompiste", "BZP");
-                Choisir(f, "CbPoste", "1");
-                Texte(f, "TbxIndexDebut", "1000");
-                Texte(f, "TbxIndexFin", "1020");
-                Cliquer(f, "BtnValider");
-            });
-            var vue = Champ<GridView>(f, "gridView1");
-            int rang = Rang(vue, "CodePist", 951);
-            Assert.Equal("Ali", vue.GetRowCellValue(rang, Champ<DevExpress.XtraGrid.Columns.GridColumn>(f, "Pompiste"))?.ToString());
-            Assert.Equal("BZP", vue.GetRowCellValue(rang, Champ<DevExpress.XtraGrid.Columns.GridColumn>(f, "CodePomp"))?.ToString());
-            Sql("DELETE FROM PrelevementProduit WHERE CodePist = 951; DELETE FROM StockCarb WHERE CodeCiterne = 'BZT'");
             Fermer(f);
         }
 

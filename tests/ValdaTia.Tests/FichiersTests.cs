@@ -73,6 +73,9 @@ namespace ValdaTia.Tests
             Assert.Equal(code, Champ<TextEdit>(art, "TbxQrCode").Text);
             Champ<TextEdit>(art, "TbxNom").Text = "Stylo bleu";
             Assert.Equal("T19 : 19", Champ<ComboBoxEdit>(art, "CboTva").Text);
+            // A tier price typed before any selling price leaves the discount at 0.
+            Saisir(art, ("TbxHtTarif1", "5"));
+            Assert.Equal("5.95", Champ<TextEdit>(art, "TbxTtcTarif1").Text);
             Saisir(art, ("TbxFodec", "1"), ("TbxPaBrutHT", "100"), ("TbxRemFrs", "10"), ("TbxPmarge", "20"), ("TbxRemTarif1", "10"));
             Assert.Equal("120.0000", Champ<TextEdit>(art, "TbxPaBrutTTC").Text);
             Assert.Equal("90.0000", Champ<TextEdit>(art, "TbxPaHt").Text);

@@ -73,9 +73,9 @@ namespace ValdaTia.Fichiers
             if (varTar == "H")
             {
                 vHtTarif = Convert.ToDecimal(TbxHtTarif1.Text);
-                // A PV HT of zero makes this division throw DivideByZeroException, and nothing in
-                // this method catches it. For example, PV HT 10 and tier HT 8.5 give 15 %.
-                vRemTarif = ((vPvHt - vHtTarif) / vPvHt) * 100;
+                // A PV HT of zero gives a discount of 0. For example, PV HT 10 and tier HT 8.5
+                // give 15 %.
+                vRemTarif = vPvHt > 0 ? ((vPvHt - vHtTarif) / vPvHt) * 100 : 0;
                 vTtcTarif = decimal.Round(vHtTarif * (vTva / 100) + vHtTarif, 4);
                 TbxRemTarif1.Text = vRemTarif.ToString();
                 TbxTtcTarif1.Text = vTtcTarif.ToString();
@@ -100,7 +100,7 @@ namespace ValdaTia.Fichiers
             if (varTar == "H")
             {
                 vHtTarif = Convert.ToDecimal(TbxHtTarif2.Text);
-                vRemTarif = ((vPvHt - vHtTarif) / vPvHt) * 100;
+                vRemTarif = vPvHt > 0 ? ((vPvHt - vHtTarif) / vPvHt) * 100 : 0;
                 vTtcTarif = decimal.Round(vHtTarif * (vTva / 100) + vHtTarif, 4);
                 TbxRemTarif2.Text = vRemTarif.ToString();
                 TbxTtcTarif2.Text = vTtcTarif.ToString();
@@ -125,7 +125,7 @@ namespace ValdaTia.Fichiers
             if (varTar == "H")
             {
                 vHtTarif = Convert.ToDecimal(TbxHtTarif3.Text);
-                vRemTarif = ((vPvHt - vHtTarif) / vPvHt) * 100;
+                vRemTarif = vPvHt > 0 ? ((vPvHt - vHtTarif) / vPvHt) * 100 : 0;
                 vTtcTarif = decimal.Round(vHtTarif * (vTva / 100) + vHtTarif, 4);
                 TbxRemTarif3.Text = vRemTarif.ToString();
                 TbxTtcTarif3.Text = vTtcTarif.ToString();

@@ -325,12 +325,13 @@ namespace ValdaTia.Fichiers
         /// </summary>
         private void RecalculerMargeApresChangementPrixAchat()
         {
+            // If the shared guard is already set, this returns before any field is read, and
+            // before the try, so its finally does not clear the running calculation's guard.
+            if (_enCalcul) return;
+            _enCalcul = true;
+
             try
             {
-                // If the shared guard is already set, this returns before any field is read.
-                if (_enCalcul) return;
-                _enCalcul = true;
-
                 decimal prixAchatBrutHT = Convert.ToDecimal(TbxPaBrutHT.Text);
                 decimal tva = Convert.ToDecimal(MyPub.JibLib(CboTva));
                 decimal fodec = Convert.ToDecimal(TbxFodec.Text);

@@ -233,6 +233,18 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void Article_modifie_refuse_garde_l_article()
+        {
+            Article("FT-KG", "Classeur", 11.9m);
+            var art = OuvrirArticle(2, "FT-KG");
+            // A weight typed with its unit is refused.
+            Champ<TextEdit>(art, "TbxPoid").Text = "1.5 kg";
+            Assert.StartsWith("Erreur sauvegarde", Assert.Single(Cliquer(art, "BtnValider")));
+            Assert.Equal("Classeur", Sql("SELECT Libelle FROM Article WHERE Code = 'FT-KG'"));
+            art.Dispose();
+        }
+
+        [Fact]
         public void FicheEmployee_ajoute_modifie_et_supprime()
         {
             Exec("DELETE FROM Personnel WHERE Code = 'E1'");

@@ -489,13 +489,14 @@ namespace ValdaTia.Fichiers
         {
             try
             {
-                // Suppression si modification
-                if (MyPub.typeAction == 2 || MyPub.typeAction == 4)
-                    MyPub.DeleteRow("Article", TbxCode.Text.Trim(), "NoMessageConfirm");
-
                 // Construction et exécution de la requête d'insertion
                 string requeteInsert = ConstruireRequeteInsertArticle(out SqlParameter[] parametresInsert);
-                MyPub.ExecQuery(requeteInsert, parametresInsert);
+                // Suppression si modification. The delete and the insert run in one transaction,
+                // so a refused insert keeps the old row.
+                if (MyPub.typeAction == 2 || MyPub.typeAction == 4)
+                    MyPub.ReplaceRow("Article", TbxCode.Text.Trim(), requeteInsert, parametresInsert);
+                else
+                    MyPub.ExecQuery(requeteInsert, parametresInsert);
 
                 // Mise à jour de la gamme si nécessaire
                 if (!string.IsNullOrEmpty(MyPub.JibCodeText(BtnGamme)))

@@ -270,6 +270,23 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void Commission_liste_les_articles_de_la_collection_cliquee()
+        {
+            ParametrageBase.ExecuteNonQuery("INSERT INTO ArticleCollection VALUES ('CO1', 'Été'); INSERT INTO Article (Code, Libelle, CodeGamme, CodeCollection) VALUES ('CC1', 'Short', 'CO1', 'CO2'), ('CC2', 'Sandale', 'G1', 'CO1')");
+            ParametrageBase.ExecuteNonQuery("INSERT INTO zCommissionDetail VALUES ('', '', 'CC1', 'Short', 10, 0), ('', '', 'CC2', 'Sandale', 20, 0)");
+            MyPub.typeAction = 1;
+            var ecran = Ecran("Commission");
+            Texte(ecran, "CboFam", "Collections");
+            var collections = Champ<GridView>(ecran, "gridView2");
+            collections.FocusedRowHandle = collections.LocateByValue("Code", "CO1");
+            Lancer(ecran, "gridControl2_Click");
+            var vue = Champ<GridView>(ecran, "gridView1");
+            Assert.Equal(new object[] { "CC2" }, Enumerable.Range(0, vue.DataRowCount).Select(i => vue.GetRowCellValue(i, "Code")));
+            ecran.Dispose();
+            ParametrageBase.ExecuteNonQuery("TRUNCATE TABLE zCommissionDetail");
+        }
+
+        [Fact]
         public void Commission2_applique_un_taux_enregistre_et_recharge_le_bareme()
         {
             ParametrageBase.ExecuteNonQuery("INSERT INTO Article (Code, Libelle, PvTtc) VALUES ('SD1', 'Veste', 120), ('SD2', 'Robe', 80)");

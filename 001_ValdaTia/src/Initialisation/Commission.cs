@@ -63,7 +63,7 @@ namespace ValdaTia.Initialisation
                 }
                 if (CboFam.Text == "Collections" && !string.IsNullOrEmpty(vCodegrid))
                 {
-                    qry = qry + " AND CodeArticle IN (SELECT Code FROM Article WHERE CodeGamme = @CodeGrid)";
+                    qry = qry + " AND CodeArticle IN (SELECT Code FROM Article WHERE CodeCollection = @CodeGrid)";
                 }
 
                 SqlCommand command = new SqlCommand(qry, conn);

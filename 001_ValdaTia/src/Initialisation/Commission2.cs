@@ -4,9 +4,11 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace ValdaTia.Initialisation
@@ -267,14 +269,18 @@ namespace ValdaTia.Initialisation
             }
             else
             {
-                // The existing header and lines for this code are deleted first, so saving under
-                // an existing code replaces that record instead of adding to it.
-                MyPub.DeleteRow("SoldeEntete", ((Control)this.TbxCode).Text.Trim(), "NoMessageConfirm");
-                MyPub.DeleteRow("SoldeDetail", ((Control)this.TbxCode).Text.Trim(), "NoMessageConfirm");
+                // The existing header and lines for this code are deleted and the new ones inserted
+                // in one transaction, so saving under an existing code replaces that record instead
+                // of adding to it, and a save that fails keeps it.
+                var commandes = new List<(string, (string, object)[])>
+                {
+                    ("DELETE FROM SoldeEntete WHERE Code = @Valeur", new (string, object)[] { ("@Valeur", ((Control)this.TbxCode).Text.Trim()) }),
+                    ("DELETE FROM SoldeDetail WHERE Code = @Valeur", new (string, object)[] { ("@Valeur", ((Control)this.TbxCode).Text.Trim()) })
+                };
                 // The rate is put into the SQL text as a whole number. Convert.ToInt32 throws on
-                // text such as "12.5".
+                // text such as "12.5", before anything is written.
                 this.qry = "INSERT INTO SoldeEntete VALUES(@Code,@Libelle,@CodeFamille,@LibFamille,@CodeSousFamille,@LibSousFamille,@CodeGamme,@LibGamme,@CodeCollection,@LibCollection," + System.Convert.ToInt32(((Control)this.TbxTaux).Text).ToString() + ")";
-                MyPub.ExecQuery(this.qry, new SqlParameter[]
+                commandes.Add((this.qry, new SqlParameter[]
                 {
                     new SqlParameter("@Code", ((Control)this.TbxCode).Text),
                     new SqlParameter("@Libelle", ((Control)this.TbxNom).Text),
@@ -286,7 +292,7 @@ namespace ValdaTia.Initialisation
                     new SqlParameter("@LibGamme", MyPub.JibLib(this.CboGamme) ?? ""),
                     new SqlParameter("@CodeCollection", MyPub.JibCode(this.CboColl) ?? ""),
                     new SqlParameter("@LibCollection", MyPub.JibLib(this.CboColl) ?? "")
-                });
+                }.Select(p => (p.ParameterName, p.Value)).ToArray()));
                 // The loop index serves as the row handle. Only rows ticked in the checkbox column
                 // are written as detail lines.
                 for (int index = 0; index < ((BaseView)this.gridView1).DataRowCount; ++index)
@@ -304,7 +310,7 @@ namespace ValdaTia.Initialisation
                         string Epu4 = System.Convert.ToString((object)((ColumnView)this.gridView1).GetRowCellValue(index, "Prix 4eme Dem."));
                         string Estk = System.Convert.ToString((object)((ColumnView)this.gridView1).GetRowCellValue(index, "Qte Stock"));
                         this.qry = "INSERT INTO SoldeDetail VALUES(@Code,@Libelle,@CodeArticle,@LibArticle,@Pu,@Pu1,@Pu2,@Pu3,@Pu4,@Stock)";
-                        MyPub.ExecQuery(this.qry, new SqlParameter[]
+                        commandes.Add((this.qry, new SqlParameter[]
                         {
                             new SqlParameter("@Code", ((Control)this.TbxCode).Text),
                             new SqlParameter("@Libelle", ((Control)this.TbxNom).Text),
@@ -316,9 +322,10 @@ namespace ValdaTia.Initialisation
                             new SqlParameter("@Pu3", Epu3),
                             new SqlParameter("@Pu4", Epu4),
                             new SqlParameter("@Stock", Estk)
-                        });
+                        }.Select(p => (p.ParameterName, p.Value)).ToArray()));
                     }
                 }
+                SqlHelper.ExecuteBatch(commandes.ToArray());
                 // After a save the form is reset for a new entry with the code editable again.
                 MyPub.InitControls((Form)this);
                 this.BtnAnnuler.Visible = false;

@@ -385,6 +385,10 @@ namespace ValdaTia.Tests
             Assert.Empty(Clic(ecran, "BtnValider"));
             Assert.Equal(2, Valeur("SELECT COUNT(*) FROM Solde WHERE Numero = " + numero));
 
+            var large = Remise("Soldes larges", 25, 45, "10", "RL2");
+            Assert.Equal(new[] { "Il y a un Chevauchement entre les dates (Article : RL2), Opération Annulée" }, Clic(large, "BtnCalculer"));
+            large.Dispose();
+
             var liste = Champ<GridView>(ecran, "gridView1");
             liste.FocusedRowHandle = liste.LocateByValue("Numero", Convert.ToInt32(numero));
             Lancer(ecran, "gridControl1_DoubleClick");

@@ -386,16 +386,14 @@ namespace ValdaTia.Initialisation
                     // or negative price skips the row. A skipped row still counts toward vRow.
                     if (vTauxRem > 0 && vPrixTtc > 0)
                     {
-                        // Counts existing Solde rows for the same article where the new start date
-                        // or the new end date falls inside a stored DateDebut–DateFin range. Only
-                        // those two endpoints are tested. The set in TbxNumero (the one reopened
-                        // for editing) is left out; the count is not narrowed by outlet. The "/"
-                        // in the format string is replaced by the current culture's date separator.
+                        // Counts existing Solde rows for the same article whose stored DateDebut–DateFin
+                        // range shares at least one day with the new range, including a stored range
+                        // that lies wholly inside the new one. The set in TbxNumero (the one reopened
+                        // for editing) is left out; the count is not narrowed by outlet.
                         qry = "SELECT COUNT(*) AS nbRows FROM Solde WHERE CodeArticle = '" + MyPub.Str(vCodeArticle) + "' AND Numero != @Numero " +
-                              "AND ('" + TbxDu.Value.ToString("yyyy/MM/dd") + "' BETWEEN CONVERT(DATE, DateDebut) AND CONVERT(DATE, DateFin) " +
-                              "OR '" + TbxAu.Value.ToString("yyyy/MM/dd") + "' BETWEEN CONVERT(DATE, DateDebut) AND CONVERT(DATE, DateFin))";
+                              "AND @Du <= CONVERT(DATE, DateFin) AND @Au >= CONVERT(DATE, DateDebut)";
 
-                        SqlDataReader dr1 = MyPub.ExecuteReaderSelect(qry, new Dictionary<string, object> { { "@Numero", TbxNumero.Text } });
+                        SqlDataReader dr1 = MyPub.ExecuteReaderSelect(qry, new Dictionary<string, object> { { "@Numero", TbxNumero.Text }, { "@Du", TbxDu.Value.Date }, { "@Au", TbxAu.Value.Date } });
                         if (dr1.HasRows)
                         {
                             while (dr1.Read())

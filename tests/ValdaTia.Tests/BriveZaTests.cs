@@ -310,7 +310,8 @@ namespace ValdaTia.Tests
             Sql("DELETE FROM VersementCiterne WHERE CodeCiterne = 'BZT'");
             var f = Ouvrir(new VersementCiterne());
             Assert.Contains("Vérifier les données saisie, Opération Annulée", Ui.Run(() => Cliquer(f, "BtnValider")));
-            foreach (string litres in new[] { "50", "70" })
+            // A decimal typed with a comma, as on a French keyboard.
+            foreach (string litres in new[] { "50", "70,5" })
             {
                 Ui.Run(() =>
                 {
@@ -321,8 +322,8 @@ namespace ValdaTia.Tests
                     Cliquer(f, "BtnValider");
                 });
             }
-            Assert.Equal(120m, Dec("SELECT SUM(Litrage) FROM VersementCiterne WHERE CodeCiterne = 'BZT'"));
-            Assert.Equal(120m, Dec("SELECT SUM(Qte) FROM StockCarb WHERE CodeCiterne = 'BZT' AND TypeDocument = 'RETCIT' AND SensMouvement = 'E'"));
+            Assert.Equal(120.5m, Dec("SELECT SUM(Litrage) FROM VersementCiterne WHERE CodeCiterne = 'BZT'"));
+            Assert.Equal(120.5m, Dec("SELECT SUM(Qte) FROM StockCarb WHERE CodeCiterne = 'BZT' AND TypeDocument = 'RETCIT' AND SensMouvement = 'E'"));
 
             Ui.Run(() =>
             {
@@ -331,15 +332,15 @@ namespace ValdaTia.Tests
                 Texte(f, "TbxLitrage", "60");
                 Cliquer(f, "BtnValider");
             });
-            Assert.Equal(130m, Dec("SELECT SUM(Qte) FROM StockCarb WHERE CodeCiterne = 'BZT' AND TypeDocument = 'RETCIT'"));
+            Assert.Equal(130.5m, Dec("SELECT SUM(Qte) FROM StockCarb WHERE CodeCiterne = 'BZT' AND TypeDocument = 'RETCIT'"));
 
             Ui.Run(() =>
             {
                 Ligne(f, "gridView1", "Litrage", 60m);
                 Touche(f, "gridControl1_KeyDown", Keys.Delete);
             }, DialogResult.Yes);
-            Assert.Equal(70m, Dec("SELECT SUM(Litrage) FROM VersementCiterne WHERE CodeCiterne = 'BZT'"));
-            Assert.Equal(70m, Dec("SELECT SUM(Qte) FROM StockCarb WHERE CodeCiterne = 'BZT' AND TypeDocument = 'RETCIT'"));
+            Assert.Equal(70.5m, Dec("SELECT SUM(Litrage) FROM VersementCiterne WHERE CodeCiterne = 'BZT'"));
+            Assert.Equal(70.5m, Dec("SELECT SUM(Qte) FROM StockCarb WHERE CodeCiterne = 'BZT' AND TypeDocument = 'RETCIT'"));
             Fermer(f);
         }
 

@@ -50,10 +50,10 @@ namespace ValdaTia.BriveZa
                 // the chosen tank's fuel.
                 CodeLibProd(MyPub.JibCode(CboCiterne));
                 decimal vLitrage;
-                // Parsed with the invariant culture, so the decimal mark is a dot: "1250.5" gives
-                // 1250.5 on any machine. Text that is not a number throws here, before anything is
-                // written.
-                vLitrage = Convert.ToDecimal(TbxLitrage.Text, System.Globalization.CultureInfo.InvariantCulture);
+                // MyPub.MyDecimal turns a comma into the decimal dot and drops spaces, so "1 250,5"
+                // and "1250.5" both give 1250.5. Text that is not a number throws here, before
+                // anything is written.
+                vLitrage = Convert.ToDecimal(MyPub.MyDecimal(TbxLitrage.Text), System.Globalization.CultureInfo.InvariantCulture);
                 // Delete then insert keyed on Numero, so saving a reopened entry replaces its row.
                 // The StockCarb line is inserted every time, under a fresh number, as an incoming
                 // ('E') movement of the litres.
@@ -75,7 +75,7 @@ namespace ValdaTia.BriveZa
                 new SqlParameter("@CodePompiste", (object)MyPub.JibCode(CboPompiste) ?? ""),
                 new SqlParameter("@NomPompiste", (object)MyPub.JibLib(CboPompiste) ?? ""),
                 new SqlParameter("@Groupe", CbPoste.Text),
-                new SqlParameter("@Litrage", TbxLitrage.Text),
+                new SqlParameter("@Litrage", vLitrage),
                 new SqlParameter("@Journee", (object)TbxDateJ.Text ?? ""),
                 new SqlParameter("@NumStock", (object)MyPub.DeterminerNum("StockCarb") ?? DBNull.Value),
                 new SqlParameter("@CodeProd", (object)CodeProd ?? ""),

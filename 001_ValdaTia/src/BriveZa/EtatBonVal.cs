@@ -102,6 +102,7 @@ namespace ValdaTia.BriveZa
                         });
                     }
                 }
+                dr.Close();
                 RemplirGrid();
             }
         }

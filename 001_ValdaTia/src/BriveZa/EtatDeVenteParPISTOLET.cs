@@ -93,6 +93,7 @@ namespace ValdaTia.BriveZa
                         strValeurTotale = sqlDataReader["TV"].ToString();
 					}
 				}
+				sqlDataReader.Close();
 				float qteTotale = Convertfloat(strQteTotale);
 				float valeurTotale = Convertfloat(strValeurTotale);
 				// Marge and PMarge come back as 0 here and are replaced by percentage text on
@@ -138,6 +139,7 @@ namespace ValdaTia.BriveZa
 						});
 					}
 				}
+				sqlDataReader2.Close();
 				RemplirGrid();
 			}
 		}

@@ -115,6 +115,7 @@ namespace ValdaTia.BriveZa
                     }
 
                 }
+                reader1.Close();
                 // Fuel rows only (TypeProduit 'C'), from the first to the last chosen day, both
                 // included.
                 qry = $@"SELECT CodeCarburant,NomCarburant,SUM(QteCarbSortie) AS QteVendue,SUM(ValeurCarburant) AS ValCarb FROM LigSession WHERE TypeProduit = 'C' AND DateSession BETWEEN '{DateSql(TbxDateD)}' AND '{DateSql(TbxDateF)}' GROUP BY CodeCarburant,NomCarburant";
@@ -169,6 +170,7 @@ namespace ValdaTia.BriveZa
                             new SqlParameter("@pmarge", pmarge));
                     }
                 }
+                reader.Close();
                 qry = $@"SELECT NomCarburant,QteVendue,ValCarb,Marge,PMarge FROM EtatPro1";
                 MyPub.ExecuteReader(qry, gridControl1);
 
@@ -334,6 +336,7 @@ namespace ValdaTia.BriveZa
                 qvente = reader["QteVendue"].ToString();
                 mntvente = reader["ValCarb"].ToString();
             }
+            reader.Close();
 
 
 
@@ -352,6 +355,7 @@ namespace ValdaTia.BriveZa
                     reader2.Read();
                     tvalprod = reader2["ValCarb"].ToString();
                 }
+                reader2.Close();
             }
             else
             {
@@ -376,6 +380,7 @@ namespace ValdaTia.BriveZa
                     reader3.Read();
                     totcliscred = reader3["Mnt"].ToString();
                 }
+                reader3.Close();
             }
             else
                 ClearFile(ParametrageBase.CheminReports + "EtatJournClient.Csv");
@@ -394,6 +399,7 @@ namespace ValdaTia.BriveZa
                     reader4.Read();
                     tvalregl = reader4["Mnt"].ToString();
                 }
+                reader4.Close();
             }
             else
                 ClearFile(ParametrageBase.CheminReports + "EtatJournModeReg.Csv");

@@ -49,8 +49,8 @@ namespace ValdaTia.BriveZa
                 // Style 103 turns DateReg into dd/mm/yyyy text. Net starts at 0 and is computed
                 // per row below.
                 qry = @"SELECT CONVERT(CHAR(10), DateReg, 103) AS DateReg,NumeroSession,ModeRegl,MontantUnitBon,NbreBon,Montant,Deduction,0 AS Net FROM Regsession WHERE TypeReg = 'B' AND DateReg BETWEEN @DateD AND @DateF ";
-                filtres.Add("@DateD", TbxDateD.Text);
-                filtres.Add("@DateF", TbxDateF.Text);
+                filtres.Add("@DateD", TbxDateD.DateTime);
+                filtres.Add("@DateF", TbxDateF.DateTime);
                 // Index 0 applies no voucher-type filter. Any other index adds the selected type.
                 if (CboBon.SelectedIndex != 0)
                 {

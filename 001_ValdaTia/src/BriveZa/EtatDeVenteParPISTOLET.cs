@@ -58,8 +58,8 @@ namespace ValdaTia.BriveZa
 		{
 			MyPub.InitControls(this);
 			MyPub.InitXtraGridSimple(gridView1, gridControl1);
-			// The default range is the whole current month, from day 1 to DaysInMonth, sent as
-			// yyyy-MM-dd text.
+			// The default range is the whole current month, from day 1 to DaysInMonth, set as
+			// yyyy-MM-dd text; the queries take the editors' dates, not their text.
 			DateTime d = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
 			TbxDateD.Text = d.ToString("yyyy-MM-dd");
 			DateTime d2 = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month));
@@ -78,8 +78,8 @@ namespace ValdaTia.BriveZa
 				MyPub.ExecQuery(qry);
 				Dictionary<string, object> parametres = new Dictionary<string, object>
 				{
-					{ "@DateD", TbxDateD.Text },
-					{ "@DateF", TbxDateF.Text }
+					{ "@DateD", TbxDateD.DateTime },
+					{ "@DateF", TbxDateF.DateTime }
 				};
 				qry = "SELECT SUM(QteCarbSortie) AS TQ, SUM(ValeurCarburant) AS TV FROM LigSession WHERE TypeProduit = 'C' AND DateSession BETWEEN @DateD AND @DateF";
 				SqlDataReader sqlDataReader = MyPub.ExecuteReaderSelect(qry, parametres);

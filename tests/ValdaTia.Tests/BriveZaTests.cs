@@ -274,9 +274,12 @@ namespace ValdaTia.Tests
                 Choisir(f, "CbPoste", "1");
                 Texte(f, "TbxIndexDebut", "1000");
                 Texte(f, "TbxIndexFin", "1020");
+                // Shown month first in this test's culture, the opposite of the server's reading.
+                Champ<DateEdit>(f, "TbxDateJ").DateTime = new DateTime(2023, 12, 5);
                 Cliquer(f, "BtnValider");
             });
             Assert.Equal(20m, Dec("SELECT Litrage FROM PrelevementProduit WHERE CodePist = 951"));
+            Assert.Equal(new DateTime(2023, 12, 5), (DateTime)Val("SELECT Journee FROM PrelevementProduit WHERE CodePist = 951"));
             Assert.Equal("S20", Val("SELECT SensMouvement + CAST(CAST(Qte AS INT) AS NVARCHAR(10)) FROM StockCarb WHERE CodeCiterne = 'BZT' AND TypeDocument = 'PREPRO'"));
             var vue = Champ<GridView>(f, "gridView1");
             int rang = Rang(vue, "CodePist", 951);
@@ -319,9 +322,11 @@ namespace ValdaTia.Tests
                     Choisir(f, "CboPompiste", "BZP");
                     Choisir(f, "CbPoste", "2");
                     Texte(f, "TbxLitrage", litres);
+                    Champ<DateEdit>(f, "TbxDateJ").DateTime = new DateTime(2023, 12, 5);
                     Cliquer(f, "BtnValider");
                 });
             }
+            Assert.Equal(2, (int)Val("SELECT COUNT(*) FROM VersementCiterne WHERE CodeCiterne = 'BZT' AND Journee = '2023-12-05'"));
             Assert.Equal(120.5m, Dec("SELECT SUM(Litrage) FROM VersementCiterne WHERE CodeCiterne = 'BZT'"));
             Assert.Equal(120.5m, Dec("SELECT SUM(Qte) FROM StockCarb WHERE CodeCiterne = 'BZT' AND TypeDocument = 'RETCIT' AND SensMouvement = 'E'"));
 

@@ -222,7 +222,7 @@ namespace ValdaTia.BriveZa
 			MyPub.ExecQuery("\r\n                DELETE FROM PrelevementProduit WHERE Numero = @Numero;\r\n                DELETE FROM StockCarb WHERE TypeDocument = 'PREPRO' AND NumeroDocument = @Numero;\r\n                INSERT INTO PrelevementProduit \r\n\t\t\t\tVALUES (@Numero,@Journee,@CodePist,@Pistolet,@CodeProduit,@NomProduit,@CodePompiste,@NomPompiste,@Groupe,@IndexDebut,@IndexFin,@Litrage);\r\n                INSERT INTO StockCarb \r\n                              VALUES \r\n                                  (@NumStock, @Numero, 'PREPRO', 'Prélevement produit citerne ', \r\n                                  @Journee, '', '', \r\n                                  @CodeCiterne, @LibCiterne, @CodeProduit, @NomProduit, \r\n                                  'S', @Litrage);\r\n            ", new SqlParameter[]
 			{
 				Param("@Numero", Numer),
-				Param("@Journee", TbxDateJ.Text),
+				Param("@Journee", TbxDateJ.EditValue),
 				Param("@CodePist", MyPub.JibCode(CboPistolet)),
 				Param("@Pistolet", MyPub.JibLib(CboPistolet)),
 				Param("@CodeProduit", CodeProd),

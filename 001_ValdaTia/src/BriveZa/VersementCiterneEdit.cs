@@ -76,7 +76,7 @@ namespace ValdaTia.BriveZa
                 new SqlParameter("@NomPompiste", (object)MyPub.JibLib(CboPompiste) ?? ""),
                 new SqlParameter("@Groupe", CbPoste.Text),
                 new SqlParameter("@Litrage", vLitrage),
-                new SqlParameter("@Journee", (object)TbxDateJ.Text ?? ""),
+                new SqlParameter("@Journee", TbxDateJ.EditValue ?? ""),
                 new SqlParameter("@NumStock", (object)MyPub.DeterminerNum("StockCarb") ?? DBNull.Value),
                 new SqlParameter("@CodeProd", (object)CodeProd ?? ""),
                 new SqlParameter("@LibProd", (object)LibProd ?? ""),

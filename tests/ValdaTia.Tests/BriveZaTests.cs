@@ -614,10 +614,11 @@ namespace ValdaTia.Tests
                 Ligne(f, "gridView9", "CodeArticle", "BZA");
                 Appel(f, "gridView9_DoubleClick", Champ<GridView>(f, "gridView9"), EventArgs.Empty);
                 Texte(f, "TbxQteGaz", "2");
+                Texte(f, "TbxPuTtcGaz", "3,5");
                 Entree(f, "TbxQteGaz_KeyPress", "TbxQteGaz");
             }));
-            // 2 cans at 3 TTC with 19% VAT: 6 - 6 / 1.19.
-            Assert.Equal(0.96m, Math.Round(Dec($"SELECT MontantTva FROM {Poste}SessionAchatProduit WHERE Code = 'BZA' AND Qte = 2"), 2));
+            // 2 cans at 3.5 TTC (typed with a comma) with 19% VAT: 7 - 7 / 1.19.
+            Assert.Equal(1.12m, Math.Round(Dec($"SELECT MontantTva FROM {Poste}SessionAchatProduit WHERE Code = 'BZA' AND Qte = 2"), 2));
             Fermer(f);
         }
 

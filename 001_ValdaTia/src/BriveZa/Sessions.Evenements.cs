@@ -174,10 +174,9 @@ namespace ValdaTia.BriveZa
         {
             vguid = Guid.NewGuid();
 
-            // Spaces are stripped and parsing uses the invariant culture, so a dot is the decimal
-            // separator.
-            decimal vQte = decimal.Parse(TbxQteGaz.Text.Replace(" ", ""), CultureInfo.InvariantCulture);
-            decimal vPuTtc = decimal.Parse(TbxPuTtcGaz.Text.Replace(" ", ""), CultureInfo.InvariantCulture);
+            // Dec strips spaces and reads a comma as the decimal mark, as a dot.
+            decimal vQte = Dec(TbxQteGaz.Text);
+            decimal vPuTtc = Dec(TbxPuTtcGaz.Text);
             decimal vTotalTtc = vQte * vPuTtc;
             // The entered unit price includes VAT, so VAT is taken out of the total. Example: qty
             // 10 at 2.000 with a 20% rate gives TTC 20, HT 20/1.2 = 16.6667, VAT 3.3333 and PuHt

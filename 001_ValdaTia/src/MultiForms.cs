@@ -40,12 +40,12 @@ namespace ValdaTia
                 return;
             }
             // Deleting any row with this code before inserting makes Valider both add and edit: an
-            // edited entry replaces its old row instead of sitting beside it.
-            MyPub.DeleteRow(vTable, TbxCode.Text, "NoMessageConfirm");
+            // edited entry replaces its old row instead of sitting beside it. Both run in one
+            // transaction, so a refused insert keeps the old row.
             // The table name cannot be passed as a SqlParameter, so it is put into the text. The
             // code and label are passed as parameters, in the table's column order.
             qry = $"INSERT INTO {vTable} VALUES(@Code,@Libelle)";
-            MyPub.ExecQuery(qry, new SqlParameter("@Code", TbxCode.Text), new SqlParameter("@Libelle", TbxLibelle.Text));
+            MyPub.ReplaceRow(vTable, TbxCode.Text, qry, new SqlParameter("@Code", TbxCode.Text), new SqlParameter("@Libelle", TbxLibelle.Text));
             btnAnnuler.Visible = false;
             btnQuitter.BringToFront();
             MyPub.ClearForm(this);

@@ -264,12 +264,18 @@ namespace ValdaTia.Banque
 
             // The existing rows for the shown number are removed before anything is inserted. This
             // is what turns a modification into a replacement. It runs only after both checks
-            // above pass, so an early return leaves the stored operation untouched.
-            MyPub.DeleteRowNumero("BanqueOperation", TbxNumero.Text, "NoMessageConfirm");
+            // above pass, so an early return leaves the stored operation untouched. The delete and
+            // the inserts run in one transaction at the end, so a failure keeps the old rows.
+            var commandes = new System.Collections.Generic.List<(string, (string, object)[])>
+            {
+                ("DELETE FROM BanqueOperation WHERE Numero = @Numero", new (string, object)[] { ("@Numero", TbxNumero.Text) })
+            };
 
-            // The rewritten operation gets a fresh number from DeterminerNum, not the one it was
-            // opened with, so a modified operation can change number.
-            string vNumOP = MyPub.DeterminerNum("BanqueOperation");
+            // The rewritten operation gets a fresh number, the next one once the rows being
+            // replaced are left out, not the one it was opened with, so a modified operation can
+            // change number.
+            string vNumOP = Convert.ToInt64(ParametrageBase.ExecuteScalar("SELECT ISNULL(MAX(CAST(Numero AS BIGINT)), 0) + 1 FROM BanqueOperation WHERE Numero <> @Numero",
+                new System.Collections.Generic.Dictionary<string, object> { { "@Numero", TbxNumero.Text } })).ToString();
 
             // Only the exact text "Debit" puts the amount in the debit column. "Credit" and the
             // blank first item both book it as credit.
@@ -340,19 +346,19 @@ namespace ValdaTia.Banque
                     "'M')";
             }
 
-            MyPub.ExecQuery(qry,
-                new System.Data.SqlClient.SqlParameter("@CodeCompte", MyPub.JibCode(CbCompte) ?? ""),
-                new System.Data.SqlClient.SqlParameter("@LibCompte", MyPub.JibLib(CbCompte) ?? ""),
-                new System.Data.SqlClient.SqlParameter("@CodeBanque", MyPub.JibCode(CbBanque) ?? ""),
-                new System.Data.SqlClient.SqlParameter("@LibBanque", MyPub.JibLib(CbBanque) ?? ""),
-                new System.Data.SqlClient.SqlParameter("@CodeOperation", MyPub.JibCode(CbOperation) ?? ""),
-                new System.Data.SqlClient.SqlParameter("@LibOperation", MyPub.JibLib(CbOperation) ?? ""),
-                new System.Data.SqlClient.SqlParameter("@CodeNature", MyPub.JibCode(CbNature) ?? ""),
-                new System.Data.SqlClient.SqlParameter("@LibNature", MyPub.JibLib(CbNature) ?? ""),
-                new System.Data.SqlClient.SqlParameter("@NumeroPiece", TbxReference.Text ?? ""),
-                new System.Data.SqlClient.SqlParameter("@TypeTier", CbTypeBen.Text ?? ""),
-                new System.Data.SqlClient.SqlParameter("@CodeTier", MyPub.JibCodeText(BtnBen) ?? ""),
-                new System.Data.SqlClient.SqlParameter("@NomTier", MyPub.JibLibText(BtnBen) ?? ""));
+            commandes.Add((qry, new (string, object)[] {
+                ("@CodeCompte", MyPub.JibCode(CbCompte) ?? ""),
+                ("@LibCompte", MyPub.JibLib(CbCompte) ?? ""),
+                ("@CodeBanque", MyPub.JibCode(CbBanque) ?? ""),
+                ("@LibBanque", MyPub.JibLib(CbBanque) ?? ""),
+                ("@CodeOperation", MyPub.JibCode(CbOperation) ?? ""),
+                ("@LibOperation", MyPub.JibLib(CbOperation) ?? ""),
+                ("@CodeNature", MyPub.JibCode(CbNature) ?? ""),
+                ("@LibNature", MyPub.JibLib(CbNature) ?? ""),
+                ("@NumeroPiece", TbxReference.Text ?? ""),
+                ("@TypeTier", CbTypeBen.Text ?? ""),
+                ("@CodeTier", MyPub.JibCodeText(BtnBen) ?? ""),
+                ("@NomTier", MyPub.JibLibText(BtnBen) ?? "") }));
 
             // Loops over data row handles 0 to DataRowCount-1 and books each checked tariff row as
             // its own row. These rows share vNumOP and the account, bank, beneficiary, reference
@@ -396,19 +402,20 @@ namespace ValdaTia.Banque
                         "''," +
                         "'S'," +
                         "'F')";
-                    MyPub.ExecQuery(qry,
-                        new System.Data.SqlClient.SqlParameter("@CodeCompte", MyPub.JibCode(CbCompte) ?? ""),
-                        new System.Data.SqlClient.SqlParameter("@LibCompte", MyPub.JibLib(CbCompte) ?? ""),
-                        new System.Data.SqlClient.SqlParameter("@CodeBanque", MyPub.JibCode(CbBanque) ?? ""),
-                        new System.Data.SqlClient.SqlParameter("@LibBanque", MyPub.JibLib(CbBanque) ?? ""),
-                        new System.Data.SqlClient.SqlParameter("@NumeroPiece", TbxReference.Text ?? ""),
-                        new System.Data.SqlClient.SqlParameter("@CodeFrais", vCodeFrais ?? ""),
-                        new System.Data.SqlClient.SqlParameter("@LibFrais", vLibFrais ?? ""),
-                        new System.Data.SqlClient.SqlParameter("@TypeTier", CbTypeBen.Text ?? ""),
-                        new System.Data.SqlClient.SqlParameter("@CodeTier", MyPub.JibCodeText(BtnBen) ?? ""),
-                        new System.Data.SqlClient.SqlParameter("@NomTier", MyPub.JibLibText(BtnBen) ?? ""));
+                    commandes.Add((qry, new (string, object)[] {
+                        ("@CodeCompte", MyPub.JibCode(CbCompte) ?? ""),
+                        ("@LibCompte", MyPub.JibLib(CbCompte) ?? ""),
+                        ("@CodeBanque", MyPub.JibCode(CbBanque) ?? ""),
+                        ("@LibBanque", MyPub.JibLib(CbBanque) ?? ""),
+                        ("@NumeroPiece", TbxReference.Text ?? ""),
+                        ("@CodeFrais", vCodeFrais ?? ""),
+                        ("@LibFrais", vLibFrais ?? ""),
+                        ("@TypeTier", CbTypeBen.Text ?? ""),
+                        ("@CodeTier", MyPub.JibCodeText(BtnBen) ?? ""),
+                        ("@NomTier", MyPub.JibLibText(BtnBen) ?? "") }));
                 }
             }
+            SqlHelper.ExecuteBatch(commandes.ToArray());
 
             // Reloading the tariff grid drops the checked fee rows, so they are not carried into
             // the next entry.

@@ -224,6 +224,23 @@ namespace ValdaTia.Tests
             f.Dispose();
         }
 
+        [Fact]
+        public void MajCaisse_une_validation_refusee_garde_les_operations_deja_importees()
+        {
+            var jour = new DateTime(2031, 1, 14);
+            Exec("INSERT INTO ReglementClient (Numero, DateReglement, CodeTier, NomTier, Montant, CodePayement, NomPayement, CodePvente, NomPvente) VALUES (7005, @D, 'C1', 'Client Un', 80, '01', 'Espèces', 'F3', 'PDV F3')", ("@D", jour));
+            var f = Ouvrir(new MajCaisse());
+            Champ<MetroFramework.Controls.MetroDateTime>(f, "TbxDate").Value = jour;
+            Cliquer(f, "BtnCalc");
+            Cliquer(f, "BtnValider");
+            // Imported again, then an expense entered elsewhere takes the number the import gave.
+            Cliquer(f, "BtnCalc");
+            Mouvement("F3", jour, "D", 12);
+            Assert.StartsWith("Erreur lors de la validation : ", Cliquer(f, "BtnValider").Single());
+            Assert.Equal(80m, (decimal)Scalaire("SELECT Montant FROM Depenses WHERE DateMouvement = @D AND TypeDocument = 'REGCLI'", ("@D", jour)));
+            f.Dispose();
+        }
+
         static void MotDePasse(Form d, string pass)
         {
             if (!(d is Mpass)) { d.DialogResult = DialogResult.Cancel; return; }

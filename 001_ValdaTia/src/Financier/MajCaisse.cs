@@ -204,10 +204,10 @@ namespace ValdaTia.Financier
                     INSERT INTO Depenses SELECT * FROM TmpDepenses;
                 ";
 
-                // Both statements are sent as one batch. The rows in TmpDepenses still carry the
-                // numbers given at import time, and the dates used here are those of the imported
-                // rows.
-                MyPub.ExecQuery(qry);
+                // Both statements are sent as one batch in one transaction, so a refused insert
+                // keeps the day's rows. The rows in TmpDepenses still carry the numbers given at
+                // import time, and the dates used here are those of the imported rows.
+                SqlHelper.ExecuteBatch((qry, new (string, object)[0]));
                 XtraMessageBox.Show("Mise à jour des dépenses validée avec succès.", Application.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception ex)

@@ -79,6 +79,11 @@ namespace ValdaTia.Stock
             qry += "UPDATE InventaireDetail SET PaHt = 0 WHERE PaHt IS NULL;";
             MyPub.ExecQuery(qry, new SqlParameter[] { new SqlParameter("@Numero", MyPub.vNumero) });
 
+            // The stock reset, the counted entries and the closing of the inventory are collected
+            // here and run together in one transaction at the end, so a failure on any of them
+            // keeps the current stock and leaves the inventory open.
+            var lot = new System.Collections.Generic.List<(string Query, (string Name, object Value)[] P)>();
+
             //////////////////////
             //RAZ STOCK ACTUEL
             //////////////////////
@@ -104,12 +109,12 @@ namespace ValdaTia.Stock
 
             // The double-click handler returns unless a type is checked, so qry holds one of the
             // two DELETE statements here.
-            MyPub.ExecQuery(qry, new SqlParameter[]
+            lot.Add((qry, new (string, object)[]
             {
-                new SqlParameter("@CodePvente", codePointVente),
-                new SqlParameter("@DateMouvement", invDate),
-                new SqlParameter("@Numero", MyPub.vNumero)
-            });
+                ("@CodePvente", codePointVente),
+                ("@DateMouvement", invDate),
+                ("@Numero", MyPub.vNumero)
+            }));
 
 
             //////////////////////
@@ -138,8 +143,9 @@ namespace ValdaTia.Stock
                     while (datas.Read())
                     {
                         // The value list is positional, so it must follow the column order of
-                        // Stock. numLigne numbers the entries 1, 2, 3… in read order.
-                        qry = "INSERT INTO Stock VALUES(@Id," + MyPub.DeterminerNum("Stock", cn0)
+                        // Stock. numLigne numbers the entries 1, 2, 3… in read order. Numero is
+                        // drawn when the entry is inserted, as MyPub.DeterminerNum draws it.
+                        qry = "INSERT INTO Stock VALUES(@Id,(SELECT ISNULL(MAX(CAST(Numero AS BIGINT)), 0) + 1 FROM Stock)"
                             + "," + numLigne.ToString()
                             + ",@Numero"
                             + ",'INVENT'"
@@ -154,19 +160,19 @@ namespace ValdaTia.Stock
                             + "@PaHt,"
                             + "@PaHt,"
                             + "(SELECT PaTtc FROM Article WHERE Code = @CodeArticle))";
-                        MyPub.ExecQuery(qry, new SqlParameter[]
+                        lot.Add((qry, new (string, object)[]
                         {
-                            new SqlParameter("@Id", Guid.NewGuid().ToString()),
-                            new SqlParameter("@Numero", MyPub.vNumero),
-                            new SqlParameter("@Libelle", invLibelle),
-                            new SqlParameter("@DateMouvement", invDate),
-                            new SqlParameter("@CodePvente", codePointVente),
-                            new SqlParameter("@NomPvente", nomPointVente),
-                            new SqlParameter("@CodeArticle", datas["CodeArticle"].ToString()),
-                            new SqlParameter("@LibelleArticle", datas["Libelle"].ToString()),
-                            new SqlParameter("@QteInv", Convert.ToDecimal(datas["QteInv"].ToString())),
-                            new SqlParameter("@PaHt", Convert.ToDecimal(datas["PaHt"].ToString()))
-                        });
+                            ("@Id", Guid.NewGuid().ToString()),
+                            ("@Numero", MyPub.vNumero),
+                            ("@Libelle", invLibelle),
+                            ("@DateMouvement", invDate),
+                            ("@CodePvente", codePointVente),
+                            ("@NomPvente", nomPointVente),
+                            ("@CodeArticle", datas["CodeArticle"].ToString()),
+                            ("@LibelleArticle", datas["Libelle"].ToString()),
+                            ("@QteInv", Convert.ToDecimal(datas["QteInv"].ToString())),
+                            ("@PaHt", Convert.ToDecimal(datas["PaHt"].ToString()))
+                        }));
                         numLigne++;
                     }
 
@@ -195,11 +201,12 @@ namespace ValdaTia.Stock
             ";
             // Setting Etat to 'V' takes the inventory out of the grid on the refresh below,
             // because RemplirGrid lists only Etat 'E'.
-            MyPub.ExecQuery(qry, new SqlParameter[]
+            lot.Add((qry, new (string, object)[]
             {
-                new SqlParameter("@DateValidation", invDate),
-                new SqlParameter("@Numero", MyPub.vNumero)
-            });
+                ("@DateValidation", invDate),
+                ("@Numero", MyPub.vNumero)
+            }));
+            SqlHelper.ExecuteBatch(lot.ToArray());
 
             RemplirGrid();          
             splashScreenManager1.CloseWaitForm();

@@ -453,9 +453,10 @@ namespace ValdaTia.Tests
             Assert.Equal("CR1", vue.GetFocusedRowCellValue("CodeTier"));
 
             // The certificate opens again from the list, and its invoices are no longer offered.
+            // Saved again as it is, it keeps its amounts.
             bool ouvert = false;
             string taux = null, montantRs = null;
-            Ui.Run(() => Clic(liste, "BtnModifier"), dialogue: f =>
+            messages = Ui.Run(() => Clic(liste, "BtnModifier"), dialogue: f =>
             {
                 if (!(f is CertifRsSaisie s)) { f.DialogResult = DialogResult.Cancel; return; }
                 if (ouvert) return;
@@ -467,6 +468,7 @@ namespace ValdaTia.Tests
                     Assert.Equal(numero, Champ<LabelControl>(s, "LbNumero").Text);
                     Assert.Equal("CR1 : Client Rs", Champ<ButtonEdit>(s, "TbxSociete").Text);
                     Assert.Equal(-1, Ligne(Champ<GridView>(s, "gridView1"), "Numero", n));
+                    Clic(s, "BtnValider");
                     s.Close();
                 }));
             });
@@ -474,7 +476,24 @@ namespace ValdaTia.Tests
             // The saved rate and amount, not those of a new certificate.
             Assert.Equal(1.5m, Convert.ToDecimal(taux));
             Assert.Equal("19.500", montantRs);
+            Assert.Empty(messages);
+            Assert.Equal(19.5m, Convert.ToDecimal(Scalar("SELECT MontantRs FROM CertifRs WHERE TypeTier = 'C' AND Numero = " + numero)));
             liste.Close();
+        }
+
+        [Fact]
+        public void CertifRsSaisie_reouvre_un_certificat_aux_autres_avoirs_sans_les_deduire_deux_fois()
+        {
+            Sql("DELETE FROM CertifRs WHERE Numero = 9801");
+            Sql("INSERT INTO CertifRs VALUES (9801, '5/', 'C', 'FR-5/', 'CR1', 'Client Rs', 'Rue 2', 'Sfax', '7654321B', 1000, 1.5, 15, 985, '2024/05/02', 'Chèque', 50)");
+            MyPub.TypeTier = "C";
+            MyPub.varTable = "FactureClient";
+            MyPub.typeAction = 2;
+            MyPub.NumeroDocument = 9801;
+            var s = Ui.Ouvrir(new CertifRsSaisie());
+            // 1 000.000 was saved with the 50.000 of other credits already deducted.
+            Assert.Equal("15.000", Champ<LabelControl>(s, "LbRs").Text.Trim());
+            s.Close();
         }
 
         [Fact]

@@ -18,8 +18,8 @@ namespace ValdaTia.Vente
 
         /// <summary>
         /// Load runs in both modes. When typeAction is 2 it shows the stored certificate
-        /// MyPub.NumeroDocument; otherwise it prepares a new number. In every case it ends by
-        /// setting the rate to 1.00.
+        /// MyPub.NumeroDocument with its saved rate and amounts; otherwise it prepares a new
+        /// number and sets the rate to 1.00.
         /// </summary>
         private void CertifRsSaisie_Load(object sender, EventArgs e)
         {
@@ -47,7 +47,11 @@ namespace ValdaTia.Vente
                     {
                         this.BtnFacture.Text = MyPub.NumeroDocument.ToString();
                         this.TbxDate.Text = dataReader["DateRs"].ToString();
-                        this.TbxMontant.Text = Convert.ToDecimal(dataReader["Montant"]).ToString();
+                        // Montant was saved with the credits deducted and is the base of the rate.
+                        // The other credits are added back to the amount because setting
+                        // TbxAutreAvoir below deducts them again.
+                        this.TbxMontant.Text = (Convert.ToDecimal(dataReader["Montant"]) + Convert.ToDecimal(dataReader["MontantAutreAvoir"])).ToString();
+                        this.TbxMontantNet.Text = Convert.ToDecimal(dataReader["Montant"]).ToString();
                         this.TbxRs.Text = Convert.ToDecimal(dataReader["TauxRs"]).ToString();
                         this.TbxRs.Text = Convert.ToDecimal(dataReader["TauxRs"]).ToString();
                         this.LbNet.Text = Convert.ToDecimal(dataReader["MontantNet"]).ToString();

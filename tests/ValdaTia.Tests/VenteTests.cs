@@ -493,6 +493,9 @@ namespace ValdaTia.Tests
             var s = Ui.Ouvrir(new CertifRsSaisie());
             // 1 000.000 was saved with the 50.000 of other credits already deducted.
             Assert.Equal("15.000", Champ<LabelControl>(s, "LbRs").Text.Trim());
+            // Saved again, it keeps its number, invoices and reference.
+            Assert.Empty(Ui.Run(() => Clic(s, "BtnValider")));
+            Assert.Equal("5/|FR-5/|1000.000", string.Join("|", ParametrageBase.ExecuteDataTable("SELECT NumeroDocument, Reference, Montant FROM CertifRs WHERE Numero = 9801").Rows[0].ItemArray));
             s.Close();
         }
 

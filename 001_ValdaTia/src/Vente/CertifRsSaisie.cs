@@ -45,7 +45,8 @@ namespace ValdaTia.Vente
                 {
                     while (dataReader.Read())
                     {
-                        this.BtnFacture.Text = MyPub.NumeroDocument.ToString();
+                        this.BtnFacture.Text = dataReader["NumeroDocument"].ToString();
+                        this.LbRef.Text = dataReader["Reference"].ToString();
                         this.TbxDate.Text = dataReader["DateRs"].ToString();
                         // Montant was saved with the credits deducted and is the base of the rate.
                         // The other credits are added back to the amount because setting
@@ -110,9 +111,10 @@ namespace ValdaTia.Vente
                 // saving replaces it rather than duplicating it.
                 this.qry = "DELETE FROM CertifRs WHERE Numero = @Numero AND TypeTier = @TypeTier";
                 MyPub.ExecQuery(this.qry, new SqlParameter[] { new SqlParameter("@Numero", this.LbNumero.Text), new SqlParameter("@TypeTier", MyPub.TypeTier) });
-                // The number is drawn again after the delete, so the saved Numero can differ from
-                // the one shown before saving.
-                string numero = MyPub.DeterminerNum("CertifRs");
+                // A reopened certificate keeps its number, to which its invoices and credit notes
+                // are linked. A new one draws the number again after the delete, so the saved
+                // Numero can differ from the one shown before saving.
+                string numero = MyPub.typeAction == 2 ? this.LbNumero.Text : MyPub.DeterminerNum("CertifRs");
                 // BtnPrint prints MyPub.vNumero. Selecting invoices also overwrites it.
                 MyPub.vNumero = this.BtnFacture.Text;
                 this.LbNumero.Text = numero;

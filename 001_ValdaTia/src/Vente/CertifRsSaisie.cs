@@ -108,12 +108,13 @@ namespace ValdaTia.Vente
             else
             {
                 // Any row with the displayed number and tier type is removed before the insert, so
-                // saving replaces it rather than duplicating it.
+                // saving replaces it rather than duplicating it. The delete and the inserts below
+                // run in one transaction at the end, so an insert that fails keeps the old row.
                 this.qry = "DELETE FROM CertifRs WHERE Numero = @Numero AND TypeTier = @TypeTier";
-                MyPub.ExecQuery(this.qry, new SqlParameter[] { new SqlParameter("@Numero", this.LbNumero.Text), new SqlParameter("@TypeTier", MyPub.TypeTier) });
+                var lot = new System.Collections.Generic.List<(string Query, (string Name, object Value)[] P)> { (this.qry, new (string, object)[] { ("@Numero", this.LbNumero.Text), ("@TypeTier", MyPub.TypeTier) }) };
                 // A reopened certificate keeps its number, to which its invoices and credit notes
-                // are linked. A new one draws the number again after the delete, so the saved
-                // Numero can differ from the one shown before saving.
+                // are linked. A new one draws the number again, so the saved Numero can differ
+                // from the one shown before saving.
                 string numero = MyPub.typeAction == 2 ? this.LbNumero.Text : MyPub.DeterminerNum("CertifRs");
                 // BtnPrint prints MyPub.vNumero. Selecting invoices also overwrites it.
                 MyPub.vNumero = this.BtnFacture.Text;
@@ -123,25 +124,25 @@ namespace ValdaTia.Vente
                 // column order. Montant receives TbxMontantNet, the amount after credits, which is
                 // the base the rate was applied to.
                 this.qry = "INSERT INTO CertifRs VALUES(@Numero,@Facture,@TypeTier,@Reference,@CodeTier,@NomTier,@Adresse,@Ville,@MatFiscal,@Montant,@TauxRs,@MontantRs,@MontantNet,@DateRs,@RefAutreAvoir,@MontantAutreAvoir)";
-                MyPub.ExecQuery(this.qry, new SqlParameter[]
+                lot.Add((this.qry, new (string, object)[]
                 {
-                    new SqlParameter("@Numero", numero),
-                    new SqlParameter("@Facture", this.BtnFacture.Text),
-                    new SqlParameter("@TypeTier", MyPub.TypeTier),
-                    new SqlParameter("@Reference", reference),
-                    new SqlParameter("@CodeTier", MyPub.JibCodeText(this.TbxSociete)),
-                    new SqlParameter("@NomTier", MyPub.JibLibText(this.TbxSociete)),
-                    new SqlParameter("@Adresse", this.TbxAdresse.Text),
-                    new SqlParameter("@Ville", this.TbxVille.Text),
-                    new SqlParameter("@MatFiscal", this.TbxMatFis.Text),
-                    new SqlParameter("@Montant", Convert.ToDecimal(this.TbxMontantNet.Text)),
-                    new SqlParameter("@TauxRs", Convert.ToDecimal(this.TbxRs.Text)),
-                    new SqlParameter("@MontantRs", this.vMntRs),
-                    new SqlParameter("@MontantNet", this.vMntNet),
-                    new SqlParameter("@DateRs", this.TbxDate.Value.ToString("yyyy/MM/dd")),
-                    new SqlParameter("@RefAutreAvoir", this.TbxRefAutre.Text),
-                    new SqlParameter("@MontantAutreAvoir", Convert.ToDecimal(this.TbxAutreAvoir.Text))
-                });
+                    ("@Numero", numero),
+                    ("@Facture", this.BtnFacture.Text),
+                    ("@TypeTier", MyPub.TypeTier),
+                    ("@Reference", reference),
+                    ("@CodeTier", MyPub.JibCodeText(this.TbxSociete)),
+                    ("@NomTier", MyPub.JibLibText(this.TbxSociete)),
+                    ("@Adresse", this.TbxAdresse.Text),
+                    ("@Ville", this.TbxVille.Text),
+                    ("@MatFiscal", this.TbxMatFis.Text),
+                    ("@Montant", Convert.ToDecimal(this.TbxMontantNet.Text)),
+                    ("@TauxRs", Convert.ToDecimal(this.TbxRs.Text)),
+                    ("@MontantRs", this.vMntRs),
+                    ("@MontantNet", this.vMntNet),
+                    ("@DateRs", this.TbxDate.Value.ToString("yyyy/MM/dd")),
+                    ("@RefAutreAvoir", this.TbxRefAutre.Text),
+                    ("@MontantAutreAvoir", Convert.ToDecimal(this.TbxAutreAvoir.Text))
+                }));
                 // Each selected invoice is linked to the new number. Linked invoices drop out of
                 // the next RemplirGrid.
                 for (int rowHandle = 0; rowHandle < this.gridView1.DataRowCount; ++rowHandle)
@@ -150,7 +151,7 @@ namespace ValdaTia.Vente
                     {
                         int numeroDocument = Convert.ToInt32(this.gridView1.GetRowCellValue(rowHandle, "Numero").ToString());
                         this.qry = "INSERT INTO CertifRsFacture VALUES(@Numero,@NumeroDocument,@TypeTier)";
-                        MyPub.ExecQuery(this.qry, new SqlParameter[] { new SqlParameter("@Numero", numero), new SqlParameter("@NumeroDocument", numeroDocument), new SqlParameter("@TypeTier", MyPub.TypeTier) });
+                        lot.Add((this.qry, new (string, object)[] { ("@Numero", numero), ("@NumeroDocument", numeroDocument), ("@TypeTier", MyPub.TypeTier) }));
                     }
                 }
                 // Linked credit notes are likewise excluded from the list built in
@@ -161,9 +162,10 @@ namespace ValdaTia.Vente
                     {
                         int numeroDocument = Convert.ToInt32(this.gridView2.GetRowCellValue(rowHandle, "Numero").ToString());
                         this.qry = "INSERT INTO CertifRsAvoir VALUES(@Numero,@NumeroDocument,@TypeTier)";
-                        MyPub.ExecQuery(this.qry, new SqlParameter[] { new SqlParameter("@Numero", numero), new SqlParameter("@NumeroDocument", numeroDocument), new SqlParameter("@TypeTier", MyPub.TypeTier) });
+                        lot.Add((this.qry, new (string, object)[] { ("@Numero", numero), ("@NumeroDocument", numeroDocument), ("@TypeTier", MyPub.TypeTier) }));
                     }
                 }
+                SqlHelper.ExecuteBatch(lot.ToArray());
                 MyPub.ClearForm((Form)this);
                 // In edit mode the form closes here. Otherwise the grid is reloaded so the
                 // invoices just linked disappear, and the defaults are restored.

@@ -372,6 +372,8 @@ namespace ValdaTia.Tests
             Champ<DateTimePicker>(ecran, "TbxDu").Value = DateTime.Today;
             Texte(ecran, "TbxRem", "120");
             Assert.Equal(new[] { "Vérifier Taux de Remise (%), Opération Annulée" }, Clic(ecran, "BtnCalculer"));
+            Texte(ecran, "TbxRem", "dix");
+            Assert.Equal(new[] { "Vérifier Taux de Remise (%), Opération Annulée" }, Clic(ecran, "BtnCalculer"));
             ecran.Dispose();
         }
 

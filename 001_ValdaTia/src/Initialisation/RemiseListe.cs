@@ -354,9 +354,8 @@ namespace ValdaTia.Initialisation
                 return;
             }
 
-            // The rate is accepted from 1 to 100 inclusive. The empty-text test comes first so
-            // Convert.ToDecimal never sees an empty string.
-            if (string.IsNullOrEmpty(TbxRem.Text) || Convert.ToDecimal(TbxRem.Text) < 1 || Convert.ToDecimal(TbxRem.Text) > 100)
+            // The rate is accepted from 1 to 100 inclusive. Empty or non-numeric text is refused.
+            if (!decimal.TryParse(TbxRem.Text, out decimal vTaux) || vTaux < 1 || vTaux > 100)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Vérifier Taux de Remise (%), Opération Annulée", Application.CompanyName,
                     MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -402,6 +402,17 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void RemiseListe_refuse_d_enregistrer_des_articles_sans_remise_appliquee()
+        {
+            ParametrageBase.ExecuteNonQuery("INSERT INTO Article (Code, Libelle, PvTtc, CodeTva, TauxTva) VALUES ('RN1', 'Pull', 60, 'T19', 20)");
+            var ecran = Remise("Soldes automne", 0, 10, "20", "RN1");
+            string numero = Champ<Control>(ecran, "TbxNumero").Text;
+            Assert.Equal(new[] { "Vérifier remises non appliquées, Opération Annulée" }, Clic(ecran, "BtnValider"));
+            Assert.Equal(0, Valeur("SELECT COUNT(*) FROM Solde WHERE Numero = " + numero));
+            ecran.Dispose();
+        }
+
+        [Fact]
         public void TEJ_cree_ses_tables_et_enregistre_le_declarant()
         {
             var ecran = Ecran("TEJ");

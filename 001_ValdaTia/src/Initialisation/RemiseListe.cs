@@ -468,6 +468,14 @@ namespace ValdaTia.Initialisation
                     MessageBoxButtons.OK);
                 return;
             }
+            // A ticked row still at Remise 0 was never priced by Appliquer (or was refused there),
+            // so the set is not saved until Appliquer has priced every ticked row.
+            if (Array.Exists(gridView2.GetSelectedRows(), i => Convert.ToDecimal(gridView2.GetRowCellValue(i, "Prix TTC")) > 0 && Convert.ToDecimal(gridView2.GetRowCellValue(i, "Remise")) == 0))
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("Vérifier remises non appliquées, Opération Annulée", Application.CompanyName,
+                    MessageBoxButtons.OK);
+                return;
+            }
 
             splashScreenManager1.ShowWaitForm();
 
@@ -488,9 +496,7 @@ namespace ValdaTia.Initialisation
                     vPrixSoldeHt = Convert.ToString(gridView2.GetRowCellValue(i, "Nv Prix HT"));
                     vPrixSoldeTtc = Convert.ToString(gridView2.GetRowCellValue(i, "Nv Prix TTC"));
                     vStock = Convert.ToString(gridView2.GetRowCellValue(i, "Stock"));
-                    // The saved rate comes from each row's Remise cell, not from TbxRem. A
-                    // selected row that was never applied is saved with Remise 0 and new prices of
-                    // 0.
+                    // The saved rate comes from each row's Remise cell, not from TbxRem.
                     vTauxRem = Convert.ToDecimal(gridView2.GetRowCellValue(i, "Remise"));
 
                     qry = "INSERT INTO Solde VALUES(@Numero,@Libelle,@CodeArticle,@LibelleArticle,@CodePvente,@LibellePvente," +

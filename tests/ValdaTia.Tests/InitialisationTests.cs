@@ -311,8 +311,10 @@ namespace ValdaTia.Tests
             Assert.Equal("Soldes hiver", Champ<Control>(ecran, "TbxNom").Text);
             Assert.Equal(1, vue.RowCount);
             Assert.Equal(90m, vue.GetRowCellValue(0, "Prix 1ere Dem."));
+            Texte(ecran, "TbxTaux", "dix");
+            Assert.Equal(new[] { "Vérifier Taux de Remise (%), Opération Annulée" }, Clic(ecran, "BtnCalculer"));
             Texte(ecran, "TbxTaux", "12.5");
-            Assert.Throws<FormatException>(() => Clic(ecran, "BtnValider"));
+            Assert.Equal(new[] { "Vérifier Taux de Remise (%), Opération Annulée" }, Clic(ecran, "BtnValider"));
             Assert.Equal("Soldes hiver|25|1", Valeur("SELECT Libelle + '|' + CONVERT(VARCHAR, Remise1) + '|' + CONVERT(VARCHAR, (SELECT COUNT(*) FROM SoldeDetail WHERE Code = 'SL1')) FROM SoldeEntete WHERE Code = 'SL1'"));
             ecran.Dispose();
         }

@@ -229,12 +229,17 @@ namespace ValdaTia.Initialisation
 
         private void BtnCalculer_Click(object sender, EventArgs e)
         {
+            if (!decimal.TryParse(((Control)this.TbxTaux).Text, out _))
+            {
+                int num = (int)DevExpress.XtraEditors.XtraMessageBox.Show("Vérifier Taux de Remise (%), Opération Annulée", Application.CompanyName, MessageBoxButtons.OK);
+                return;
+            }
             // Every grid row is recomputed from its own TTC price with the same rate from TbxTaux.
             for (int index = 0; index < ((BaseView)this.gridView1).RowCount; ++index)
             {
                 this.vPrixTtc = System.Convert.ToDecimal((object)((ColumnView)this.gridView1).GetRowCellValue(index, ((ColumnView)this.gridView1).Columns["Prix TTC"]));
-                // Convert.ToDecimal throws on empty or non-numeric text, and parses using the
-                // current culture's decimal separator.
+                // The rate was checked above. Convert.ToDecimal parses it using the current
+                // culture's decimal separator.
                 this.vTauxRem = System.Convert.ToDecimal(((Control)this.TbxTaux).Text);
                 // A rate or price of zero or below leaves that row's reduced price as it was.
                 if (this.vTauxRem > Decimal.Zero && this.vPrixTtc > Decimal.Zero)
@@ -263,6 +268,10 @@ namespace ValdaTia.Initialisation
             {
                 int num = (int)DevExpress.XtraEditors.XtraMessageBox.Show("Vérifier remises Vide, Opération Annulée", Application.CompanyName, MessageBoxButtons.OK);
             }
+            else if (!int.TryParse(((Control)this.TbxTaux).Text, out _))
+            {
+                int num = (int)DevExpress.XtraEditors.XtraMessageBox.Show("Vérifier Taux de Remise (%), Opération Annulée", Application.CompanyName, MessageBoxButtons.OK);
+            }
             else if (dataRowCount == 0)
             {
                 int num = (int)DevExpress.XtraEditors.XtraMessageBox.Show("Vérifier Liste d'articles Vide, Opération Annulée", Application.CompanyName, MessageBoxButtons.OK);
@@ -277,8 +286,8 @@ namespace ValdaTia.Initialisation
                     ("DELETE FROM SoldeEntete WHERE Code = @Valeur", new (string, object)[] { ("@Valeur", ((Control)this.TbxCode).Text.Trim()) }),
                     ("DELETE FROM SoldeDetail WHERE Code = @Valeur", new (string, object)[] { ("@Valeur", ((Control)this.TbxCode).Text.Trim()) })
                 };
-                // The rate is put into the SQL text as a whole number. Convert.ToInt32 throws on
-                // text such as "12.5", before anything is written.
+                // The rate is put into the SQL text as a whole number. Text such as "12.5" was
+                // refused above, before anything is written.
                 this.qry = "INSERT INTO SoldeEntete VALUES(@Code,@Libelle,@CodeFamille,@LibFamille,@CodeSousFamille,@LibSousFamille,@CodeGamme,@LibGamme,@CodeCollection,@LibCollection," + System.Convert.ToInt32(((Control)this.TbxTaux).Text).ToString() + ")";
                 commandes.Add((this.qry, new SqlParameter[]
                 {

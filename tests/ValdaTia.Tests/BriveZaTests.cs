@@ -307,6 +307,40 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void PrelevementProduit_lit_des_index_groupes_et_refuse_un_index_qui_n_est_pas_un_nombre()
+        {
+            Station();
+            Sql("DELETE FROM PrelevementProduit WHERE CodePist = 951");
+            var f = Ouvrir(new PrelevementProduit());
+            Ui.Run(() =>
+            {
+                Choisir(f, "CboPistolet", "951");
+                Choisir(f, "CboPompiste", "BZP");
+                Choisir(f, "CbPoste", "1");
+                Texte(f, "TbxIndexDebut", "12 000");
+                Texte(f, "TbxIndexFin", "15 2a");
+                Assert.Equal("", Champ<Control>(f, "TbxLitrage").Text);
+                Texte(f, "TbxIndexFin", "15 250");
+                Cliquer(f, "BtnValider");
+            });
+            Assert.Equal(3250m, Dec("SELECT Litrage FROM PrelevementProduit WHERE CodePist = 951 AND IndexDebut = 12000 AND IndexFin = 15250"));
+
+            var messages = Ui.Run(() =>
+            {
+                Choisir(f, "CboPistolet", "951");
+                Choisir(f, "CboPompiste", "BZP");
+                Choisir(f, "CbPoste", "1");
+                Texte(f, "TbxIndexDebut", "15 250");
+                Texte(f, "TbxIndexFin", "15 300");
+                Texte(f, "TbxIndexDebut", "15 25o");
+                Cliquer(f, "BtnValider");
+            });
+            Assert.Contains("Vérifier les données saisie, Opération Annulée", messages);
+            Assert.Equal(1, (int)Val("SELECT COUNT(*) FROM PrelevementProduit WHERE CodePist = 951"));
+            Fermer(f);
+        }
+
+        [Fact]
         public void VersementCiterne_ajoute_deux_retours_en_modifie_un_et_le_supprime_avec_son_entree_en_stock()
         {
             Station();

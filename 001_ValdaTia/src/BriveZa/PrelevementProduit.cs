@@ -168,8 +168,13 @@ namespace ValdaTia.BriveZa
 			// This recomputes only on Enter, and only when both index boxes hold text.
 			if (e.KeyChar == '\r' && !string.IsNullOrEmpty(TbxIndexDebut.Text) && !string.IsNullOrEmpty(TbxIndexFin.Text))
 			{
-				int vIndexDebut = Convert.ToInt32(TbxIndexDebut.Text);
-				int vIndexFin = Convert.ToInt32(TbxIndexFin.Text);
+				// Spaces are stripped so grouped text such as "15 250" still parses; text that is not a
+				// whole number leaves the litres empty, which Valider then rejects.
+				if (!int.TryParse(TbxIndexDebut.Text.Replace(" ", ""), out int vIndexDebut) || !int.TryParse(TbxIndexFin.Text.Replace(" ", ""), out int vIndexFin))
+				{
+					TbxLitrage.Text = "";
+					return;
+				}
 				vLitrage = vIndexFin - vIndexDebut;
 				// "### ###" groups digits, e.g. 15250 - 12000 = 3250 gives "3 250". Zero gives an
 				// empty string, which Valider then rejects.
@@ -192,10 +197,14 @@ namespace ValdaTia.BriveZa
 		{
 			if (!string.IsNullOrEmpty(TbxIndexDebut.Text) && !string.IsNullOrEmpty(TbxIndexFin.Text))
 			{
-				int vIndexDebut = Convert.ToInt32(TbxIndexDebut.Text.Replace(" ", ""));
-				int vIndexFin = Convert.ToInt32(TbxIndexFin.Text.Replace(" ", ""));
 				// This recomputes on every change to the end index. Spaces are stripped so grouped
-				// text such as "15 250" still parses.
+				// text such as "15 250" still parses; text that is not a whole number leaves the
+				// litres empty, which Valider then rejects.
+				if (!int.TryParse(TbxIndexDebut.Text.Replace(" ", ""), out int vIndexDebut) || !int.TryParse(TbxIndexFin.Text.Replace(" ", ""), out int vIndexFin))
+				{
+					TbxLitrage.Text = "";
+					return;
+				}
 				vLitrage = vIndexFin - vIndexDebut;
 				TbxLitrage.Text = vLitrage.ToString("### ###");
 			}
@@ -203,7 +212,8 @@ namespace ValdaTia.BriveZa
 
 		private void BtnValider_Click(object sender, EventArgs e)
 		{
-			// Only the litres box is checked, not the two index boxes it came from.
+			// Only the litres box is checked here; the two index boxes are checked below, where the
+			// litres are worked out again.
 			if (string.IsNullOrEmpty(TbxLitrage.Text) || string.IsNullOrEmpty(CboPistolet.Text) || string.IsNullOrEmpty(CboPompiste.Text) || string.IsNullOrEmpty(CbPoste.Text))
 			{
 				XtraMessageBox.Show("Vérifier les données saisie, Opération Annulée", Application.CompanyName);
@@ -213,9 +223,14 @@ namespace ValdaTia.BriveZa
 			// LibCiterne. If no Pistolet row matches, they keep the previous lookup's values or
 			// stay null.
 			CodeLibProd(MyPub.JibCode(CboPistolet));
-			// Litres are worked out again from the raw index text. Spaces are not stripped here,
-			// so "12 000" throws FormatException.
-			vLitrage = Convert.ToInt32(TbxIndexFin.Text) - Convert.ToInt32(TbxIndexDebut.Text);
+			// Litres are worked out again from the index text, spaces stripped as the end index box
+			// reads it, so "12 000" gives 12000; text that is not a whole number cancels the save.
+			if (!int.TryParse(TbxIndexDebut.Text.Replace(" ", ""), out int vIndexDebut) || !int.TryParse(TbxIndexFin.Text.Replace(" ", ""), out int vIndexFin))
+			{
+				XtraMessageBox.Show("Vérifier les données saisie, Opération Annulée", Application.CompanyName);
+				return;
+			}
+			vLitrage = vIndexFin - vIndexDebut;
 			// Deleting by Numero first means a row that already has this number is replaced rather
 			// than clashing with the insert. The same batch adds the StockCarb withdrawal ('S',
 			// same litres), numbered from its own sequence.
@@ -230,8 +245,8 @@ namespace ValdaTia.BriveZa
 				Param("@CodePompiste", MyPub.JibCode(CboPompiste)),
 				Param("@NomPompiste", MyPub.JibLib(CboPompiste)),
 				Param("@Groupe", CbPoste.Text),
-				Param("@IndexDebut", TbxIndexDebut.Text),
-				Param("@IndexFin", TbxIndexFin.Text),
+				Param("@IndexDebut", vIndexDebut),
+				Param("@IndexFin", vIndexFin),
 				Param("@Litrage", vLitrage),
 				Param("@NumStock", MyPub.DeterminerNum("StockCarb")),
 				Param("@CodeCiterne", CodeCiterne),

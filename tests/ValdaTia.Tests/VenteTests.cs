@@ -511,6 +511,24 @@ namespace ValdaTia.Tests
             s.Close();
         }
 
+        [Fact]
+        public void CertifRsSaisie_ignore_un_clic_sur_la_liste_des_factures_vide()
+        {
+            // Every supplier invoice is already certified, so the list is empty.
+            Sql("INSERT INTO CertifRsFacture SELECT 9802, Numero, 'F' FROM FactureFrs WHERE Numero NOT IN (SELECT NumeroDocument FROM CertifRsFacture WHERE TypeTier = 'F')");
+            MyPub.TypeTier = "F";
+            MyPub.varTable = "FactureFrs";
+            MyPub.typeAction = 1;
+            try
+            {
+                var s = Ui.Ouvrir(new CertifRsSaisie());
+                Assert.Equal(0, Champ<GridView>(s, "gridView1").DataRowCount);
+                Evenement(Champ<DevExpress.XtraGrid.GridControl>(s, "gridControl1"), "OnClick", EventArgs.Empty);
+                s.Close();
+            }
+            finally { Sql("DELETE FROM CertifRsFacture WHERE Numero = 9802"); }
+        }
+
         /// <summary>The TEJ tables, as the TEJ set-up screen creates them, and a declarant.</summary>
         static void Tej()
         {

@@ -319,10 +319,12 @@ namespace ValdaTia.Vente
 
         /// <summary>
         /// This loads the unlinked credit notes for the tier of the focused invoice. Any click on
-        /// the invoice grid reloads them.
+        /// the invoice grid reloads them; a click on an empty grid does nothing.
         /// </summary>
         private void gridControl1_Click(object sender, EventArgs e)
         {
+            if (this.gridView1.DataRowCount == 0)
+                return;
             string codeTier = this.gridView1.GetFocusedRowCellValue("CodeTier").ToString();
             this.gridControl2.DataSource = (object)null;
             using (SqlConnection sqlConnection = new SqlConnection(ParametrageBase.GetConnectionString()))

@@ -246,6 +246,24 @@ namespace ValdaTia.Tests
             f.TopLevelControl.Dispose();
         }
 
+        [Fact]
+        public void NoteRistourne_ne_garde_pas_l_adresse_du_beneficiaire_precedent_pour_un_code_inconnu()
+        {
+            Sql("INSERT INTO Client (Code, Libelle, Adresse, CodePostal, Ville, MatFiscal) VALUES ('NR3', 'Ristourne Trois', 'Rue 3', '3000', 'Sfax', '3333333C')");
+            MyPub.TableTier = "Client";
+            var f = Ui.Ouvrir(new NoteRistourne());
+            string numero = Champ<TextEdit>(f, "TbxNumero").Text;
+            var tier = Champ<ButtonEdit>(f, "BtnTier");
+            tier.Text = "NR3";
+            Evenement(tier, "OnKeyDown", new KeyEventArgs(Keys.Return));
+            tier.Text = "NR-INCONNU";
+            Evenement(tier, "OnKeyDown", new KeyEventArgs(Keys.Return));
+            Champ<TextEdit>(f, "TbxMontant").Text = "40.000";
+            Assert.Empty(Ui.Run(() => Clic(f, "BtnValider")));
+            Assert.Equal("||", string.Join("|", ParametrageBase.ExecuteDataTable("SELECT Adresse, Ville, MatFiscal FROM RistourneClient WHERE CodeTier = 'NR-INCONNU' AND Numero = " + numero).Rows[0].ItemArray));
+            f.Close();
+        }
+
         /// <summary>A client with an invoice of 1 000.000 (400.000 paid), a delivery note of 700.000 and an advance of 300.000.</summary>
         static void ClientDu(string code)
         {

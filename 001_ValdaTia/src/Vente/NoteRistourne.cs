@@ -169,8 +169,9 @@ namespace ValdaTia.Vente
             Dictionary<string, object> parametres = new Dictionary<string, object>();
             parametres.Add("@Code", vCodeTier);
             SqlDataReader dr = MyPub.ExecuteReaderSelect(qry, parametres);
-            // If no row matches the code, the labels keep their previous text. If several rows
-            // match, the last one wins.
+            // If no row matches the code, the labels are emptied so that a previous
+            // beneficiary's details are not saved with it. If several rows match, the last one
+            // wins.
             if (dr.HasRows)
             {
                 while (dr.Read())
@@ -181,6 +182,12 @@ namespace ValdaTia.Vente
                     // Ville and reloaded unchanged.
                     LbVille.Text = dr["CodePostal"].ToString() + "-" + dr["Ville"].ToString();
                 }
+            }
+            else
+            {
+                LbMatFiscal.Text = "";
+                LbAdresse.Text = "";
+                LbVille.Text = "";
             }
             dr.Close();
         }

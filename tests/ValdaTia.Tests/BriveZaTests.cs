@@ -675,6 +675,31 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void Sessions_reouverte_sans_sa_vente_a_credit_ne_laisse_rien_du_au_client()
+        {
+            Boutique();
+            var f = Session(1);
+            string num = Champ<Control>(f, "TbxNumSession").Text;
+            Assert.Empty(Ui.Run(() =>
+            {
+                Choisir(f, "CbPoste", "1");
+                Choisir(f, "CboPompiste", "BZP");
+                VenteProduit(f, "1", "BZCL");
+                Bouton(f, "BtnEnregistrer");
+            }));
+            Fermer(f);
+            var g = Session(2, Convert.ToInt32(num));
+            Assert.Empty(Ui.Run(() =>
+            {
+                Touche(g, "gridControl2_KeyDown", Keys.Delete);
+                Bouton(g, "BtnEnregistrer");
+            }));
+            Fermer(g);
+            Assert.Equal(0, (int)Val($"SELECT COUNT(*) FROM BlivClient WHERE NumDocAnnexe = {num}"));
+            Assert.Equal(100m, Dec("SELECT SUM(Montant) FROM ServiceClient WHERE TypeDocument = 'BLVCLI' AND CodeTier = 'BZCL'"));
+        }
+
+        [Fact]
         public void Sessions_refuse_un_index_inferieur_une_ligne_sans_produit_et_une_session_sans_groupe()
         {
             Boutique();

@@ -440,6 +440,16 @@ namespace ValdaTia.BriveZa
                             "INSERT INTO SessionAchatProduit SELECT * FROM " + vTempAchatProduit);
 
                         // Transfert BonLivraisonClient
+                        // Notes saved earlier for this session whose client has no credit line left
+                        // are not in the scratch table, so they and their dues are removed here.
+                        string vNotesSession = "(SELECT Numero FROM BlivClient WHERE NumDocAnnexe = @Numero AND Reference = @Reference)";
+                        ExecuterCommande(cn, transaction,
+                            "DELETE FROM BlivClientLig WHERE Numero IN " + vNotesSession + ";" +
+                            " DELETE FROM BlivClientTaxe WHERE NumeroDocument IN " + vNotesSession + ";" +
+                            " DELETE FROM ServiceClient WHERE TypeDocument = 'BLVCLI' AND NumeroDocument IN " + vNotesSession + ";" +
+                            " DELETE FROM BlivClient WHERE NumDocAnnexe = @Numero AND Reference = @Reference",
+                            new SqlParameter("@Numero", numero),
+                            new SqlParameter("@Reference", "Session : " + numSession));
                         ExecuterCommande(cn, transaction,
                             "DELETE FROM BlivClient WHERE Numero IN (SELECT Numero FROM " + vTempBliv + ")");
                         ExecuterCommande(cn, transaction,

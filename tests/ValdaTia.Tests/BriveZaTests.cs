@@ -700,6 +700,30 @@ namespace ValdaTia.Tests
         }
 
         [Fact]
+        public void Sessions_une_session_reouverte_apres_la_suivante_garde_l_index_de_la_suivante()
+        {
+            Boutique();
+            string num = "";
+            foreach (string index in new[] { "1100", "1200" })
+            {
+                var f = Session(1);
+                num = num == "" ? Champ<Control>(f, "TbxNumSession").Text : num;
+                Assert.Empty(Ui.Run(() =>
+                {
+                    Choisir(f, "CbPoste", "1");
+                    Choisir(f, "CboPompiste", "BZP");
+                    Index(f, index);
+                    Bouton(f, "BtnEnregistrer");
+                }));
+                Fermer(f);
+            }
+            var g = Session(2, Convert.ToInt32(num));
+            Assert.Empty(Ui.Run(() => Bouton(g, "BtnEnregistrer")));
+            Fermer(g);
+            Assert.Equal(1200L, Convert.ToInt64(Val("SELECT IndexActuel FROM SessionIndex WHERE Pistolet = 951")));
+        }
+
+        [Fact]
         public void Sessions_refuse_un_index_inferieur_une_ligne_sans_produit_et_une_session_sans_groupe()
         {
             Boutique();

@@ -378,7 +378,10 @@ namespace ValdaTia.BriveZa
                             "UPDATE SessionIndex SET IndexActuel = " +
                             "(SELECT IndexFin FROM " + vTempSessLig +
                             " WHERE CodePistolet = SessionIndex.Pistolet)" +
-                            " WHERE Pistolet IN (SELECT CodePistolet FROM " + vTempSessLig + ")");
+                            " WHERE Pistolet IN (SELECT CodePistolet FROM " + vTempSessLig + ")" +
+                            // A nozzle read again by a later session keeps that session's index.
+                            " AND NOT EXISTS (SELECT 1 FROM SessionLig WHERE CodePistolet = SessionIndex.Pistolet AND Numero > @Numero)",
+                            new SqlParameter("@Numero", numero));
 
 
 

@@ -380,6 +380,12 @@ namespace ValdaTia.Tests
             }, DialogResult.Yes);
             Assert.Equal(70.5m, Dec("SELECT SUM(Litrage) FROM VersementCiterne WHERE CodeCiterne = 'BZT'"));
             Assert.Equal(70.5m, Dec("SELECT SUM(Qte) FROM StockCarb WHERE CodeCiterne = 'BZT' AND TypeDocument = 'RETCIT'"));
+            Assert.Contains("Vérifier les données saisie, Opération Annulée", Ui.Run(() =>
+            {
+                Choisir(f, "CbPoste", "2");
+                Texte(f, "TbxLitrage", "50L");
+                Cliquer(f, "BtnValider");
+            }));
             Fermer(f);
         }
 

@@ -51,9 +51,13 @@ namespace ValdaTia.BriveZa
                 CodeLibProd(MyPub.JibCode(CboCiterne));
                 decimal vLitrage;
                 // MyPub.MyDecimal turns a comma into the decimal dot and drops spaces, so "1 250,5"
-                // and "1250.5" both give 1250.5. Text that is not a number throws here, before
+                // and "1250.5" both give 1250.5. Text that is not a number cancels the save, before
                 // anything is written.
-                vLitrage = Convert.ToDecimal(MyPub.MyDecimal(TbxLitrage.Text), System.Globalization.CultureInfo.InvariantCulture);
+                if (!decimal.TryParse(MyPub.MyDecimal(TbxLitrage.Text), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out vLitrage))
+                {
+                    XtraMessageBox.Show("Vérifier les données saisie, Opération Annulée", Application.CompanyName, MessageBoxButtons.OK);
+                    return;
+                }
                 // Delete then insert keyed on Numero, so saving a reopened entry replaces its row.
                 // The StockCarb line is inserted every time, under a fresh number, as an incoming
                 // ('E') movement of the litres.

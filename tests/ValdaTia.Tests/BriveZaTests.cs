@@ -290,11 +290,25 @@ namespace ValdaTia.Tests
             {
                 Ligne(f, "gridView1", "CodePist", 951);
                 Appel(f, "gridControl1_DoubleClick", null, EventArgs.Empty);
-                Texte(f, "TbxIndexFin", "1030");
+                // Typed with a grouping space.
+                Texte(f, "TbxIndexFin", "1 030");
                 Cliquer(f, "BtnValider");
             });
-            Assert.Equal(30m, Dec("SELECT Litrage FROM PrelevementProduit WHERE CodePist = 951"));
+            Assert.Equal(30m, Dec("SELECT Litrage FROM PrelevementProduit WHERE CodePist = 951 AND IndexFin = 1030"));
             Assert.Equal(30m, Dec("SELECT SUM(Qte) FROM StockCarb WHERE CodeCiterne = 'BZT' AND TypeDocument = 'PREPRO'"));
+
+            // An index that is not a whole number empties the litres, and is refused on save.
+            Assert.Contains("Vérifier les données saisie, Opération Annulée", Ui.Run(() =>
+            {
+                Ligne(f, "gridView1", "CodePist", 951);
+                Appel(f, "gridControl1_DoubleClick", null, EventArgs.Empty);
+                Texte(f, "TbxIndexFin", "1 04a");
+                Assert.Equal("", Champ<Control>(f, "TbxLitrage").Text);
+                Texte(f, "TbxIndexFin", "1 040");
+                Texte(f, "TbxIndexDebut", "1 00o");
+                Cliquer(f, "BtnValider");
+            }));
+            Assert.Equal(30m, Dec("SELECT Litrage FROM PrelevementProduit WHERE CodePist = 951"));
 
             Ui.Run(() =>
             {
@@ -303,40 +317,6 @@ namespace ValdaTia.Tests
             }, DialogResult.Yes);
             Assert.Equal(0, (int)Val("SELECT COUNT(*) FROM PrelevementProduit WHERE CodePist = 951"));
             Assert.Equal(0, (int)Val("SELECT COUNT(*) FROM StockCarb WHERE CodeCiterne = 'BZT' AND TypeDocument = 'PREPRO'"));
-            Fermer(f);
-        }
-
-        [Fact]
-        public void PrelevementProduit_lit_des_index_groupes_et_refuse_un_index_qui_n_est_pas_un_nombre()
-        {
-            Station();
-            Sql("DELETE FROM PrelevementProduit WHERE CodePist = 951");
-            var f = Ouvrir(new PrelevementProduit());
-            Ui.Run(() =>
-            {
-                Choisir(f, "CboPistolet", "951");
-                Choisir(f, "CboPompiste", "BZP");
-                Choisir(f, "CbPoste", "1");
-                Texte(f, "TbxIndexDebut", "12 000");
-                Texte(f, "TbxIndexFin", "15 2a");
-                Assert.Equal("", Champ<Control>(f, "TbxLitrage").Text);
-                Texte(f, "TbxIndexFin", "15 250");
-                Cliquer(f, "BtnValider");
-            });
-            Assert.Equal(3250m, Dec("SELECT Litrage FROM PrelevementProduit WHERE CodePist = 951 AND IndexDebut = 12000 AND IndexFin = 15250"));
-
-            var messages = Ui.Run(() =>
-            {
-                Choisir(f, "CboPistolet", "951");
-                Choisir(f, "CboPompiste", "BZP");
-                Choisir(f, "CbPoste", "1");
-                Texte(f, "TbxIndexDebut", "15 250");
-                Texte(f, "TbxIndexFin", "15 300");
-                Texte(f, "TbxIndexDebut", "15 25o");
-                Cliquer(f, "BtnValider");
-            });
-            Assert.Contains("Vérifier les données saisie, Opération Annulée", messages);
-            Assert.Equal(1, (int)Val("SELECT COUNT(*) FROM PrelevementProduit WHERE CodePist = 951"));
             Fermer(f);
         }
 
